@@ -1,0 +1,14 @@
+using Core.geometry;
+using Core.geometry.Transforming;
+
+namespace Core.Constraining
+{
+    public interface IConstrainable : ITransformable
+    {
+        /// <summary>
+        /// Offsets, up, forward and spline position that place this object relative to its
+        /// constrainer.
+        /// </summary>
+        ConstraintParameters ConstraintParameters { get; set; }
+    }
+}

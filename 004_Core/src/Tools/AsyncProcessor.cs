@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Core.Tools
+{
+    /// <summary>
+    /// Empty component, used only as a host object.
+    /// </summary>
+    public class AsyncProcessor : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Core.geometry.Models
+{
+    public partial class Model
+    {
+    }
+}

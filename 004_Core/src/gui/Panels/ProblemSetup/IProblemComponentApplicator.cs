@@ -1,0 +1,25 @@
+using Core.ProblemComponents.OffsetVolume;
+using Core.ProblemComponents.SubmeshOffsetVolume;
+using Core.ProblemComponents.Volume;
+using Zenject;
+
+namespace Core.gui.Panels.ProblemSetup
+{
+    /// <summary>
+    /// Creates solid or void problem volumes on the selected models through the given factory.
+    /// </summary>
+    public interface IProblemComponentApplicator
+    {
+        void CreateComponentOnSelectedModels(
+            IFactory<VolumeCreationParams, ProblemComponents.Volume.Volume> componentFactory, bool isSolid);
+
+        void CreateComponentOnSelectedModels(IFactory<OffsetVolumeCreationParams, OffsetVolume> componentFactory,
+            bool isSolid);
+
+        /// <summary>
+        /// Works on submeshes of the selected models rather than whole models.
+        /// </summary>
+        void CreateComponentOnSubmeshOfSelectedModels(
+            IFactory<SubmeshOffsetVolumeCreationParams, SubmeshOffsetVolume> componentFactory, bool isSolid);
+    }
+}

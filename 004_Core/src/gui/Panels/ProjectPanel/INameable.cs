@@ -1,0 +1,10 @@
+namespace Core.gui.Panels.ProjectPanel
+{
+    /// <summary>
+    /// Provides a display name.
+    /// </summary>
+    public interface INameable
+    {
+        string GetName();
+    }
+}

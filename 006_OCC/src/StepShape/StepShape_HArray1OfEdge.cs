@@ -1,0 +1,113 @@
+namespace OCC.StepShape {
+using System;
+
+using OCC.Standard;
+/// <summary>
+/// Wraps a native one-dimensional array of edges held by handle. Each element stays addressable
+/// between Lower() and Upper() inclusive.
+/// </summary>
+public class StepShape_HArray1OfEdge : Standard_Transient {
+  public StepShape_HArray1OfEdge(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+
+    /// <summary>
+    /// Function to ensure deriving from right base class, should be insert in every ensureCPtrInheritance function
+    /// </summary>
+    private void ensureTransientInheritance()
+    {
+        checkTransientInheritance();
+    }
+
+    /// <summary>
+    /// Every element starts as theValue. A native error raised during the call is rethrown here as
+    /// a managed exception, so a half-built wrapper is never returned silently.
+    /// </summary>
+    public StepShape_HArray1OfEdge(int theLower, int theUpper, StepShape_Edge theValue) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_StepShape_HArray1OfEdge__SWIG_0(theLower, theUpper, Standard_Transient.getCPtr(theValue)), true)
+   {
+       if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+
+  }
+
+  /// <summary>
+  /// Unlike the other constructors, this one runs no pending-exception check after the native call.
+  /// </summary>
+  public StepShape_HArray1OfEdge(int theLower, int theUpper) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_StepShape_HArray1OfEdge__SWIG_1(theLower, theUpper), true)
+{
+  }
+
+  public StepShape_HArray1OfEdge(StepShape_Array1OfEdge theOther) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_StepShape_HArray1OfEdge__SWIG_2(StepShape_Array1OfEdge.getCPtr(theOther)), true)
+   {
+       if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+
+  }
+
+  /// <summary>
+  /// The returned view does not own its native memory (false) and is given this array. The array
+  /// should outlive the view.
+  /// </summary>
+  public StepShape_Array1OfEdge Array1() {
+    return new StepShape_Array1OfEdge(OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_Array1(swigCPtr), false,this);
+  }
+
+  public StepShape_Array1OfEdge ChangeArray1() {
+    return new StepShape_Array1OfEdge(OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_ChangeArray1(swigCPtr), false,this);
+  }
+
+  public int Size() {
+    return OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_Size(swigCPtr);
+  }
+
+  public int Length() {
+    return OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_Length(swigCPtr);
+  }
+
+  public int Lower() {
+    return OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_Lower(swigCPtr);
+  }
+
+  public int Upper() {
+    return OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_Upper(swigCPtr);
+  }
+
+  /// <summary>
+  /// The element comes back in a wrapper that owns its own handle (true), independent of this
+  /// array's lifetime.
+  /// </summary>
+  public StepShape_Edge Value(int theIndex) {
+    return new StepShape_Edge(OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_Value(swigCPtr, theIndex), true);
+  }
+
+  public StepShape_Edge ChangeValue(int theIndex) {
+    return new StepShape_Edge(OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_ChangeValue(swigCPtr, theIndex), true);
+  }
+
+  /// <summary>
+  /// The pending check must follow the native call, because errors raised in native code surface
+  /// only through that flag.
+  /// </summary>
+  public void SetValue(int theIndex, StepShape_Edge theItem) {
+    OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_SetValue(swigCPtr, theIndex, Standard_Transient.getCPtr(theItem));
+    if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The result owns its handle. The pending check runs after construction, so the wrapper exists
+  /// before any error is thrown.
+  /// </summary>
+  public static StepShape_HArray1OfEdge DownCast(Standard_Transient T) {
+    StepShape_HArray1OfEdge ret = new StepShape_HArray1OfEdge(OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_DownCast(Standard_Transient.getCPtr(T)), true);
+    if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Standard_Type TypeOf() {
+    return new Standard_Type(OCC.SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfEdge_TypeOf(), true);
+  }
+
+}
+
+}
