@@ -61,7 +61,7 @@ public class BRepCheck_ListOfStatus : IEnumerable<BRepCheck_Status>, IEnumerable
         // wrapper never reaches the native object again.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -53,7 +53,7 @@ public class BRepCheck_ListOfStatus_Iterator : IEnumerator<BRepCheck_Status>, ID
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -69,7 +69,7 @@ public class BRepTools : IDisposable {
       }
       // Suppressing finalization after an explicit Dispose avoids a second, pointless pass through
       // Dispose on the finalizer thread.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   /// <summary>

@@ -2,7 +2,7 @@ namespace OCC {
     namespace SWIG {
         using System;
         using System.Runtime.InteropServices;
-        class OCCwrapCSharpPINVOKE {
+        partial class OCCwrapCSharpPINVOKE {
             public delegate void applicationExceptionDelegate(string message);
             public delegate void arithmeticExceptionDelegate(string message);
             public delegate void divideByZeroExceptionDelegate(string message);

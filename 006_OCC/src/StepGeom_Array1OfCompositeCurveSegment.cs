@@ -92,7 +92,7 @@ namespace OCC
                 }
 
                 // Once disposed, the finalizer has nothing left to do, so it is suppressed.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
               }
             }
           /// \endcond
@@ -332,7 +332,7 @@ namespace OCC
                   swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
 
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
               }
             }
           /// \endcond

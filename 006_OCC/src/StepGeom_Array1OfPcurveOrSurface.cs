@@ -81,7 +81,7 @@ namespace OCC
                   swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
 
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
               }
             }
           /// \endcond
@@ -294,7 +294,7 @@ namespace OCC
                   swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
 
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
               }
             }
           /// \endcond

@@ -50,7 +50,7 @@ public class TColStd_Array1OfAsciiString : global::System.Collections.Generic.IE
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -51,7 +51,7 @@ public class TColStd_Array1OfAsciiString_Iterator : global::System.Collections.G
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

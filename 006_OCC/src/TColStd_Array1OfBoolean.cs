@@ -46,7 +46,7 @@ public class TColStd_Array1OfBoolean : global::System.Collections.Generic.IEnume
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

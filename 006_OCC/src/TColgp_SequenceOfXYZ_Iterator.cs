@@ -54,7 +54,7 @@ public class TColgp_SequenceOfXYZ_Iterator : global::System.Collections.Generic.
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -51,7 +51,7 @@ public class TColgp_SequenceOfXY_Iterator : global::System.Collections.Generic.I
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

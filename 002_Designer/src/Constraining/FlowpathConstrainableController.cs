@@ -35,7 +35,7 @@ namespace Designer.Constraining
             if (constrainer is null)
                 return;
 
-            if (constrainer.GetConstraintType() != Node.ConstraintType.FromFlowpath
+            if (constrainer.GetConstraintType() != Node.ConstraintType.Parameters
                 || (Target is IRouteNode node 
                 && ((Flowpath)constrainer).GetCopiedChildren().Contains(node)))
             {
@@ -91,7 +91,7 @@ namespace Designer.Constraining
 
         public override ICommand SetConstrainer(IConstrainer? constrainer, bool undoable)
         {
-            if (constrainer is not null && constrainer.GetConstraintType() == Node.ConstraintType.FromFlowpath)
+            if (constrainer is not null && constrainer.GetConstraintType() == Node.ConstraintType.Parameters)
             {
                 if (Target is not IRouteNode node || !((Flowpath)constrainer).GetCopiedChildren().Contains(node))
                 {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Designer.Geometry;
-using Designer.Geometry.Cables.Compensations;
-using Galbera.Addins.Geo;
-using Galbera.Services;
 using UniRx;
 using UnityEngine;
 

@@ -28,7 +28,6 @@ using Designer.UndoRedo.Flowpathing;
 using UnityEngine;
 using Zenject;
 using Core.geometry.CADGeom;
-using Core.geometry.Commands;
 using OCC.TopoDS;
 
 namespace Designer.Flowpathing
@@ -346,13 +345,13 @@ namespace Designer.Flowpathing
             if (Compensation.IsCompensating)
             {
                 CompensationAnalyser.CompensateOverhangs(this);
-                if (FillType == Fill.Hatched)
+                if (FillType == Fill.Flowpath)
                 {
                     CompensationAnalyser.CompensateOverhangs(this, false);
                 }
             }
             
-            RenderMesh = FillType == Fill.Hatched ? FlowMesher.CreateFlowpathMesh(this) : FlowMesher.CreateFluidBodyMesh(this);
+            RenderMesh = FillType == Fill.Flowpath ? FlowMesher.CreateFlowpathMesh(this) : FlowMesher.CreateFluidBodyMesh(this);
             OriginalColours = RenderMesh.colors;
 
             // While the gizmo is transforming, the collider keeps its old mesh. A handler is
@@ -698,7 +697,7 @@ namespace Designer.Flowpathing
             // Hatched export: when fluid-body export is selected, only the inner body is exported
             // as solids. A start cross section of zero or less yields a single shell, since there
             // is no wall to hollow out. Otherwise both shells are passed to the container.
-            if (FillType == Fill.Hatched)
+            if (FillType == Fill.Flowpath)
             {
                 if (TheFlowpathStore.FluidBodyExportSelected)
                 {

@@ -5,7 +5,6 @@ using Core.geometry.Nodes;
 using Core.Tools;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
-using Designer.Flowpathing.Commands;
 using Designer.Flowpathing.RouteNodes;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
@@ -193,7 +192,7 @@ namespace Designer.Flowpathing
             {
                 // Stock material is subtracted only when the flowpath is filled; otherwise the raw
                 // size is used.
-                if (_flowpath == null || _flowpath.FillType != Geometry.FillType.Fill) return _crossSectionX;
+                if (_flowpath == null || _flowpath.FillType != Geometry.SplineGeometry.Fill.Solid) return _crossSectionX;
 
                 var finalHeightMinusStock = 0f;
                 // When Y is smaller than the stock, the shortfall is added back to X. For example,
@@ -213,7 +212,7 @@ namespace Designer.Flowpathing
             {
                 // A circle reports its X result for Y so both axes stay equal.
                 if (CrossSectionType == NodeCrossSectionType.Circular) return ResultantCrossSectionX;
-                if (_flowpath == null || _flowpath.FillType != Geometry.FillType.Fill) return _crossSectionY;
+                if (_flowpath == null || _flowpath.FillType != Geometry.SplineGeometry.Fill.Solid) return _crossSectionY;
 
                 var finalWidthMinusStock = 0f;
                 // Mirrors ResultantCrossSectionX with the axes swapped. With Y 5, X 1 and stock 3:

@@ -4,8 +4,6 @@ using Core.Clipboard;
 using Core.Constraining;
 using Core.Export;
 using Core.geometry;
-using Core.geometry.Models.Connecting;
-using Core.geometry.Models.Connecting.Components;
 using Core.geometry.Transforming;
 using Core.geometry.Nodes;
 using Core.gui.Notifications;

@@ -23,7 +23,7 @@ using UnityEngine;
 using Zenject;
 using Designer.Geometry;
 using Designer.UndoRedo.Flowpathing;
-using Designer.Geometry.SplineGeometry;
+using static Designer.Geometry.SplineGeometry;
 
 namespace Designer.Flowpathing
 {

@@ -1,6 +1,5 @@
 using Core.Export;
 using Core.geometry;
-using Designer.Flowpathing.Ancillaries;
 using UnityEngine;
 using Zenject;
 

@@ -323,7 +323,7 @@ namespace Designer.Flowpathing
             {
                 // The conform distance adds the start cross-section's X extent and, for outward
                 // fill, the wall thickness, so the outer surface sits at the requested offset.
-                Conformer.ConformTo(this, ConformOffset + Start.ResultantCrossSectionX + (FillType == SplineGeometry.Fill.Outward ? Start.ResultantThickness : 0));
+                Conformer.ConformTo(this, ConformOffset + Start.ResultantCrossSectionX + (FillType == SplineGeometry.Fill.Flowpath ? Start.ResultantThickness : 0));
             }
             FlowpathNode.CalculateRotations(this);
             // Filtering happens after rotations are calculated, so the rotations come from the
@@ -411,7 +411,7 @@ namespace Designer.Flowpathing
             
             // Uses the outer section for outward fill and the inner one otherwise; a positive
             // maximum means part of the previous section crosses ahead of this node.
-            return ((second.Flow.FillType == SplineGeometry.Fill.Outward) ? second.OuterCrossSection : second.InnerCrossSection).Points.Select<Vector3, float>(p => currPlane.GetDistanceToPoint(p)).Max();
+            return ((second.Flow.FillType == SplineGeometry.Fill.Flowpath) ? second.OuterCrossSection : second.InnerCrossSection).Points.Select<Vector3, float>(p => currPlane.GetDistanceToPoint(p)).Max();
         }
 
         private static bool IsBehindPlane(IFlowpathNode first, IFlowpathNode second)

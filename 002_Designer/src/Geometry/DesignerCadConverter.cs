@@ -49,8 +49,8 @@ namespace Designer.Geometry
             }
             // Outer wires are compensated for any compensation type other than none. Inner wires
             // are compensated only for InnerOuter.
-            bool compensateBottom = (inner && node.Flow.Compensation.Bottom == CompensationAnalyser.CompensationType.InnerOuter) || (!inner && node.Flow.Compensation.Bottom != CompensationAnalyser.CompensationType.NoCompensation);
-            bool compensateTop = (inner && node.Flow.Compensation.Top == CompensationAnalyser.CompensationType.InnerOuter) || (!inner && node.Flow.Compensation.Top != CompensationAnalyser.CompensationType.NoCompensation);
+            bool compensateBottom = (inner && node.Flow.Compensation.Bottom == CompensationAnalyser.CompensationType.InnerOuter) || (!inner && node.Flow.Compensation.Bottom != CompensationAnalyser.CompensationType.None);
+            bool compensateTop = (inner && node.Flow.Compensation.Top == CompensationAnalyser.CompensationType.InnerOuter) || (!inner && node.Flow.Compensation.Top != CompensationAnalyser.CompensationType.None);
             switch (node.CrossSectionType)
             {
                 case FlowpathEndParameters.NodeCrossSectionType.Circular:

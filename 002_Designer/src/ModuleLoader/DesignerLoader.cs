@@ -4,8 +4,6 @@ using Core.gui.Panels;
 using Core.gui.Panels.ProjectPanel;
 using Core.Licensing;
 using Core.ModuleLoading;
-using Core.ModuleLoading.Locators.ModuleButton;
-using Core.Services;
 using Core.Tools.Selection;
 using Designer.Flowpathing;
 using Designer.GUI;
@@ -45,7 +43,7 @@ namespace Designer.ModuleLoader
         }
 
         protected override LicenceManager LicenceManager { get; }
-        protected override LicenceManager.ModuleMetaKey ModuleMetaType => LicenceManager.ModuleMetaKey.Flow;
+        protected override LicenceManager.ModuleMetaKey ModuleMetaType => LicenceManager.ModuleMetaKey.ModuleDesigner;
 
         public override void LoadModule()
         {

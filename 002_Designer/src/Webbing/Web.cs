@@ -8,7 +8,6 @@ using Core.ExtensionClasses;
 using Core.geometry;
 using Core.geometry.Transforming;
 using Core.gui.Panels.ProjectPanel;
-using Core.Lines.LineObjects;
 using Core.RuntimeGizmo;
 using Core.SavingAndLoading;
 using Core.Tools.Selection;

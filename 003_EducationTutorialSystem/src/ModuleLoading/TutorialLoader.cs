@@ -15,7 +15,7 @@ namespace Education.TutorialSystem.ModuleLoading
         
         protected override LicenceManager LicenceManager { get; }
 
-        protected override LicenceManager.ModuleMetaKey ModuleMetaType => LicenceManager.ModuleMetaKey.EducationMetaKey;
+        protected override LicenceManager.ModuleMetaKey ModuleMetaType => LicenceManager.ModuleMetaKey.ModuleTutorial;
 
         public TutorialLoader(TutorialGuiInput tutorialGuiInput , ILogger logger, LicenceManager licenceManager)
         {

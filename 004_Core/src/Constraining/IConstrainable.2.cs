@@ -7,7 +7,7 @@ namespace Core.Constraining
     /// <summary>
     /// Something that can be attached to an IConstrainer and follow it, keeping an offset from it.
     /// </summary>
-    public interface IConstrainable : geometry.Transforming.ITransformable, geometry.IParameterChangedBroadcaster, IMonoBehaviour, IColourable
+    public partial interface IConstrainable : geometry.Transforming.ITransformable, geometry.IParameterChangedBroadcaster, IMonoBehaviour, IColourable
     {
         /// <summary>
         /// Constrain and record undo/redo operation
@@ -28,10 +28,5 @@ namespace Core.Constraining
         /// Update the transform to match what we expect to be our offset from our constrainer
         /// </summary>
         void UpdateTransformToMatchConstraintOffsets(bool undoRedo = true, CommandGroup commandGroup = null);
-
-        /// <summary>
-        /// Holds the offset that the two update methods keep in step with the transform.
-        /// </summary>
-        public ConstraintParameters ConstraintParameters {get; set;}
     }
 }

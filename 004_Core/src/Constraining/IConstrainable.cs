@@ -3,7 +3,7 @@ using Core.geometry.Transforming;
 
 namespace Core.Constraining
 {
-    public interface IConstrainable : ITransformable
+    public partial interface IConstrainable : ITransformable
     {
         /// <summary>
         /// Offsets, up, forward and spline position that place this object relative to its

@@ -13,7 +13,7 @@ using Lib3MF;
 using UnityEngine;
 using Zenject;
 using Matrix4x4 = UnityEngine.Matrix4x4;
-using Progress = Core.Tools.Progress;
+using Progress = Core.Progress;
 using DMesh3 = Plugins.geometry3sharp.mesh.DMesh3;
 using STLWriter = Plugins.geometry3sharp.io.STLWriter;
 using OBJWriter = Plugins.geometry3sharp.io.OBJWriter;

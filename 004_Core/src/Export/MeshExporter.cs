@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Core.geometry.Beams;
 using Core.geometry.MeshTools;
 using Core.gui;
-using Core.Tools.SaveLoad;
 using UnityEngine;
 using Zenject;
 using ILogger = UnityEngine.ILogger;

@@ -21,7 +21,7 @@ using UnityEngine.Profiling;
 using Zenject;
 using Debug = UnityEngine.Debug;
 using Object = System.Object;
-using Progress = Core.Tools.Progress;
+using Progress = Core.Progress;
 using ProjectLogger = Core.Logging.ProjectLogger;
 
 namespace Core.Export

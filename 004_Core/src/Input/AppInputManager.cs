@@ -52,6 +52,14 @@ namespace Core.Input
 
         #region Input Event Blocks
 
+        /// <summary>
+        /// Named priorities for <see cref="Register(Action{EventData}, int)"/>; higher blocks hear events first.
+        /// </summary>
+        public enum ListenerPriority
+        {
+            High = 100
+        }
+
         public void Register(Action<EventData> action)
         {
             if (action != null)

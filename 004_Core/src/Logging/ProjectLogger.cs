@@ -1,4 +1,3 @@
-using OfflineMesh;
 using UnityEngine;
 
 namespace Core.Logging

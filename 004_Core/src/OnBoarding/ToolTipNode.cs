@@ -1,3 +1,5 @@
+using Core.RuntimeGizmo.Objects;
+using Core.UndoRedo;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,14 +1,12 @@
 using System;
-using Core.ArtefactActions;
 using Core.Constraining;
 using Core.gui;
 using Core.gui.Panels.ProjectPanel;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectSaver;
 using Core.storage.serializabledata;
 using UnityEngine;
 using Zenject;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 
 
 namespace Core.OnBoarding

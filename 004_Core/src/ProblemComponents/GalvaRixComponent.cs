@@ -19,7 +19,7 @@ namespace Core.ProblemComponents
     /// Base for problem setup components that sit on a model. They can be selected, shown in the
     /// project tree, saved and exported.
     /// </summary>
-    public abstract class GalvaRixComponent : ISelectable, IDesignSpaceClickListener, ProjectPanel.ITreeViewItem, IStepConvertable, ISaveable
+    public abstract class GalvaRixComponent : ISelectable, IDesignSpaceClickListener, gui.Panels.ProjectPanel.ITreeViewItem, IStepConvertable, ISaveable
     {
         protected CoreComponentCreator CoreComponentCreator;
         /// <summary>
@@ -73,9 +73,9 @@ namespace Core.ProblemComponents
             return Title + (Parent != null ? " on " + Parent?.GetTreeTitle() : "");
         }
 
-        public virtual IEnumerable<ProjectPanel.ProjectItemContainer> GetChildrenAsProjectItemContainers()
+        public virtual IEnumerable<gui.Panels.ProjectPanel.ProjectItemContainer> GetChildrenAsProjectItemContainers()
         {
-            return new List<ProjectPanel.ProjectItemContainer>();
+            return new List<gui.Panels.ProjectPanel.ProjectItemContainer>();
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace Core.ProblemComponents
             return command;
         }
         
-        public void HandlePanelClicked(ProjectPanel.IPanelClickedParameters panelClickedParameters)
+        public void HandlePanelClicked(gui.Panels.ProjectPanel.IPanelClickedParameters panelClickedParameters)
         {
             // Every component receives every panel click, so clicks aimed at other items are
             // ignored.

@@ -128,7 +128,7 @@ namespace Core.ProblemComponents
         {
             Parent?.HighlightMesh(
                 Parent.GetComponent<MeshFilter>().mesh.triangles,
-                Constants.SkinColour);
+                Constants.Constants.SkinColour);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace Core.ProblemComponents
         {
             Parent?.HighlightMesh(
                 Parent.GetComponent<MeshFilter>().mesh.triangles,
-                Constants.DefaultModelColor);
+                Constants.Constants.DefaultModelColor);
         }
 
         protected override IEnumerable<IVolumeCreator> CreateSolveInstances()

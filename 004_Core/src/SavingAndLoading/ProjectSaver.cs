@@ -5,9 +5,7 @@ using Core.gui.NodeGraphSystem;
 using Core.storage.serializabledata;
 using Newtonsoft.Json;
 using UnityEngine;
-using Utils;
 using Zenject;
-using Logger = UnityLogUtils.Logger;
 
 namespace Core.SavingAndLoading
 {

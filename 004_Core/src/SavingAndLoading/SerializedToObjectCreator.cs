@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Core.geometry.Nodes;
 using UnityEngine;
-using Logger = UnityLogUtils.Logger;
 using Zenject;
 
 namespace Core.SavingAndLoading

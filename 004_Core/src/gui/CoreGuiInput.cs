@@ -134,7 +134,7 @@ namespace Core.gui
             // Shows the welcome screen when no file is queued to load, or when there is no licence
             // even if a file is queued.
             if (string.IsNullOrWhiteSpace(_manager.LoadFile) ||
-                _licenceManger.LicenceType == LicenceManager.LicenceStatus.Unlicensed)
+                _licenceManger.LicenceType == LicenceManager.LiveLicenceType.None)
             {
                 _welcomeScreenFactory.Create();
             }

@@ -1,3 +1,4 @@
+using Core.Export;
 using System.Collections.Generic;
 using System.Linq;
 using Core;
@@ -12,7 +13,6 @@ using Core.Tools;
 using Core.Transforming;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
-using Geometry.Serialization;
 using Latticer.Geometry.Tools;
 using Latticer.Storage.SerializableData;
 using UnityEngine;

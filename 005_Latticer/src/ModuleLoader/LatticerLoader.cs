@@ -30,7 +30,7 @@ namespace Latticer.ModuleLoader
 
         protected override LicenceManager LicenceManager { get; }
 
-        protected override LicenceManager.ModuleMetaKey ModuleMetaType => LicenceManager.ModuleMetaKey.lttcr;
+        protected override LicenceManager.ModuleMetaKey ModuleMetaType => LicenceManager.ModuleMetaKey.ModuleLatticer;
         
         public override void LoadModule()
         {

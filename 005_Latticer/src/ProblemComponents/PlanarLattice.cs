@@ -6,7 +6,6 @@ using Core;
 using Core.Constraining;
 using Core.ExtensionClasses;
 using Core.geometry.Implicit;
-using Core.geometry.Magnets;
 using Core.geometry.Models;
 using Core.geometry.Nodes;
 using Core.gui.Notifications;

@@ -9,7 +9,6 @@ using Core.ExtensionClasses;
 using Core.geometry.Implicit;
 using Core.geometry.Models;
 using Core.geometry.Nodes;
-using Core.geometry.Nodes.NodeCreators;
 using Core.geometry.Transforming;
 using Core.gui.Panels;
 using Core.gui.Panels.PanelComponents;

@@ -79,7 +79,7 @@ namespace OCC.Adaptor3d
                 }
                 // After an explicit Dispose the finalizer has nothing left to do, so it is
                 // skipped.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

@@ -59,7 +59,7 @@ public class BOPDS_ListOfPave : global::System.IDisposable, global::System.Colle
         // null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -58,7 +58,7 @@ public class BOPDS_ListOfPaveBlock : global::System.IDisposable, global::System.
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

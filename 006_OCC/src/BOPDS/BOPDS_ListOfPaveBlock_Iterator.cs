@@ -43,7 +43,7 @@ public class BOPDS_ListOfPaveBlock_Iterator : global::System.IDisposable, global
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

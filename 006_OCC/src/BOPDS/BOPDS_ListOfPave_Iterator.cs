@@ -42,7 +42,7 @@ public class BOPDS_ListOfPave_Iterator : global::System.IDisposable, global::Sys
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

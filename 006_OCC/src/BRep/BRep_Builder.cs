@@ -54,7 +54,7 @@ public class BRep_Builder : OCC.TopoDS.TopoDS_Builder {
       }
       // Once the native side is released, the finalizer has nothing left to do. Suppressing it
       // also stops Dispose from running again during collection.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base builder holds its own handle to the upcast pointer, so it has to be disposed
       // after the derived handle is cleared.
       base.Dispose();

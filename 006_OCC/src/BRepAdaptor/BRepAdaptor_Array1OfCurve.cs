@@ -38,7 +38,7 @@ public class BRepAdaptor_Array1OfCurve : IEnumerable<BRepAdaptor_Curve>, IDispos
           // Ownership is cleared before the delete, so the native array is freed at most once.
           OCC.SWIG.OCCwrapCSharpPINVOKE.delete_BRepAdaptor_Array1OfCurve(swigCPtr);}
         swigCPtr = new HandleRef(null, IntPtr.Zero);}
-      GC.SuppressFinalize(this);}}
+      global::System.GC.SuppressFinalize(this);}}
   public IEnumerator<BRepAdaptor_Curve> GetEnumerator() {
 return new BRepAdaptor_Array1OfCurve_Iterator(this);
 }

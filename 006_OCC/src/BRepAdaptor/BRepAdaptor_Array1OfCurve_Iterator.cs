@@ -34,7 +34,7 @@ public class BRepAdaptor_Array1OfCurve_Iterator : IEnumerator<BRepAdaptor_Curve>
           swigCMemOwn = false;
           OCC.SWIG.OCCwrapCSharpPINVOKE.delete_BRepAdaptor_Array1OfCurve_Iterator(swigCPtr);}
         swigCPtr = new HandleRef(null, IntPtr.Zero);}
-      GC.SuppressFinalize(this);}}
+      global::System.GC.SuppressFinalize(this);}}
 /// <summary>
 /// IEnumerator begins before the first element, but the native iterator already stands on it, so
 /// the first MoveNext must not advance.

@@ -45,7 +45,7 @@ public class BRepAdaptor_CompCurve : Adaptor3d.Adaptor3d_Curve {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -43,7 +43,7 @@ public class BRepAdaptor_Curve : Adaptor3d.Adaptor3d_Curve {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

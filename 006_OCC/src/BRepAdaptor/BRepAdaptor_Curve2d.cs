@@ -41,7 +41,7 @@ public class BRepAdaptor_Curve2d : Geom2dAdaptor.Geom2dAdaptor_Curve {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -53,7 +53,7 @@ public class BRepAlgo_Image : IDisposable {
           swigCMemOwn = false;
           OCC.SWIG.OCCwrapCSharpPINVOKE.delete_BRepAlgo_Image(swigCPtr);}
         swigCPtr = new HandleRef(null, IntPtr.Zero);}
-      GC.SuppressFinalize(this);}}
+      global::System.GC.SuppressFinalize(this);}}
   public BRepAlgo_Image() : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_BRepAlgo_Image(), true) {
     }
 

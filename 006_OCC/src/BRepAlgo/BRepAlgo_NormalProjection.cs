@@ -41,7 +41,7 @@ public class BRepAlgo_NormalProjection : IDisposable {
           // cannot free the object again.
           OCC.SWIG.OCCwrapCSharpPINVOKE.delete_BRepAlgo_NormalProjection(swigCPtr);}
         swigCPtr = new HandleRef(null, IntPtr.Zero);}
-      GC.SuppressFinalize(this);}}
+      global::System.GC.SuppressFinalize(this);}}
   public BRepAlgo_NormalProjection() : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_BRepAlgo_NormalProjection__SWIG_0(), true) {
     }
 

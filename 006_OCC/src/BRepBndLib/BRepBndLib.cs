@@ -65,7 +65,7 @@ namespace OCC.BRepBndLib
 
                 // This runs even when nothing was freed, so a disposed wrapper is never finalized
                 // again.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

@@ -45,7 +45,7 @@ public class BRepBuilderAPI_Copy : BRepBuilderAPI_ModifyShape {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -45,7 +45,7 @@ public class BRepBuilderAPI_FindPlane : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

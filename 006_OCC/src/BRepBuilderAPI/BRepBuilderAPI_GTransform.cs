@@ -42,7 +42,7 @@ public class BRepBuilderAPI_GTransform : BRepBuilderAPI_ModifyShape {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -58,7 +58,7 @@ public class BRepBuilderAPI_MakeEdge2d : BRepBuilderAPI_MakeShape {
       }
       // Once native memory is released the finalizer has nothing left to do, so it is suppressed
       // to avoid a second pass.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base wrapper holds its own upcast pointer and ownership flag, so it must be disposed
       // too; it runs after this class has cleared its own handle.
       base.Dispose();

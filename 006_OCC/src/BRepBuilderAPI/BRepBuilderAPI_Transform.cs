@@ -58,7 +58,7 @@ namespace OCC.BRepBuilderAPI
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
 
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
                 // The base releases its own state only after this class has dropped its pointer.
                 base.Dispose();
             }

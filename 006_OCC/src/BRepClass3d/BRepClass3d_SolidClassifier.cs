@@ -43,7 +43,7 @@ public class BRepClass3d_SolidClassifier : BRepClass3d_SClassifier {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

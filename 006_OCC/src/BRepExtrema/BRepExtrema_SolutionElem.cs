@@ -55,7 +55,7 @@ public class BRepExtrema_SolutionElem : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Runs even when the handle is already zero, so a disposed object is never finalized again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -77,7 +77,7 @@ public class BRepGProp : IDisposable {
         // pointer whose owner may already have freed it.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -382,7 +382,7 @@ public class BRepGProp_Cinert : GProp_GProps {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base Dispose runs last, after this wrapper's pointer has been cleared, so the base
       // only resets its own handle.
       base.Dispose();
@@ -463,7 +463,7 @@ public class BRepGProp_Domain : IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

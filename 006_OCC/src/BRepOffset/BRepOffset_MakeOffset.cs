@@ -56,7 +56,7 @@ public class BRepOffset_MakeOffset : IDisposable {
       }
       // Suppressing finalization after an explicit Dispose stops a second pass on the finalizer
       // thread.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -43,7 +43,7 @@ public class BRepOffsetAPI_DraftAngle : OCC.BRepBuilderAPI.BRepBuilderAPI_Modify
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

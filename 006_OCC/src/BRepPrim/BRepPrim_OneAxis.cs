@@ -64,7 +64,7 @@ public class BRepPrim_OneAxis : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Once disposed, the finalizer has nothing left to do, so it is not run.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public void SetMeridianOffset(double MeridianOffset) {

@@ -43,7 +43,7 @@ public class BRepPrim_Revolution : BRepPrim_OneAxis {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

@@ -41,7 +41,7 @@ public class BRepPrim_Sphere : BRepPrim_Revolution {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

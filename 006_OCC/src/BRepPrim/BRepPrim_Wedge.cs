@@ -40,7 +40,7 @@ public class BRepPrim_Wedge : BRepPrim_GWedge {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }
   }

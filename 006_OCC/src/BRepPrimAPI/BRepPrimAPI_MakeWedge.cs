@@ -43,7 +43,7 @@ public class BRepPrimAPI_MakeWedge : OCC.BRepBuilderAPI.BRepBuilderAPI_MakeShape
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base Dispose runs after the wedge delete, still inside the lock.
       base.Dispose();
     }

@@ -54,7 +54,7 @@ public class BRepSweep_Prism : IDisposable {
         // nothing to release.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -52,7 +52,7 @@ public class BRepTools_Modifier : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Runs on every Dispose path, so a disposed wrapper is never finalized again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -48,7 +48,7 @@ public class Bnd_Box2d : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Called on every path, so a disposed wrapper is never finalized again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -70,7 +70,7 @@ namespace OCC.GeomAPI
 					// after this passes a null pointer to the native side.
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

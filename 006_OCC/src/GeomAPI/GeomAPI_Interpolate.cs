@@ -62,7 +62,7 @@ namespace OCC.GeomAPI
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

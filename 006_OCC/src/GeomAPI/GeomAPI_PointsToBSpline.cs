@@ -73,7 +73,7 @@ namespace OCC.GeomAPI {
                 // Suppressing finalization here means an explicitly disposed wrapper never reaches
                 // the finalizer; a wrapper that was never disposed reaches it once and releases
                 // its native object there.
-                GC.SuppressFinalize(this);
+                global::System.GC.SuppressFinalize(this);
             }
         }
 

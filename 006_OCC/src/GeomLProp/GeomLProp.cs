@@ -54,7 +54,7 @@ public class GeomLProp : IDisposable {
       }
       // Runs even when the handle was already zero, so a disposed or non-owning wrapper is not
       // finalized again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -67,7 +67,7 @@ namespace OCC.GeomPlate {
         }
         // Once disposed there is nothing left for the finalizer to release, so it is suppressed.
         // This also runs when Dispose is reached from the finalizer itself.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
     /// <summary>

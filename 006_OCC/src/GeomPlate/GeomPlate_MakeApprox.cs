@@ -50,7 +50,7 @@ public class GeomPlate_MakeApprox : IDisposable {
         // pointer instead of a freed one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

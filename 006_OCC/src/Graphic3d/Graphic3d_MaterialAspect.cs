@@ -62,7 +62,7 @@ public class Graphic3d_MaterialAspect : IDisposable {
       }
       // Called on every path, including when the handle was already zero, so repeated Dispose
       // calls stay harmless.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

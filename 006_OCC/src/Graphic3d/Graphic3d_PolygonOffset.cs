@@ -51,7 +51,7 @@ public class Graphic3d_PolygonOffset : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Called even when already disposed, so repeated calls are harmless.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

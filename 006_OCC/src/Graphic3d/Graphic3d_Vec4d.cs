@@ -62,7 +62,7 @@ public class Graphic3d_Vec4d : IDisposable {
       }
       // Suppressing finalization here means an explicit Dispose and the finalizer never both reach
       // the native delete; calling it from the finalizer path is harmless.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

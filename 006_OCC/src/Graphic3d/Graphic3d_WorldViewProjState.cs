@@ -58,7 +58,7 @@ public class Graphic3d_WorldViewProjState : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // After disposal the finalizer has nothing left to do, so it is suppressed.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -50,7 +50,7 @@ public class IGESCAFControl_Writer : OCC.IGESControl.IGESControl_Writer {
         // wrapper.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       // The base class releases its own upcast pointer after this class has dropped the derived
       // one.
       base.Dispose();

@@ -57,7 +57,7 @@ namespace OCC.IntAna {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public IntAna_Curve() : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_IntAna_Curve(), true) {

@@ -52,7 +52,7 @@ namespace OCC.IntAna {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public IntAna_IntConicQuad() : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_IntAna_IntConicQuad__SWIG_0(), true) {

@@ -49,7 +49,7 @@ namespace OCC.IntAna {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
   public IntAna_IntLinTorus() : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_IntAna_IntLinTorus__SWIG_0(), true) {

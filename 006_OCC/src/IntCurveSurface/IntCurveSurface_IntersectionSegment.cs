@@ -55,7 +55,7 @@ public class IntCurveSurface_IntersectionSegment : IDisposable {
         // a borrowed one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

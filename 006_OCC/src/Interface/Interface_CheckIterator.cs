@@ -51,7 +51,7 @@ public class Interface_CheckIterator : global::System.IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       // Once native memory is released, or was never owned, the finalizer has nothing left to do.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

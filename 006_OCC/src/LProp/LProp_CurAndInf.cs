@@ -45,7 +45,7 @@ public class LProp_CurAndInf : IDisposable {
 				}
 				swigCPtr = new HandleRef(null, IntPtr.Zero);
 			}
-			GC.SuppressFinalize(this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 

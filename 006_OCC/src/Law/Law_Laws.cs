@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using System.Collections;
 
 namespace OCC.Law {
 using OCC;
@@ -58,7 +59,7 @@ public class Law_Laws : IEnumerable<Law_Function>, IEnumerable , IDisposable {
 				}
 				swigCPtr = new HandleRef(null, IntPtr.Zero);
 			}
-			GC.SuppressFinalize(this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 

@@ -54,7 +54,7 @@ public class Law_Laws_Iterator : IEnumerator<Law_Function>, IDisposable, global:
 				}
 				swigCPtr = new HandleRef(null, IntPtr.Zero);
 			}
-			GC.SuppressFinalize(this);
+			global::System.GC.SuppressFinalize(this);
 		}
 	}
 

@@ -49,7 +49,7 @@ namespace OCC.Prs3d {
         }
         // Finalization is suppressed even when the handle was already zero, because no native work
         // remains for the finalizer.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         // The base class releases its own upcast handle, so it runs after this class has given up
         // its pointer.
         base.Dispose();

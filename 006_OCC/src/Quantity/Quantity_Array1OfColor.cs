@@ -69,7 +69,7 @@ public class Quantity_Array1OfColor
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

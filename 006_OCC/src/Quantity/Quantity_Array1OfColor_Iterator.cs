@@ -65,7 +65,7 @@ public class Quantity_Array1OfColor_Iterator
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

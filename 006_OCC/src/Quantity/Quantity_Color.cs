@@ -2,7 +2,6 @@ namespace OCC.Quantity {
 
 using System;
 using System.Runtime.InteropServices;
-using Msg = OCC.Standard.Standard_Failure;
 using OCC.Standard;
 using OCC.TCollection;
 using OCC.TColStd;

@@ -79,7 +79,7 @@ public class STEPCAFControl_Writer
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
 
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

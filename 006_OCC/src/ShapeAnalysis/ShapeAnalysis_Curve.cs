@@ -64,7 +64,7 @@ public class ShapeAnalysis_Curve : IDisposable {
       }
       // Called on every Dispose, including repeat calls, so the finalizer does not run again once
       // cleanup has happened.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -54,7 +54,7 @@ public class ShapeCustom : IDisposable {
         // disposed object instead of a borrowed pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       } //if
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     } //lock
   } //Dispose
 

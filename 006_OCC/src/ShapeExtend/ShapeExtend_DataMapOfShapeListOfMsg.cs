@@ -61,7 +61,7 @@ public class ShapeExtend_DataMapOfShapeListOfMsg : IDisposable {
       }
       // Runs even when the handle was already zero, so a disposed wrapper never reaches the
       // finalizer queue.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

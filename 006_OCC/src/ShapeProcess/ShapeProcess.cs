@@ -41,7 +41,7 @@ namespace OCC.ShapeProcess {
                }
                swigCPtr = new HandleRef(null, IntPtr.Zero);
              }
-             GC.SuppressFinalize(this);
+             global::System.GC.SuppressFinalize(this);
           }
         }
 

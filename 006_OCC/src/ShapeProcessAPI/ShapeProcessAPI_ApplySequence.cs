@@ -51,7 +51,7 @@ namespace OCC.ShapeProcessAPI {
              }
              // Runs even for borrowed or already released handles, so the finalizer never calls
              // Dispose a second time.
-             GC.SuppressFinalize(this);
+             global::System.GC.SuppressFinalize(this);
           }
         }
 

@@ -55,7 +55,7 @@ public class StepData_SelectType : IDisposable {
       }
       // Called even when the handle was already zero, so a disposed wrapper never runs its
       // finalizer.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -54,7 +54,7 @@ public class StepShape_Array1OfOrientedClosedShell_Iterator : IEnumerator<StepSh
         }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       }
     }
 

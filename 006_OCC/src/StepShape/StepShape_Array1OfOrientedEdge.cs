@@ -44,7 +44,7 @@ public class StepShape_Array1OfOrientedEdge : global::System.Collections.Generic
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       }
     }
 

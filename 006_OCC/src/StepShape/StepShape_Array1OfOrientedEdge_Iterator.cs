@@ -51,7 +51,7 @@ public class StepShape_Array1OfOrientedEdge_Iterator : IEnumerator<StepShape_Ori
         }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -44,7 +44,7 @@ public class StepShape_Array1OfShell : global::System.Collections.Generic.IEnume
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -51,7 +51,7 @@ public class StepShape_Array1OfShell_Iterator : IEnumerator<StepShape_Shell>, ID
         }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
       }
     }
 

@@ -38,7 +38,7 @@ namespace OCC.StepShape {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         base.Dispose();
       }
     }

@@ -58,7 +58,7 @@ public class StepToTopoDS_NMTool : IDisposable {
       }
       // Runs even when the handle was already zero, so a disposed wrapper is never queued for
       // finalization again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

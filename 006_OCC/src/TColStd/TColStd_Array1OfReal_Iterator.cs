@@ -54,7 +54,7 @@ public class TColStd_Array1OfReal_Iterator : IEnumerator<double>, IDisposable, I
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -44,7 +44,7 @@ public class TColStd_Array1OfTransient : IEnumerable<OCC.Standard.Standard_Trans
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -50,7 +50,7 @@ public class TColStd_Array1OfTransient_Iterator : IEnumerator<OCC.Standard.Stand
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -47,7 +47,7 @@ public class TColStd_Array2OfBoolean : IEnumerable<bool>, IDisposable {
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -49,7 +49,7 @@ public class TColStd_Array2OfBoolean_Iterator : IEnumerator<bool>, IDisposable, 
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -60,7 +60,7 @@ public class TColStd_PackedMapOfInteger : IDisposable {
       }
       // This runs even when the handle was already zero, so a disposed object is never finalized
       // again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 
@@ -245,7 +245,7 @@ public class TColStd_PackedMapOfInteger : IDisposable {
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
         base.Dispose();
       }
     }

@@ -53,7 +53,7 @@ public class TColStd_SequenceOfAsciiString : global::System.IDisposable, global:
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

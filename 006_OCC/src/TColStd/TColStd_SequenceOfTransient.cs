@@ -66,7 +66,7 @@ namespace OCC.TColStd {
         }
         // This is called even when the handle was already zero, so a disposed wrapper is never
         // finalized again.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
 

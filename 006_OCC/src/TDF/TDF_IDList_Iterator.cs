@@ -58,7 +58,7 @@ public class TDF_IDList_Iterator : IEnumerator<Standard_GUID>,IDisposable,IEnume
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -58,7 +58,7 @@ public class TShort_Array1OfShortReal : global::System.Collections.Generic.IEnum
         // rather than a stale one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

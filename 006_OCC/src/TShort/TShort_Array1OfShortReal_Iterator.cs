@@ -44,7 +44,7 @@ public class TShort_Array1OfShortReal_Iterator : global::System.Collections.Gene
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

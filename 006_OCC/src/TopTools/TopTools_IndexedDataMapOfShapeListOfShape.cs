@@ -56,7 +56,7 @@ namespace OCC.TopTools
 				}
 				// Runs on every call, so after an explicit Dispose the finalizer is never queued
 				// to run again.
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

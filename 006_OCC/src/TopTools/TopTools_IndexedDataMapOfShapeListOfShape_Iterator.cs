@@ -40,7 +40,7 @@ namespace OCC.TopTools
 					}
 					swigCPtr = new HandleRef(null, IntPtr.Zero);
 				}
-				GC.SuppressFinalize(this);
+				global::System.GC.SuppressFinalize(this);
 			}
 		}
 

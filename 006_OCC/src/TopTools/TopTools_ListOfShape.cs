@@ -97,7 +97,7 @@ public class TopTools_ListOfShape : global::System.Collections.Generic.IEnumerab
         // pointer rather than a stale one.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

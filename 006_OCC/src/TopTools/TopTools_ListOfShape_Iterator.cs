@@ -92,7 +92,7 @@ public class TopTools_ListOfShape_Iterator : global::System.Collections.Generic.
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

@@ -14,6 +14,7 @@ using NCollection;
 public class TopTools_SequenceOfShape : System.Collections.Generic.IEnumerable<TopoDS_Shape>, System.Collections.IEnumerable, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  protected object swigParent;
   public TopTools_SequenceOfShape(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);

@@ -52,7 +52,7 @@ public class UnitsAPI : IDisposable {
       }
       // Runs even when the handle was already zero, so a disposed wrapper never reaches the
       // finalizer queue again.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

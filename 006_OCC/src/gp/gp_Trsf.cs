@@ -81,7 +81,7 @@ public class gp_Trsf : IDisposable {
       }
       // SuppressFinalize runs even when the handle was already zero, so the finalizer never
       // repeats the work.
-      GC.SuppressFinalize(this);
+      global::System.GC.SuppressFinalize(this);
     }
   }
 

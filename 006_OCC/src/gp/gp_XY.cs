@@ -53,7 +53,7 @@ namespace OCC.gp {
         }
         // Suppressing finalization here covers explicit disposal; when Dispose is reached from the
         // finalizer the call has no further effect.
-        GC.SuppressFinalize(this);
+        global::System.GC.SuppressFinalize(this);
       }
     }
     /// <summary>

@@ -26,7 +26,6 @@ using Core.geometry.Transforming;
 using Core.gui.CreaseAngleSlider;
 using Core.gui.Panels.ContextPanels.AlignPanel;
 using Designer.Constraining;
-using Designer.Flowpathing.Flowpaths;
 using Designer.Geometry;
 using Designer.storage.serializabledata;
 using Designer.UndoRedo.Flowpathing;
@@ -57,7 +56,7 @@ public class RouteNode : Node, IRouteNode
     /// selected, so the constrainer's own move carries it instead of moving it twice.
     /// </summary>
     public override bool IsTranslatable => !(GetConstrainer() != null &&
-                                             (GetConstrainer().GetConstraintType() == ConstraintType.OnFlowpath ||
+                                             (GetConstrainer().GetConstraintType() == ConstraintType.Parameters ||
                                               GetConstrainer().IsSelected));
 
     /// <summary>
@@ -85,7 +84,7 @@ public class RouteNode : Node, IRouteNode
         CopyDataFrom(original);
 
         // revert the stored t as there is no need for a re-casting to be performed on a mirrored node as its t will always remain the same as its original.
-        if (GetConstraintType() == ConstraintType.OnFlowpath) ConstraintParameters.ConstraintT = prevT;
+        if (GetConstraintType() == ConstraintType.Parameters) ConstraintParameters.ConstraintT = prevT;
         base.UpdateMirroredPosition(original, plane);
     }
 
@@ -265,7 +264,7 @@ public class RouteNode : Node, IRouteNode
         // the Node is not tied to in order to generate an autoFlowpath from
         if (constrainer != null)
         {
-            if (constrainer.GetConstraintType() == ConstraintType.OnNode)
+            if (constrainer.GetConstraintType() == ConstraintType.Node)
             {
                 end = (RouteNode) constrainer;
                 // A node cannot be connected to itself.
@@ -284,7 +283,7 @@ public class RouteNode : Node, IRouteNode
             }
             else
             {
-                if (constrainer.GetConstraintType() == ConstraintType.OnSurfaceMesh)
+                if (constrainer.GetConstraintType() == ConstraintType.Model)
                 {
                     if (clickArgs.ShiftHeld)
                     {
@@ -330,7 +329,7 @@ public class RouteNode : Node, IRouteNode
                     }
                     else
                     {
-                        if (constrainer.GetConstraintType() == ConstraintType.OnFlowpath)
+                        if (constrainer.GetConstraintType() == ConstraintType.Parameters)
                         {
                             // get the closest fillet point to the hit point
                             if (clickArgs.RaycastHit.collider.GetComponent<Flowpath>() != null)
@@ -532,7 +531,7 @@ public class RouteNode : Node, IRouteNode
         if (constrainer == null) return;
 
 
-        if (constrainer.GetConstraintType() == ConstraintType.OnSurfaceMesh)
+        if (constrainer.GetConstraintType() == ConstraintType.Model)
         {
             var constrainedActualObject =
                 GameObject.Find(name);
@@ -563,7 +562,7 @@ public class RouteNode : Node, IRouteNode
                 _logger.Log(e);
             }
         }
-        else if (constrainer.GetConstraintType() == ConstraintType.OnFlowpath)
+        else if (constrainer.GetConstraintType() == ConstraintType.Parameters)
         {
             if (GetConstrainer() == null)
             {
@@ -576,7 +575,7 @@ public class RouteNode : Node, IRouteNode
                            " on load for constrained node: " + rss.label);
             }
         }
-        else if (constrainer.GetConstraintType() == ConstraintType.OnNode)
+        else if (constrainer.GetConstraintType() == ConstraintType.Node)
         {
             try
             {

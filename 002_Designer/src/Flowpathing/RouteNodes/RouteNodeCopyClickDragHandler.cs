@@ -5,7 +5,6 @@ using Core.RuntimeGizmo;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
 using Core.geometry.Nodes;
-using Designer.Flowpathing.Flowpaths;
 using Designer.UndoRedo.Flowpathing;
 using Zenject;
 

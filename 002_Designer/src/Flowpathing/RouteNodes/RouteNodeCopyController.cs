@@ -6,7 +6,6 @@ using Core.UndoRedo;
 using Core.UndoRedo.commands;
 using Core.UndoRedo.commands.Nodes;
 using Core.geometry.Nodes;
-using Designer.Flowpathing.Flowpaths;
 using UnityEngine;
 
 namespace Designer.Flowpathing.RouteNodes

@@ -12,7 +12,7 @@ namespace Designer.Flowpathing.StockMaterial
                                                     out ICommand undoCommand)
         {
             undoCommand = null;
-            if (flowpath.FillType != FlowpathType.Solid)
+            if (flowpath.FillType != Geometry.SplineGeometry.Fill.Solid)
             {
                 return;
             }

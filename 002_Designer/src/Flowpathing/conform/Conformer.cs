@@ -85,7 +85,7 @@ namespace Designer.Flowpathing.conform
                 }
 
                 var conformOffset = offset + hsFlowNode.CrossSectionX;
-                if (hs.FillType == FlowpathType.Solid)
+                if (hs.FillType == SplineGeometry.Fill.Solid)
                 {
                     conformOffset += hsFlowNode.Thickness;
                 }

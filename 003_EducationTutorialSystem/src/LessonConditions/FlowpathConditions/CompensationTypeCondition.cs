@@ -1,7 +1,7 @@
 using System.Linq;
 using Core.gui.Panels.PanelComponents;
 using Designer.Flowpathing;
-using Designer.Flowpathing.CompensationAnalyser;
+using static Designer.Flowpathing.CompensationAnalyser;
 using UnityEngine;
 using Zenject;
 

@@ -1,6 +1,6 @@
 using Core.gui.Panels.PanelComponents;
 using Designer.Flowpathing;
-using Designer.Geometry.SplineGeometry;
+using static Designer.Geometry.SplineGeometry;
 using UnityEngine;
 using Zenject;
 

@@ -1,11 +1,8 @@
 using System;
 using Core.Constants;
-using Core.Utilities;
 using UniRx;
 using UnityEngine;
-using Utils;
 using Zenject;
-using Logger = UnityLogUtils.Logger;
 
 namespace Core.SavingAndLoading.RecoverySaves
 {

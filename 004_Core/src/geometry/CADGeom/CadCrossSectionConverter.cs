@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Core.details;
 using OCC.BRep;
 using OCC.BRepBuilderAPI;
 using OCC.Geom;
@@ -14,7 +13,6 @@ using OCC.TopExp;
 using OCC.TopoDS;
 using OCC.TopTools;
 using UnityEngine;
-using Utils;
 using Math = System.Math;
 
 namespace Core.geometry.CADGeom

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Core.details;
-using OCC.KBE;
 using OCC.TopExp;
 using OCC.TopoDS;
 using UnityEngine;

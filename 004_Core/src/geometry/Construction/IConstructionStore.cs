@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Core.constants;
 using Core.geometry.Models;
 using Core.gui.Panels;
 using Core.gui.Panels.ProjectPanel;

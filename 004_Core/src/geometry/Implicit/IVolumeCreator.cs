@@ -1,5 +1,4 @@
 using UnityEngine;
-using geometry.Implicit;
 
 namespace Core.geometry.Implicit
 {

@@ -446,7 +446,7 @@ namespace Core.geometry.Implicit
                 // The mesh is unpacked before it is used to create a model. Each body is also
                 // written as a binary STL under a timestamped name so the new model has a file
                 // behind it.
-                unityMesh = MeshTools.UnpackMesh(new MeshData(unityMesh)).ToMesh();
+                unityMesh = MeshTools.MeshTools.UnpackMesh(new MeshData(unityMesh)).ToMesh();
 
                 var fileName = Path.GetFileNameWithoutExtension(Constants.Constants.SaveFile) + "-" +
                                DateTime.Now.ToString("yyyyMMddHHmmssff") + "-Generated-" + counter;

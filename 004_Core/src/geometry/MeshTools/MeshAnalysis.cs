@@ -3,7 +3,7 @@ using System.Linq;
 using ModestTree;
 using Core.Rendering;
 using UnityEngine;
-using static Core.geometry.MeshTools.MeshFaceProcessor;
+using static Core.geometry.MeshTools.MeshTools.MeshFaceProcessor;
 
 namespace Core.geometry.MeshTools
 {

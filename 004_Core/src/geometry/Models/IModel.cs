@@ -1,6 +1,5 @@
 using Core.Clipboard;
 using Core.Constraining;
-using Core.geometry.gizmo.Handles;
 using Core.geometry.Slicing;
 using Core.ProblemComponents;
 using Core.gui.Panels;

@@ -1,5 +1,5 @@
+using Core.ProblemComponents;
 using System.Collections.Generic;
-using Core.constants;
 using Core.gui.Panels;
 using Core.gui.Panels.ProjectPanel;
 using Core.gui.Panels.ProjectPanel.Grouping;

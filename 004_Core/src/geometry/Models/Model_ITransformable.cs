@@ -1,3 +1,4 @@
+using Core.Export;
 using System.Collections.Generic;
 using System.Linq;
 using Core.ExtensionClasses;

@@ -14,7 +14,6 @@ using Core.gui.Panels.ProjectPanel.Renaming;
 using Core.gui.Panels.settingswindow;
 using Core.gui.RightClick;
 using Core.geometry.Models;
-using Core.geometry.Sections;
 using Core.geometry.Transforming;
 using Core.RuntimeGizmo.Objects;
 using Core.SavingAndLoading;
@@ -44,7 +43,8 @@ namespace Core.geometry.Nodes
         {
             Model,
             Section,
-            Node
+            Node,
+            Parameters
         }
 
        

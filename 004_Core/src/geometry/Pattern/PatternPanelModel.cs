@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using Core.geometry.Nodes;
-using Core.Gui2D.Projects.Layers.LayerTree;
 using Core.gui.Panels.PatternPanel;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
-using Core.UndoRedo.commands.pattern;
 using Zenject;
 
 namespace Core.geometry.Pattern

@@ -8,7 +8,7 @@ using Core.gui.NodeGraphSystem.Serializable;
 using Core.gui.Panels.ProjectPanel;
 using Core.gui.RightClick;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
 using Core.UndoRedo.commands.NodeGraph;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Core.Exceptions;
 using Core.SavingAndLoading;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;

@@ -690,7 +690,7 @@ namespace Core.gui.RightClick
                         return;
                     }
                     foreach (var newModel in allMeshes.Select(dMesh => new MeshData(dMesh))
-                                 .Select(MeshTools.UnpackMesh).Select(unpackedMesh =>
+                                 .Select(MeshTools.MeshTools.UnpackMesh).Select(unpackedMesh =>
                                      CreateNewModelFromMesh(unpackedMesh.ToMesh(), "SplitModel")))
                     {
                         // Each piece takes the source model's transform values so it stays where

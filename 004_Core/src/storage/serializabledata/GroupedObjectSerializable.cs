@@ -4,7 +4,7 @@ using System.Linq;
 using Core.gui.Panels.ProjectPanel;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using UnityEngine;
 using Zenject;
 

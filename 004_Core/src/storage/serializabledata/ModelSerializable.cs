@@ -8,7 +8,7 @@ using Core.gui.Panels.ProjectPanel;
 using Core.ProblemComponents;
 using Core.storage.serializabledata.Legacy;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Newtonsoft.Json;
 using UnityEngine;
 using Zenject;

@@ -1,7 +1,6 @@
 using System.Linq;
 using Core.gui.Panels.ContextPanels;
 using Core.gui.Panels.PanelComponents;
-using Core.gui.Panels.PanelComponents.ScrollPanel;
 using Core.Tools.Selection;
 using Latticer.Geometry;
 using Latticer.GUI.Panels;

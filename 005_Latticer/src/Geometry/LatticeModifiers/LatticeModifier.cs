@@ -3,20 +3,16 @@ using System.Linq;
 using Core.Clipboard;
 using Core.Constants;
 using Core.Constraining;
-using Core.Enums;
 using Core.Export;
 using Core.geometry.Models;
 using Core.geometry.Nodes;
-using Core.geometry.Nodes.Interfaces;
 using Core.gui.asthetics;
-using Core.gui.Buttons;
 using Core.gui.Notifications;
 using Core.RuntimeGizmo.Objects;
 using Core.SavingAndLoading;
 using Core.Tools;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
-using Latticer.Geometry.Lattices;
 using Latticer.Geometry.LatticeModifiers.CopyControllers;
 using Latticer.ProblemComponents;
 using Latticer.Storage.SerializableData;
@@ -355,7 +351,7 @@ namespace Latticer.Geometry.LatticeModifiers
                 return;
 
             // If the type was normal for the node constraint (must be a model), restore it
-            if (GetConstrainer().GetConstraintType() == ConstraintType.NodeToModel)
+            if (GetConstrainer().GetConstraintType() == ConstraintType.Model)
             {
                 var constrainerGameObject = GameObject.Find(lns.constrainedTo);
                 if (constrainerGameObject != null)

@@ -1,3 +1,4 @@
+using Core.Export;
 using Core.Clipboard;
 using Core.Constraining;
 using Core.geometry.Nodes;

@@ -2,7 +2,7 @@ using System;
 using Latticer.Geometry.LatticeModifiers.CopyControllers;
 using Latticer.Geometry.Tools;
 using Latticer.Storage.SerializableData;
-using Latticer.ProblemComponents.SurfaceLattice;
+using static Latticer.ProblemComponents.SurfaceLattice;
 using Core.Clipboard;
 using Core.Constraining;
 using Core.Export;

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Core.Export;
 using Core.geometry;
-using Core.geometry.converters.unity;
 using Core.geometry.Implicit;
 using Latticer.ProblemComponents;
-using Latticer.UserInformation;
 using ModestTree;
 using UnityEngine;
 

@@ -1,7 +1,7 @@
 using System;
 using Core.ProblemComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using JetBrains.Annotations;
 using Latticer.Geometry;
 using Latticer.Geometry.LatticeModifiers;

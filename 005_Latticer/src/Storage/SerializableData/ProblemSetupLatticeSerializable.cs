@@ -5,7 +5,6 @@ using Core.geometry.Models;
 using Core.ProblemComponents;
 using Core.storage.serializabledata;
 using Core.storage.serializabledata.Legacy;
-using Geometry;
 using Latticer.Geometry.LatticeModifiers;
 using Latticer.ProblemComponents;
 using UnitsNet;
@@ -34,7 +33,7 @@ namespace Latticer.Storage.SerializableData
         /// Variables index layout: 0 type, 1-3 cell size, 4 thickness, 5-10 origin points, 11
         /// coordinate system, 12 stochastic, 13 static; a shorter list throws.
         /// </summary>
-        public override Gen3DComponent CreateProblemComponentFromSerialized(Model model)
+        public override Core.ProblemComponents.GalvaRixComponent CreateProblemComponentFromSerialized(Model model)
         {
             var latticeType = (SurfaceLattice.SurfaceLatticeType) Enum.Parse(typeof(SurfaceLattice.SurfaceLatticeType),
                 Variables[0].Value);

@@ -2,7 +2,7 @@ using System;
 using Core.Constraining;
 using Core.Export;
 using Core.ProblemComponents;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.storage.serializabledata;
 using JetBrains.Annotations;
 using Latticer.Geometry.LatticeModifiers;

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Core.ProblemComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.storage.serializabledata;
 using JetBrains.Annotations;
 using Latticer.Geometry;

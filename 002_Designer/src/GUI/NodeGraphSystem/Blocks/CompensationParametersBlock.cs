@@ -3,7 +3,7 @@ using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.NodeGraphSystem.Serializable;
 using Core.gui.Panels.PanelComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Designer.Flowpathing;
 using Zenject;
 
@@ -50,14 +50,14 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
         private void BuildGeneralTab(UnityEngine.Transform contentArea)
         {
             //Dropdowns
-            TopDropdown = PanelComponents.StandardPanel.CreateDropdown(contentArea,
+            TopDropdown = Core.gui.Panels.PanelComponents.StandardPanel.CreateDropdown(contentArea,
                 "Top",
                 typeof(CompensationAnalyser.CompensationType),
                 OnDropdownChange);
 
             // Both dropdowns list the same enum, so top and bottom can be chosen independently
             // from one set of types.
-            BottomDropdown = PanelComponents.StandardPanel.CreateDropdown(contentArea,
+            BottomDropdown = Core.gui.Panels.PanelComponents.StandardPanel.CreateDropdown(contentArea,
                 "Bottom",
                 typeof(CompensationAnalyser.CompensationType),
                 OnDropdownChange);

@@ -27,7 +27,7 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
         {
             // Dropdown items come from the names of SplineGeometry.Fill, so item order follows the
             // enum declaration order.
-            FillTypeDropdown = PanelComponents.StandardPanel.CreateDropdown(contentArea, "Fill Type", Enum.GetNames(typeof(SplineGeometry.Fill)).ToList(), a => IsDirty = true);
+            FillTypeDropdown = Core.gui.Panels.PanelComponents.StandardPanel.CreateDropdown(contentArea, "Fill Type", Enum.GetNames(typeof(SplineGeometry.Fill)).ToList(), a => IsDirty = true);
 
             // The three docks created here are input docks shared by every flowpath block.
             CompensationParametersDock = BlockDockFactory.Create(new BlockDock.CreationParams(true,

@@ -6,7 +6,7 @@ using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.NodeGraphSystem.Serializable;
 using Core.gui.Panels.PanelComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Designer.Flowpathing;
 using Zenject;
 
@@ -86,7 +86,7 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
         private void BuildGeneralTab(UnityEngine.Transform contentArea)
         {
             //Dropdowns
-            CrossSectionTypeDropdown = PanelComponents.StandardPanel.CreateDropdown(contentArea,
+            CrossSectionTypeDropdown = Core.gui.Panels.PanelComponents.StandardPanel.CreateDropdown(contentArea,
                 "Cross-Section Type",
                 Enum.GetNames(typeof(FlowpathEndParameters.NodeCrossSectionType)).ToList(),
                 OnCrossSectionChange);

@@ -4,7 +4,7 @@ using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.NodeGraphSystem.Serializable;
 using Core.geometry.Nodes;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Designer.Flowpathing;
 using Zenject;
 

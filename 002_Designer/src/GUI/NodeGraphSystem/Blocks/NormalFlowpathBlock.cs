@@ -1,17 +1,14 @@
 using System;
 using Core.Constraining;
-using Core.gui.Inspector;
-using Core.gui.Inspector.Decorator;
 using Core.gui.NodeGraphSystem;
 using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.NodeGraphSystem.Serializable;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.Tools;
 using Core.UndoRedo.commands;
 using Designer.Flowpathing;
 using Designer.Geometry;
-using Designer.Tools.Selection;
 using Designer.UndoRedo.Flowpathing;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,10 +1,11 @@
+using Core.SavingAndLoading;
 using System;
 using Core.Export;
 using Core.geometry.Nodes;
 using Core.gui.NodeGraphSystem;
 using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.NodeGraphSystem.Serializable;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.Tools;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;

@@ -10,7 +10,7 @@ using Core.geometry.MeshTools;
 using Core.geometry.Models;
 using Core.geometry.Nodes;
 using Core.gui;
-using Core.Gui.Panels;
+using Core.gui.Panels;
 using Core.gui.Panels.ContextPanels;
 using Core.gui.Panels.PanelComponents;
 using Core.RuntimeGizmo;
@@ -18,9 +18,9 @@ using Core.Tools;
 using Core.Tools.Selection;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
-using Core.UndoRedo.Commands;
+using Core.UndoRedo.commands;
 using Designer.Flowpathing;
-using Designer.Flowpathing.FlowpathEndParameters;
+using static Designer.Flowpathing.FlowpathEndParameters;
 using Designer.Flowpathing.RouteNodes;
 using Designer.Geometry;
 using UnityEngine;
@@ -259,8 +259,8 @@ namespace Designer.GUI.Panels.RouteNodeEditPanel
 			{
 				// Face constraints are positioned by the T slider; other constraint types use the
 				// XYZ offset fields instead.
-				_tSlider.SetActive(_targetNode.GetConstrainer().GetConstraintType() == Node.ConstraintType.Face);
-				if (_targetNode.GetConstrainer().GetConstraintType() != Node.ConstraintType.Face)
+				_tSlider.SetActive(_targetNode.GetConstrainer().GetConstraintType() == Node.ConstraintType.Parameters);
+				if (_targetNode.GetConstrainer().GetConstraintType() != Node.ConstraintType.Parameters)
 				{
 					_xOffset.SetActive(true);
 					_yOffset.SetActive(true);

@@ -12,7 +12,7 @@ using Core.SavingAndLoading;
 using Core.Tools;
 using Designer.Flowpathing;
 using Designer.Flowpathing.RouteNodes;
-using Designer.Geometry.SplineGeometry;
+using static Designer.Geometry.SplineGeometry;
 using UnityEngine;
 using ILogger = UnityEngine.ILogger;
 using ProjectLogger = Core.Logging.ProjectLogger;

@@ -1,4 +1,3 @@
-using geometry.Implicit;
 
 namespace Core.geometry.Implicit.BooleanOperations
 {

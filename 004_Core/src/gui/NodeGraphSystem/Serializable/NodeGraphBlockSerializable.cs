@@ -4,7 +4,7 @@ using System.Linq;
 using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.Panels.ProjectPanel;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.storage.serializabledata;
 using UnityEngine;
 using Zenject;

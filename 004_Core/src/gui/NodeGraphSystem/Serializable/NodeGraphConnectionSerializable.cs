@@ -1,7 +1,7 @@
 using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.Panels.ProjectPanel;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Zenject;
 
 namespace Core.gui.NodeGraphSystem.Serializable

@@ -1,6 +1,6 @@
 using Core.gui.Panels.ProjectPanel;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 
 namespace Core.gui.NodeGraphSystem.Serializable
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.Panels.ProjectPanel;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using UnitsNet.Serialization.JsonNet;
 
 namespace Core.gui.NodeGraphSystem.Serializable

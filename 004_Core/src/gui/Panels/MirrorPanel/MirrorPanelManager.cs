@@ -9,8 +9,6 @@ using Core.geometry.Models;
 using Core.geometry.Mirror;
 using Core.geometry.Transforming;
 using Core.gui.Panels.ToolPanels;
-using Core.gui.PromptMessage;
-using Core.gui.Toolbox;
 using Core.Input;
 using Core.Tools;
 using Core.Tools.Selection;
@@ -19,7 +17,6 @@ using Core.UndoRedo.commands.Mirror;
 using UniRx.Async;
 using UnityEngine;
 using Zenject;
-using Utils = Core.ExtensionClasses.Utils;
 
 namespace Core.gui.Panels.MirrorPanel
 {

@@ -1,7 +1,6 @@
 using Core.Constraining;
 using Core.geometry.Models;
 using Core.geometry.Transforming;
-using Core.gui.Toolbox;
 using Core.UndoRedo;
 
 namespace Core.gui.Panels.ModelEditPanel

@@ -1,5 +1,4 @@
 using System.Linq;
-using Battlehub.RTCommon;
 using Core.ExtensionClasses;
 using Core.gui.Panels.ProjectPanel;
 using Core.Input;

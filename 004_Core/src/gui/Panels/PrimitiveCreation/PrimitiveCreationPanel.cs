@@ -1,7 +1,6 @@
 using System;
 using Core.geometry;
 using Core.geometry.Models;
-using Core.gui.Controls;
 using Core.gui.Panels.PanelComponents;
 using Core.gui.Panels.settingswindow;
 using Core.gui.Panels.ToolPanels;

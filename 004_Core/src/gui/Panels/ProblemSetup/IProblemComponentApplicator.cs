@@ -1,6 +1,7 @@
-using Core.ProblemComponents.OffsetVolume;
-using Core.ProblemComponents.SubmeshOffsetVolume;
-using Core.ProblemComponents.Volume;
+using static Core.ProblemComponents.OffsetVolume;
+using static Core.ProblemComponents.SubmeshOffsetVolume;
+using static Core.ProblemComponents.Volume;
+using Core.ProblemComponents;
 using Zenject;
 
 namespace Core.gui.Panels.ProblemSetup
@@ -11,7 +12,7 @@ namespace Core.gui.Panels.ProblemSetup
     public interface IProblemComponentApplicator
     {
         void CreateComponentOnSelectedModels(
-            IFactory<VolumeCreationParams, ProblemComponents.Volume.Volume> componentFactory, bool isSolid);
+            IFactory<VolumeCreationParams, ProblemComponents.Volume> componentFactory, bool isSolid);
 
         void CreateComponentOnSelectedModels(IFactory<OffsetVolumeCreationParams, OffsetVolume> componentFactory,
             bool isSolid);

@@ -4,6 +4,7 @@ using Core.Tools.Selection;
 using Core.geometry.Models;
 using Core.gui.Notifications;
 using Core.gui.Panels.ProjectPanel;
+using Volume = Core.ProblemComponents.Volume;
 using Core.ProblemComponents;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;

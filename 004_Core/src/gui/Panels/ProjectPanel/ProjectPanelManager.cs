@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Battlehub.UIControls;
-using Core.Configuration;
 using Core.ExtensionClasses;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;

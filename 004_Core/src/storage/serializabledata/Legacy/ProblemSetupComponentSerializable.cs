@@ -4,7 +4,7 @@ using Core.geometry.Models;
 using Core.gui.Panels.ProjectPanel;
 using Core.ProblemComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 
 namespace Core.storage.serializabledata.Legacy
 {

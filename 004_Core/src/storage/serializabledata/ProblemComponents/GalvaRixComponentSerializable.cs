@@ -2,7 +2,7 @@ using System;
 using Core.gui.Panels.ProjectPanel;
 using Core.ProblemComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Newtonsoft.Json;
 using UnityEngine;
 using Zenject;

@@ -2,7 +2,7 @@ using System;
 using Core.geometry.Models;
 using Core.ProblemComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.storage.serializabledata.Legacy;
 using Zenject;
 

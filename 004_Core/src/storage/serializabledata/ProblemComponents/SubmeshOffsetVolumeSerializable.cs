@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Core.ProblemComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 
 namespace Core.storage.serializabledata.ProblemComponents
 {

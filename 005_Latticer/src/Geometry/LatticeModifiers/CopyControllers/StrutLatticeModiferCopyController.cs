@@ -2,7 +2,6 @@ using Core;
 using Core.Clipboard;
 using Core.Export;
 using Core.geometry.Models;
-using Core.KeyboardAndMouse.KeyboardAndMouseManagement;
 using Core.ProblemComponents;
 using Core.Tools;
 using Core.UndoRedo;

@@ -165,7 +165,7 @@ namespace Latticer.Storage.SerializableData.Legacy
             // A ThisModel constraint is attached to the model component itself, and the offset and
             // axes are stored in that model's local space so the origin follows it when the model
             // moves.
-            if (lc.GetConstrainer().GetConstraintType() == Node.ConstraintType.ThisModel)
+            if (lc.GetConstrainer().GetConstraintType() == Node.ConstraintType.Model)
             {
                 var otherGameobject = GameObject.Find(lns.ConstrainedToSerializable.GetName());
                 if (otherGameobject != null)

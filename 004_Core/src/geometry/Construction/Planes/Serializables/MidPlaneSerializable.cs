@@ -3,7 +3,7 @@ using Core.geometry;
 using Core.geometry.Construction.Planes;
 using Core.geometry.Models;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Zenject;
 
 namespace Core.geometry.Construction.Planes.Serializables

@@ -4,7 +4,7 @@ using Core.geometry.Construction.Planes;
 using Core.geometry.Nodes;
 using Core.storage.serializabledata;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using UnityEngine;
 using Zenject;
 

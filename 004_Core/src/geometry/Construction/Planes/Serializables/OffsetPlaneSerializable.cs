@@ -7,7 +7,7 @@ using Core.Constraining;
 using Core.UndoRedo.commands;
 using Core.storage.serializabledata;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using UnityEngine;
 using Zenject;
 using Transform = UnityEngine.Transform;

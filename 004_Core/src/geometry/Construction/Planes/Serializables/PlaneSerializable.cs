@@ -1,7 +1,7 @@
 using System;
 using Core.gui.Panels.ProjectPanel;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.storage.serializabledata;
 
 namespace Core.geometry.Construction.Planes.Serializables

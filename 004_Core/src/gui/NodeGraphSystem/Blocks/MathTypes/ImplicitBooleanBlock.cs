@@ -10,7 +10,7 @@ using UnityEngine;
 using Core.gui.Panels.PanelComponents;
 using Core.geometry.Implicit;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Zenject;
 using Core.UndoRedo.commands;
 

@@ -3,7 +3,7 @@ using Core.gui.NodeGraphSystem.Blocks;
 using Core.gui.NodeGraphSystem.Serializable;
 using Core.gui.Panels.PanelComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using UnityEngine;
 using Zenject;
 

@@ -6,7 +6,7 @@ using Core.gui.NodeGraphSystem.Serializable;
 using Core.gui.Notifications;
 using Core.gui.Panels.PanelComponents;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using UnityEngine;
 using UnityEngine.Events;
 using Zenject;

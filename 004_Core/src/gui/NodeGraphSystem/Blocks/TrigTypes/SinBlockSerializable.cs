@@ -1,6 +1,6 @@
 using Core.gui.NodeGraphSystem.Serializable;
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Zenject;
 
 namespace Core.gui.NodeGraphSystem.Blocks.TrigTypes

@@ -1,5 +1,5 @@
 using Core.SavingAndLoading;
-using Core.SavingAndLoading.ProjectLoader;
+using static Core.SavingAndLoading.ProjectLoader;
 using Core.storage.serializabledata;
 using Zenject;
 

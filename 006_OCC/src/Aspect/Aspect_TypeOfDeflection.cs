@@ -1,0 +1,8 @@
+namespace OCC.Aspect {
+
+public enum Aspect_TypeOfDeflection {
+  Aspect_TOD_RELATIVE,
+  Aspect_TOD_ABSOLUTE
+}
+
+}

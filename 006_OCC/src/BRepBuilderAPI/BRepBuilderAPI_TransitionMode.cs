@@ -1,0 +1,9 @@
+namespace OCC.BRepBuilderAPI {
+
+public enum BRepBuilderAPI_TransitionMode {
+  BRepBuilderAPI_Transformed,
+  BRepBuilderAPI_RightCorner,
+  BRepBuilderAPI_RoundCorner
+}
+
+}

@@ -1,0 +1,9 @@
+namespace OCC.BRepOffset {
+
+public enum BRepOffset_Mode {
+  BRepOffset_Skin,
+  BRepOffset_Pipe,
+  BRepOffset_RectoVerso
+}
+
+}

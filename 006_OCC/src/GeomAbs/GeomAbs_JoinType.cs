@@ -1,0 +1,9 @@
+namespace OCC.GeomAbs {
+
+public enum GeomAbs_JoinType {
+  GeomAbs_Arc,
+  GeomAbs_Tangent,
+  GeomAbs_Intersection
+}
+
+}

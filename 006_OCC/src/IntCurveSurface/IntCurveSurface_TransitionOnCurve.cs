@@ -1,0 +1,9 @@
+namespace OCC.IntCurveSurface {
+
+public enum IntCurveSurface_TransitionOnCurve {
+  IntCurveSurface_Tangent,
+  IntCurveSurface_In,
+  IntCurveSurface_Out
+}
+
+}

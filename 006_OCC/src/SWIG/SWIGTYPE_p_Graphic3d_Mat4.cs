@@ -1,0 +1,22 @@
+namespace OCC.SWIG {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_Graphic3d_Mat4 {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_Graphic3d_Mat4(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_Graphic3d_Mat4() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_Graphic3d_Mat4 obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

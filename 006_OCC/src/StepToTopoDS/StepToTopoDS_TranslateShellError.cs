@@ -1,0 +1,8 @@
+namespace OCC.StepToTopoDS {
+
+public enum StepToTopoDS_TranslateShellError {
+  StepToTopoDS_TranslateShellDone,
+  StepToTopoDS_TranslateShellOther
+}
+
+}

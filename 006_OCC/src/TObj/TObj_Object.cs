@@ -1,0 +1,19 @@
+namespace OCC.TObj {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class TObj_Object : OCC.Standard.Standard_Transient {
+  public TObj_Object(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  private void ensureTransientInheritance() {
+    checkTransientInheritance();
+  }
+
+}
+
+}

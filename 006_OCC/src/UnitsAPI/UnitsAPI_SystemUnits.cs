@@ -1,0 +1,9 @@
+namespace OCC.UnitsAPI {
+
+public enum UnitsAPI_SystemUnits {
+  UnitsAPI_DEFAULT,
+  UnitsAPI_SI,
+  UnitsAPI_MDTV
+}
+
+}

@@ -1,0 +1,8 @@
+namespace OCC.V3d {
+
+public enum V3d_TypeOfVisualization {
+  V3d_WIREFRAME,
+  V3d_ZBUFFER
+}
+
+}
