@@ -88,6 +88,7 @@ DEL(BRepBuilderAPI_Transform)
 
 // BRepPrimAPI makers behind the primitives
 OCCW void* CSharp_new_BRepPrimAPI_MakeBox__SWIG_0(double dx, double dy, double dz) { TRY return new BRepPrimAPI_MakeBox(dx, dy, dz); CATCH(nullptr) }
+OCCW void* CSharp_new_BRepPrimAPI_MakeBox__SWIG_1(void* p, double dx, double dy, double dz) { TRY return new BRepPrimAPI_MakeBox(R<gp_Pnt>(p), dx, dy, dz); CATCH(nullptr) }
 OCCW void* CSharp_new_BRepPrimAPI_MakeBox__SWIG_3(void* axes, double dx, double dy, double dz) { TRY return new BRepPrimAPI_MakeBox(R<gp_Ax2>(axes), dx, dy, dz); CATCH(nullptr) }
 OCCW void* CSharp_BRepPrimAPI_MakeBox_Shell(void* p) { TRY return new TopoDS_Shell(R<BRepPrimAPI_MakeBox>(p).Shell()); CATCH(nullptr) }
 UPCAST(BRepPrimAPI_MakeBox, BRepBuilderAPI_MakeShape)

@@ -96,5 +96,6 @@ OCCW void* CSharp_new_gp_Trsf__SWIG_0() { return new gp_Trsf(); }
 OCCW void CSharp_gp_Trsf_Invert(void* p) { TRY R<gp_Trsf>(p).Invert(); CATCHV }
 OCCW void* CSharp_gp_Trsf_Inverted(void* p) { TRY return new gp_Trsf(R<gp_Trsf>(p).Inverted()); CATCH(nullptr) }
 OCCW void CSharp_gp_Trsf_SetMirror__SWIG_2(void* p, void* a2) { TRY R<gp_Trsf>(p).SetMirror(R<gp_Ax2>(a2)); CATCHV }
+OCCW double CSharp_gp_Trsf_Value(void* p, int row, int col) { TRY return R<gp_Trsf>(p).Value(row, col); CATCH(0) }
 OCCW void CSharp_gp_Trsf_SetTransformation__SWIG_0(void* p, void* from, void* to) { TRY R<gp_Trsf>(p).SetTransformation(R<gp_Ax3>(from), R<gp_Ax3>(to)); CATCHV }
 DEL(gp_Trsf)

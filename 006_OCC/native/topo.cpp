@@ -29,6 +29,8 @@ OCCW void* CSharp_TopoDS_Shape_elementsAsList_get(void* p)
     return list;
     CATCH(nullptr)
 }
+OCCW void* CSharp_new_TopoDS_Shape() { return new TopoDS_Shape(); }
+OCCW int CSharp_TopoDS_Shape_Orientation__SWIG_0(void* p) { TRY return (int)R<TopoDS_Shape>(p).Orientation(); CATCH(0) }
 DEL(TopoDS_Shape)
 UPCAST(TopoDS_Vertex, TopoDS_Shape)
 UPCAST(TopoDS_Edge, TopoDS_Shape)

@@ -43,6 +43,16 @@ namespace Cryptlex
             throw new LexActivatorException(LexStatusCodes.LA_E_OFFLINE_RESPONSE_FILE, "Invalid offline activation response file.");
         }
 
+        /// <summary>Trial metadata is not kept: no trial is ever granted.</summary>
+        public static void SetTrialActivationMetadata(string key, string value)
+        {
+        }
+
+        public static int ActivateTrial()
+        {
+            throw new LexActivatorException(LexStatusCodes.LA_FAIL, "The licence server does not grant a trial.");
+        }
+
         public static int ActivateTrialOffline(string filePath)
         {
             throw new LexActivatorException(LexStatusCodes.LA_E_OFFLINE_RESPONSE_FILE, "Invalid offline trial response file.");

@@ -29,15 +29,13 @@ extern "C"
             return 1;)
     }
 
-    // Moves the surface outward by distance (inward when negative).
+    // Moves the surface outward by distance (inward when negative), by tracking the front in
+    // half-voxel steps, so enclosed cavities stay open.
     int dv_offset(FloatGrid* grid, float distance)
     {
         DV_GUARD(0,
-            float voxels = std::fabs(distance) / float(grid->voxelSize()[0]);
-            float band = Band(BandOf(*grid));
-            // Widen the band first so the offset surface lies inside it, then rebuild there.
-            auto wide = openvdb::tools::levelSetRebuild(*grid, 0.0f, band + voxels + 1.0f, band + voxels + 1.0f);
-            Replace(grid, openvdb::tools::levelSetRebuild(*wide, distance, band, band));
+            openvdb::tools::LevelSetFilter<FloatGrid> filter(*grid);
+            filter.offset(-distance);
             return 1;)
     }
 

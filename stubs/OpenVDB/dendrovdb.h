@@ -5,11 +5,8 @@
 // offsets and radii are in world units, band widths in voxels.
 #include <openvdb/openvdb.h>
 #include <openvdb/tools/Composite.h>
-#include <openvdb/tools/Dense.h>
 #include <openvdb/tools/GridTransformer.h>
 #include <openvdb/tools/LevelSetFilter.h>
-#include <openvdb/tools/LevelSetRebuild.h>
-#include <openvdb/tools/LevelSetSphere.h>
 #include <openvdb/tools/MeshToVolume.h>
 #include <openvdb/tools/ParticlesToLevelSet.h>
 #include <openvdb/tools/VolumeToMesh.h>
@@ -70,12 +67,6 @@ namespace dv
     inline float Band(float width)
     {
         return std::max(width, MinBand);
-    }
-
-    // Current band of the grid on its inner or outer side, in voxels.
-    inline float BandOf(const FloatGrid& grid)
-    {
-        return float(grid.background() / grid.voxelSize()[0]);
     }
 
     inline void Replace(FloatGrid* target, FloatGrid::Ptr source)

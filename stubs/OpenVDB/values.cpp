@@ -28,21 +28,22 @@ extern "C"
                     values[n++] = acc.getValue(openvdb::Coord(box[0] + x, box[1] + y, box[2] + z));
     }
 
-    // Replaces the grid by the zero level of the given values over the box (outside the box the
-    // volume is empty), rebuilt as a signed-distance level set.
+    // Replaces the grid by the region where the given values over the box are below zero; the
+    // values are clamped to the band and everything outside the box is outside the volume.
     int dv_set_values(FloatGrid* grid, const int* box, const float* values)
     {
         DV_GUARD(0,
-            float band = Band(BandOf(*grid));
-            auto field = FloatGrid::create(grid->background());
+            float background = grid->background();
+            auto field = FloatGrid::create(background);
             field->setTransform(grid->transform().copy());
             auto acc = field->getAccessor();
             size_t n = 0;
             for (int z = 0; z < box[5]; z++)
                 for (int y = 0; y < box[4]; y++)
                     for (int x = 0; x < box[3]; x++)
-                        acc.setValue(openvdb::Coord(box[0] + x, box[1] + y, box[2] + z), values[n++]);
-            Replace(grid, openvdb::tools::levelSetRebuild(*field, 0.0f, band, band));
+                        acc.setValue(openvdb::Coord(box[0] + x, box[1] + y, box[2] + z),
+                            std::min(background, std::max(-background, values[n++])));
+            Replace(grid, field);
             return 1;)
     }
 

@@ -7,8 +7,10 @@ using Core.Export;
 using Core.geometry.Construction;
 using Core.geometry.Construction.Planes;
 using Core.geometry.Implicit;
+using Core.geometry.Mirror;
 using Core.geometry.Models;
 using Core.geometry.Nodes;
+using Core.geometry.Pattern;
 using Core.geometry.Slicing;
 using Core.geometry.Transforming;
 using Core.gui;
@@ -26,7 +28,10 @@ using Core.gui.Panels.ContextPanels.AlignPanel;
 using Core.gui.Panels.ContextPanels.EditRequirementPanel;
 using Core.gui.Panels.ExitDialog;
 using Core.gui.Panels.Generate;
+using Core.gui.Panels.MirrorPanel;
 using Core.gui.Panels.ModelEditPanel;
+using Core.gui.Panels.PatternPanel;
+using Core.gui.Panels.PrimitiveCreation;
 using Core.gui.Panels.ProblemSetup;
 using Core.gui.Panels.ProjectPanel;
 using Core.gui.Panels.ProjectPanel.Grouping;
@@ -44,6 +49,9 @@ using Core.Input;
 using Core.ModuleLoading;
 using Core.OnBoarding;
 using Core.ProblemComponents;
+using static Core.ProblemComponents.Volume;
+using static Core.ProblemComponents.OffsetVolume;
+using static Core.ProblemComponents.SubmeshOffsetVolume;
 using Core.Rendering;
 using Core.RudderStack;
 using Core.RuntimeGizmo;
@@ -244,6 +252,24 @@ namespace Core.DI
                 .AsSingle();
             Container
                 .BindInterfacesAndSelfTo<PlaneCreator>()
+                .AsSingle();
+            Container
+                .BindInterfacesAndSelfTo<PatternPanelManager>()
+                .AsSingle();
+            Container
+                .Bind<Patterner>()
+                .AsSingle();
+            Container
+                .BindInterfacesAndSelfTo<MirrorPanelManager>()
+                .AsSingle();
+            Container
+                .Bind<Mirrorer>()
+                .AsSingle();
+            Container
+                .BindInterfacesAndSelfTo<PrimitiveCreationPanel>()
+                .AsSingle();
+            Container
+                .Bind<PrimitiveCreationPanelController>()
                 .AsSingle();
             Container
                 .Bind<AboutPage>()

@@ -100,7 +100,7 @@ namespace Core.ProblemComponents
             {
                 // The arrow is created once and parented to the model, then reused on every later
                 // highlight.
-                _selectionArrow = Instantiate(Constants.Constants.GetPrefab("Arrow"), Parent.transform);
+                _selectionArrow = UnityEngine.Object.Instantiate(Constants.Constants.GetPrefab("Arrow"), Parent.transform);
                 _selectionArrow.GetComponentInChildren<MeshRenderer>().material = ArrowMaterial;
                 _selectionArrow.transform.position = SelectionCentre;
                 _selectionArrow.transform.LookAt(SelectionCentre + SelectionNormal);

@@ -11,7 +11,7 @@ namespace Core.Tools
         /// Appends or bumps a "-N" suffix until no active object has the name, e.g. "Plane" becomes
         /// "Plane-0", then "Plane-1".
         /// </summary>
-        public static string GetUniqueGameObjectName(string namePrefix)
+        public static string GetUniqueGameObjectName(this string namePrefix)
         {
             while (GameObject.Find(namePrefix) != null)
             {

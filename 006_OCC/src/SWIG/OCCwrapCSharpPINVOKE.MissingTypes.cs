@@ -40,6 +40,12 @@ namespace OCC {
             [DllImport("OCCwrap", EntryPoint="CSharp_TopoDS_Shape_shapeType_get")]
             public static extern int TopoDS_Shape_shapeType_get(HandleRef jarg1);
 
+            [DllImport("OCCwrap", EntryPoint="CSharp_new_TopoDS_Shape")]
+            public static extern IntPtr new_TopoDS_Shape();
+
+            [DllImport("OCCwrap", EntryPoint="CSharp_TopoDS_Shape_Orientation__SWIG_0")]
+            public static extern int TopoDS_Shape_Orientation__SWIG_0(HandleRef jarg1);
+
             [DllImport("OCCwrap", EntryPoint="CSharp_delete_TopoDS_Shell")]
             public static extern void delete_TopoDS_Shell(HandleRef jarg1);
 

@@ -45,6 +45,15 @@ public class TopoDS_Shape : IDisposable {
     }
   }
 
+  public TopoDS_Shape() : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_TopoDS_Shape(), true) {
+  }
+
+  public TopAbs_Orientation Orientation() {
+    TopAbs_Orientation ret = (TopAbs_Orientation)OCC.SWIG.OCCwrapCSharpPINVOKE.TopoDS_Shape_Orientation__SWIG_0(swigCPtr);
+    if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public TopAbs_ShapeEnum shapeType { get { return (TopAbs_ShapeEnum)OCC.SWIG.OCCwrapCSharpPINVOKE.TopoDS_Shape_shapeType_get(swigCPtr); } }
 
   public int nbChildren { get { return OCC.SWIG.OCCwrapCSharpPINVOKE.TopoDS_Shape_nbChildren_get(swigCPtr); } }

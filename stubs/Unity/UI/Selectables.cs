@@ -7,10 +7,24 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
+    public struct Navigation
+    {
+        public enum Mode
+        {
+            None,
+            Automatic
+        }
+
+        public Mode mode;
+    }
+
     public class Selectable : UIBehaviour
     {
         [SerializeField] private bool _interactable = true;
         [SerializeField] private Graphic _targetGraphic;
+
+        /// <summary>Keyboard navigation between selectables; kept, nothing moves the selection by it.</summary>
+        public Navigation navigation { get; set; }
 
         public bool interactable
         {
@@ -435,6 +449,12 @@ namespace UnityEngine.UI
         {
             isFocused = true;
             Select();
+        }
+
+        /// <summary>A click focuses the field, as Unity's does.</summary>
+        public void OnPointerClick(PointerEventData eventData)
+        {
+            ActivateInputField();
         }
 
         public void DeactivateInputField()

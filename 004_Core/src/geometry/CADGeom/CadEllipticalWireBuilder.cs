@@ -70,7 +70,7 @@ namespace Core.geometry.CADGeom
                 wireBuilder = new BRepBuilderAPI_MakeWire();
 
                 //Tie up top arc with a tear drop shape.
-                var topLeftSigns = CompensationTools.GetTeardropEdges(sketchPlaneRotated, bottomArcEndPnt, topArcStartPnt, theta, bridgeDist);
+                var topLeftSigns = CompensationTools.GetTeardropEdges(sketchPlaneRotated, bottomArcEndPnt, topArcStartPnt, theta, bridgeDist, true);
                 wireBuilder.AddRange(topLeftSigns);
 
                 wireBuilder.Add(bottomArcEdge.Edge());

@@ -25,7 +25,7 @@ namespace Core.geometry.CADGeom
         {
             return CreateAxis(origin, forward, Vector3.zero, flipY);
         }
-        public static gp_Pnt CreatePoint(Vector3 point, bool flipY = false)
+        public static gp_Pnt CreatePoint(this Vector3 point, bool flipY = false)
         {
             var y = flipY ? -point.y : point.y;
             return new gp_Pnt(point.x, y, point.z);
@@ -34,7 +34,7 @@ namespace Core.geometry.CADGeom
         /// gp_Dir normalises its input and rejects a zero vector, so a zero direction cannot be
         /// converted.
         /// </summary>
-        public static gp_Dir CreateDirection(Vector3 direction, bool flipY = false)
+        public static gp_Dir CreateDirection(this Vector3 direction, bool flipY = false)
         {
             var y = flipY ? -direction.y : direction.y;
             return new gp_Dir(direction.x, y, direction.z);

@@ -288,7 +288,7 @@ namespace Core.geometry.Implicit
         }
 
         public async Task ExportImplicitVolumeMeshToFile(GameObject targetGO, bool shouldTransformMesh,
-            bool? shouldCombineMeshes, string path, bool decimate, bool filter, bool reference)
+            bool? shouldCombineMeshes, string path, bool decimate, bool filter, bool reference = false)
         {
             
             // If the mesh is not transformed, the filter's own mesh is used in local space.
@@ -396,7 +396,7 @@ namespace Core.geometry.Implicit
 
 
         public async Task ConvertImplicitVolumeGoToModel(GameObject targetGO, bool shouldTransformMesh, bool decimate,
-            bool? shouldCombineMeshes, bool filter, bool reference)
+            bool? shouldCombineMeshes = null, bool filter = false, bool reference = false)
         {
             var mesh = shouldTransformMesh ? TransformGameObjectsMesh(targetGO) : targetGO.GetComponent<MeshFilter>().mesh;
             if (decimate)
@@ -453,7 +453,8 @@ namespace Core.geometry.Implicit
                 var filePath = Path.Combine(Constants.Constants.ModelSavePath, fileName);
 
                 _modelStore.CreateFromMesh(unityMesh, HelperMethods.GetUniqueGameObjectName($"GeneratedMesh-{counter}"),
-                    newPosition, newRotation, newScale).OriginalFileName = fileName + ".stl";
+                    newPosition, newRotation, newScale, null, 0, null, false, false, false,
+                    Constants.Constants.DefaultModelColor).OriginalFileName = fileName + ".stl";
 
                 var unityMeshFlipped = unityMesh.FlipY();
                 var verts = unityMeshFlipped.vertices;

@@ -2,7 +2,6 @@ using System.Diagnostics.Contracts;
 using Core.geometry.MeshTools;
 using Core.gui.Panels.settingswindow;
 using Core.Logging;
-using Core.Memory;
 using Core.Rendering;
 using Debug = System.Diagnostics.Debug;
 using UnityEngine;
@@ -24,7 +23,7 @@ namespace Core.geometry.Implicit
         /// When global is true, the caller's vertex array is overwritten in place with world
         /// positions, and t must not be null.
         /// </summary>
-        public ImplicitSolveInstance(string title, Vector3[] verts, int[] tris, bool solid, ImplicitSolveSettings iss, Transform t, bool global)
+        public ImplicitSolveInstance(string title, Vector3[] verts, int[] tris, bool solid, ImplicitSolveSettings iss, Transform t, bool global = true)
         {
             Title = title;
             if (global) {

@@ -263,19 +263,8 @@ namespace Core.geometry.Models
                     return _sdf;
                 }
 
-                var solveInstance = new ImplicitSolveInstance(name: name,
-                                                              verts: mesh.vertices,
-                                                              triangles: mesh.triangles,
-                                                              signed: true,
-                                                              settings: new ImplicitSolveSettings(padDist: 0,
-                                                                                                  additiveDist: 0,
-                                                                                                  subtractDist: 0,
-                                                                                                  dx: .5,
-                                                                                                  loAddVal: 0,
-                                                                                                  hiAddVal: 0,
-                                                                                                  subtractVal: 0),
-                                                              mostLikelyNormalDictator: transform,
-                                                              singleModel: true);
+                var solveInstance = new ImplicitSolveInstance(name, mesh.vertices, mesh.triangles, true,
+                                                              new ImplicitSolveSettings(), transform);
                 _sdf = solveInstance.CreateVolume();
                 return _sdf;
             }
@@ -905,8 +894,8 @@ namespace Core.geometry.Models
                 return;
             }
 
-            rightClickPanel.CreateMenuItem(new RightClickMenuItem.CreationParams(title: "Add to selection",
-                                                                                 action: delegate
+            rightClickPanel.CreateMenuItem(new RightClickMenuItem.CreationParams("Add to selection",
+                                                                                 delegate
                                                                                  {
                                                                                      IsSelected = true;
                                                                                  }));

@@ -198,7 +198,7 @@ namespace Core.geometry.Models
         {
             // Starts from Unity's built-in unit cube centred on the origin. Reading .mesh gives an
             // instanced copy, so the edits below leave the shared cube mesh alone.
-            var cube = GameObject.CreatePrimitive(PrimitiveType.Cube);
+            var cube = GameObject.CreatePrimitive(UnityEngine.PrimitiveType.Cube);
             var newMesh = cube.GetComponent<MeshFilter>().mesh;
             var verts = new Vector3[newMesh.vertices.Length];
             for (var vert = 0; vert < newMesh.vertices.Length; vert++)

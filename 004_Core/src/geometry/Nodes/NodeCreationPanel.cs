@@ -106,7 +106,7 @@ namespace Core.geometry.Nodes
 
             CreateTab("General", BuildGeneralTab);
 
-            PreviewNode = Instantiate(Constants.Constants.GetPrefab("PreviewNode"));
+            PreviewNode = UnityEngine.Object.Instantiate(Constants.Constants.GetPrefab("PreviewNode"));
             Mesh previewMesh = PreviewNode.GetComponent<MeshFilter>().mesh;
             previewMesh.colors = Enumerable.Repeat(Constants.Constants.SelectionColour, previewMesh.vertexCount)
                 .ToArray();

@@ -1,3 +1,4 @@
+using Core.ExtensionClasses;
 using System;
 using Core.RuntimeGizmo.Objects;
 using Core.Tools;

@@ -100,7 +100,7 @@ namespace Core.gui.CreaseAngleSlider
 
 			// The null check also catches a destroyed Unity object that is still referenced.
 			if (selectedModel?.HitSelectable is Model model && model != null)
-				model.AddSubmeshToSelectedFaces(selectedModel.RaycastHit);
+				model.AddSubmeshToSelectedFaces(selectedModel.RaycastHit, false);
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace Core.gui.NodeGraphSystem
         public class CreationParams
         {
             public CreationParams(bool isInput, Type blockDockType, string label, Blocks.NodeGraphBlock block,
-                bool allowMultipleConnections, UnityEngine.Transform contentArea, string uniqueReference)
+                bool allowMultipleConnections = false, UnityEngine.Transform contentArea = null, string uniqueReference = null)
             {
                 IsInput = isInput;
                 BlockDockType = blockDockType;

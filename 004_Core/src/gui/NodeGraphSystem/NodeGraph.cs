@@ -25,7 +25,7 @@ namespace Core.gui.NodeGraphSystem
     /// A single graph in the project. It owns its blocks, shows up in the project tree and is saved
     /// by its Guid to a file of its own.
     /// </summary>
-    public class NodeGraph : MonoBehaviour, ISaveable, ProjectPanel.ITreeViewItem
+    public class NodeGraph : MonoBehaviour, ISaveable, gui.Panels.ProjectPanel.ITreeViewItem
     {
         public string Name { get; set; }
 
@@ -86,9 +86,9 @@ namespace Core.gui.NodeGraphSystem
             });
         }
 
-        public IEnumerable<ProjectPanel.ProjectItemContainer> GetChildrenAsProjectItemContainers()
+        public IEnumerable<gui.Panels.ProjectPanel.ProjectItemContainer> GetChildrenAsProjectItemContainers()
         {
-            return new ProjectPanel.ProjectItemContainer[] { };
+            return new gui.Panels.ProjectPanel.ProjectItemContainer[] { };
         }
 
         public ICommand HandleDeletion()
@@ -98,7 +98,7 @@ namespace Core.gui.NodeGraphSystem
             return command;
         }
 
-        public void HandlePanelClicked(ProjectPanel.IPanelClickedParameters panelClickedParameters)
+        public void HandlePanelClicked(gui.Panels.ProjectPanel.IPanelClickedParameters panelClickedParameters)
         {
             if (panelClickedParameters.MouseButtonClicked == PointerEventData.InputButton.Left
                 && panelClickedParameters.ClickedTreeViewItem == this)

@@ -493,7 +493,7 @@ namespace Core.gui.RightClick
                     _clipboardManager.Clipboard.OfType<ITransformable>().ForEach(
                         t => 
                         {
-                            var newBounds = t.GetBounds();
+                            var newBounds = t.GetBounds(Space.World);
                             if (bounds == null)
                             {
                                 bounds = newBounds;
@@ -524,7 +524,7 @@ namespace Core.gui.RightClick
                         // Moves go through the transform service as requests, and the gizmo pivot
                         // is reset afterwards to match the new positions.
                         _transformService.AddRequest(new TransformRequest(trans,
-                            () => trans.Move(translation)));
+                            () => trans.Move(translation, Space.World)));
                     }
 
                     TransformGizmo.Instance.SetPivotPoint();
@@ -690,7 +690,7 @@ namespace Core.gui.RightClick
                         return;
                     }
                     foreach (var newModel in allMeshes.Select(dMesh => new MeshData(dMesh))
-                                 .Select(MeshTools.MeshTools.UnpackMesh).Select(unpackedMesh =>
+                                 .Select(MeshTools.UnpackMesh).Select(unpackedMesh =>
                                      CreateNewModelFromMesh(unpackedMesh.ToMesh(), "SplitModel")))
                     {
                         // Each piece takes the source model's transform values so it stays where

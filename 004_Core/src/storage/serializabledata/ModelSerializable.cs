@@ -93,19 +93,19 @@ namespace Core.storage.serializabledata {
             float readTolerance = (this.meshTolerance == 0) ? 0.05f : this.meshTolerance;
             
             var loadedModel = _modelFactory.Create(new Model.CreationParameters(
-                originalFileName: OriginalFileName,
-                modelName: name,
-                position: position,
-                rotation: rotation,
-                scale: scale,
-                constrainee: constrainee, 
-                constraintT: constraintT,
-                galvaRixComponents: null,
-                isPreview: isPreview,
-                isHidden: isHidden,
-                isTransparent: isTransparent,
-                customColour: colour,
-                meshTolerance: readTolerance
+                OriginalFileName,
+                name,
+                position,
+                rotation,
+                scale,
+                constrainee, 
+                constraintT,
+                null,
+                isPreview,
+                isHidden,
+                isTransparent,
+                colour,
+                readTolerance
             ));
             // Registered before components are attached so entries loaded later can resolve this
             // model by guid.

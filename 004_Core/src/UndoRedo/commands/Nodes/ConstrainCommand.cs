@@ -16,7 +16,7 @@ namespace Core.UndoRedo.commands.Nodes
         private readonly IConstrainer _newConstrainer;
         private readonly TransformValues _oldTransformValues;
         
-        public ConstrainCommand(IConstrainable target, IConstrainer oldConstrainer, IConstrainer newConstrainer)
+        public ConstrainCommand(IConstrainable target, IConstrainer oldConstrainer, IConstrainer newConstrainer = null)
         {
             _target = target;
             _oldTransformValues = new TransformValues(_target.transform);

@@ -27,12 +27,12 @@ namespace Core.UndoRedo.commands.models
 
         public void Execute()
         {
-            _meshImporter.ImportFileAndApplyToModelAsync(_model, Path.Combine(Constants.Constants.ModelSavePath, _newFilename)); 
+            _meshImporter.ImportFileAndApplyToModelAsync(_model, Path.Combine(Constants.Constants.ModelSavePath, _newFilename), false); 
         }
 
         public void UnExecute()
         {
-            _meshImporter.ImportFileAndApplyToModelAsync(_model, Path.Combine(Constants.Constants.ModelSavePath, _originalOriginalFilename));
+            _meshImporter.ImportFileAndApplyToModelAsync(_model, Path.Combine(Constants.Constants.ModelSavePath, _originalOriginalFilename), false);
         }
         
 

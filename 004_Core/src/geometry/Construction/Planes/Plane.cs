@@ -294,7 +294,7 @@ namespace Core.geometry.Construction.Planes
 
         #region Constrainables
 
-        public ICommand SetConstrainer(IConstrainer constrainer, bool undoable)
+        public ICommand SetConstrainer(IConstrainer constrainer, bool undoable = false)
         {
             return _constrainableController.SetConstrainer(constrainer, undoable);
         }

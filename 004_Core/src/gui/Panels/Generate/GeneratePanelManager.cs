@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Core.geometry;
@@ -5,6 +6,7 @@ using Core.geometry.Implicit;
 using Core.gui.Notifications;
 using Core.gui.Panels.Generate;
 using Core.gui.Panels.PanelComponents;
+using static Core.gui.Panels.PanelComponents.PanelButton;
 using Core.gui.Panels.ProblemSetup;
 using Core.gui.Panels.ToolPanels;
 using Core.gui.Panels.settingswindow;
@@ -91,8 +93,8 @@ namespace Core.gui.Panels.Generate
 
         private void BuildGeneralTab(Transform contentArea)
         {
-            _resolution = CreateInputField(contentArea, "Resolution", label: "mm", text: 0.5f.ToString(),
-                placeholder: 0.5f.ToString());
+            _resolution = CreateInputField(contentArea, "Resolution", units: "mm", initialValue: 0.5f.ToString(),
+                placeholderText: 0.5f.ToString());
             _resolution.OnEndEdit = ResolutionOnEndEdit;
             _generateBtn = CreateButton(contentArea, "Generate", GenerateButtonClickHandler,
                 ButtonType.Primary);
@@ -104,11 +106,11 @@ namespace Core.gui.Panels.Generate
             _resetBtn = CreateButton(contentArea, "Reset", ResetBtnOnClickHandler,
                 ButtonType.Primary);
             _smoothType = CreateDropdown(contentArea, "Smooth Type",
-                new(){"Gaussian", "Laplacian", "Mean", "Median"},
+                new List<string>{"Gaussian", "Laplacian", "Mean", "Median"},
                 index => { UpdateProjectSolveSettingsFromPanel(); });
 
             _iterations =
-                CreateInputField(contentArea, "Iterations", label: "", text: "1", placeholder: "1");
+                CreateInputField(contentArea, "Iterations", units: "", initialValue: "1", placeholderText: "1");
             _iterations.OnEndEdit = _ =>
             {
                 UpdateProjectSolveSettingsFromPanel();
@@ -124,20 +126,20 @@ namespace Core.gui.Panels.Generate
 
         private void BuildMetricsTab(Transform contentArea)
         {
-            _surfaceArea = CreateInputField(contentArea, "Surface Area", label: "mm²", text: "0",
-                placeholder: "0");
+            _surfaceArea = CreateInputField(contentArea, "Surface Area", units: "mm²", initialValue: "0",
+                placeholderText: "0");
             _surfaceArea.ReadOnly = true;
-            _volume = CreateInputField(contentArea, "Volume", label: "mm³", text: "0",
-                placeholder: "0");
+            _volume = CreateInputField(contentArea, "Volume", units: "mm³", initialValue: "0",
+                placeholderText: "0");
             _volume.ReadOnly = true;
         }
 
         private void BuildExportTab(Transform contentArea)
         {
-            _referenceToggle = CreateToggle(contentArea, "Use reference model", isOn: false);
-            _decimateToggle = CreateToggle(contentArea, "Decimate", isOn: false);
-            _filterToggle = CreateToggle(contentArea, "Filter particles", isOn: false);
-            _mergeToggle = CreateToggle(contentArea, "Merge bodies", isOn: false);
+            _referenceToggle = CreateToggle(contentArea, "Use reference model", initialValue: false);
+            _decimateToggle = CreateToggle(contentArea, "Decimate", initialValue: false);
+            _filterToggle = CreateToggle(contentArea, "Filter particles", initialValue: false);
+            _mergeToggle = CreateToggle(contentArea, "Merge bodies", initialValue: false);
             _exportCurrentVolumeBtn = CreateButton(contentArea, "Export volume to file", ExportCurrentVolumeClickHandler,
                 ButtonType.Primary);
             _toMeshBtn = CreateButton(contentArea, "Create new Model", ToMeshClickHandler,
@@ -291,7 +293,7 @@ namespace Core.gui.Panels.Generate
             }
 
             if (_implicitSolver.SolveGo != null)
-                DestroyImmediate(_implicitSolver.SolveGo);
+                UnityEngine.Object.DestroyImmediate(_implicitSolver.SolveGo);
             
             UpdateMetrics();
             // Frees the destroyed volume's mesh memory, which is otherwise held until Unity

@@ -111,7 +111,7 @@ namespace Core.gui.Panels.TransformPanel
 
         public void UpdateUnits()
         {
-            string unit = Unit.GetUnitSystem() == Unit.UnitSystems.Metric ? "mm" : "in";
+            string unit = Unit.GetUnitSystem() == Unit.UnitSystem.Metric ? "mm" : "in";
 
             _positionXInput.Units = unit;
             _positionYInput.Units = unit;

@@ -78,12 +78,12 @@ namespace Core.storage.serializabledata.Legacy
                     IModel model = GameObject.Find(offsetPlaneSerializable.Model.GetName()).GetComponent<IModel>();
                     _planeFactory.Create(new OffsetPlane.CreationParameters
                     (
-                        position: offsetPlaneSerializable.Position,
-                        rotation: offsetPlaneSerializable.Rotation,
-                        face: new Face(model, offsetPlaneSerializable.TriangleIndex),
-                        offset: offsetPlaneSerializable.Offset,
-                        size: offsetPlaneSerializable.Size,
-                        name: offsetPlaneSerializable.Name
+                        offsetPlaneSerializable.Position,
+                        offsetPlaneSerializable.Rotation,
+                        new Face(model, offsetPlaneSerializable.TriangleIndex),
+                        offsetPlaneSerializable.Offset,
+                        offsetPlaneSerializable.Size,
+                        offsetPlaneSerializable.Name
                     ));
                     return true;
                 default: return false;

@@ -41,8 +41,8 @@ namespace Core.storage.serializabledata.Legacy
                 // Every member must already exist in the scene, so groups have to load after their
                 // members.
                 _groupFactory.Create(new Group.GroupCreationParams(
-                    name: group.name,
-                    groupObjects: group.groupedObjects.Select(n => 
+                    group.name,
+                    group.groupedObjects.Select(n => 
                         GameObject.Find(n).GetComponent<IGroupable>()
                     ))
                 );

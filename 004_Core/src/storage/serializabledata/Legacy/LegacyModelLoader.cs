@@ -67,18 +67,19 @@ namespace Core.storage.serializabledata.Legacy
                 }
 
                 loadedModel = _modelStore.CreateFromFile(
-                    originalFileName: model.OriginalFileName,
-                    objectName: model.name,
-                    position: model.position,
-                    rotation: model.rotation,
-                    scale: model.scale,
-                    constrainedTo: null,
-                    tConstraint: model.constraintT,
-                    groundPlane: null,
-                    isPreview: model.isPreview,
-                    animated: false,
-                    addStartingProblemComponent: false,
-                    initialColor: colour
+                    model.OriginalFileName,
+                    model.name,
+                    model.position,
+                    model.rotation,
+                    model.scale,
+                    null,
+                    model.constraintT,
+                    null,
+                    model.isPreview,
+                    false,
+                    false,
+                    colour,
+                    0.05f
                 );
             }
             else

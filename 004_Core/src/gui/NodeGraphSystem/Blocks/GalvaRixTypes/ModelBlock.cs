@@ -56,11 +56,11 @@ namespace Core.gui.NodeGraphSystem.Blocks.GalvaRixTypes
         private void BuildGeneralTab(Transform contentArea)
         {
             StandardPanel.CreateButton(contentArea, "Import Model", ImportModelOnClick);
-            TransformDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true,
-                typeof(TransformValues), "Transform", this, contentArea: contentArea, saveGuid: "Transform"));
+            TransformDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true,
+                typeof(TransformValues), "Transform", this, contentArea: contentArea, uniqueReference: "Transform"));
 
-            ModelDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: false, typeof(IModel),
-                "Model", this, contentArea: contentArea, saveGuid: "Model"));
+            ModelDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false, typeof(IModel),
+                "Model", this, contentArea: contentArea, uniqueReference: "Model"));
         }
 
         private void ImportModelOnClick()
@@ -87,7 +87,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.GalvaRixTypes
             // with no usable model.
             if (TargetModel != null)
             {
-                Destroy(TargetModel.gameObject);
+                UnityEngine.Object.Destroy(TargetModel.gameObject);
             }
 
             var models = await _meshImporter.ImportAndCreateModel(paths, false, false);

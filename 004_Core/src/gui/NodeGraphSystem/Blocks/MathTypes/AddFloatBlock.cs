@@ -10,7 +10,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
     /// <summary>
     /// Adds inputs A and B into Value on each update. C is the output dock.
     /// </summary>
-    public class AddFloatBlock : NodeGraphBlock
+    public partial class AddFloatBlock : NodeGraphBlock
     {
         public float Value;
         public BlockDock ValueA { get; set; }
@@ -38,12 +38,12 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
         {
             // A and B carry the input links despite isOutput being true. C is flagged false. The
             // guids "A", "B" and "C" keep saved links bound.
-            ValueA = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true, typeof(float),
-                "A", this, contentArea: contentArea, saveGuid: "A"));
-            ValueB = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true, typeof(float),
-                "B", this, contentArea: contentArea, saveGuid: "B"));
-            ValueC = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: false, typeof(float),
-                "C", this, contentArea: contentArea, saveGuid: "C"));
+            ValueA = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true, typeof(float),
+                "A", this, contentArea: contentArea, uniqueReference: "A"));
+            ValueB = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true, typeof(float),
+                "B", this, contentArea: contentArea, uniqueReference: "B"));
+            ValueC = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false, typeof(float),
+                "C", this, contentArea: contentArea, uniqueReference: "C"));
         }
 
         public class Factory : PlaceholderFactory<AddFloatBlock> { }

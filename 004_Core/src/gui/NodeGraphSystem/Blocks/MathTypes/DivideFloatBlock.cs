@@ -10,7 +10,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
     /// <summary>
     /// Divides input A by input B into Value on each update. C is the output dock.
     /// </summary>
-    public class DivideFloatBlock : NodeGraphBlock
+    public partial class DivideFloatBlock : NodeGraphBlock
     {
         public float Value;
         public BlockDock ValueA { get; set; }
@@ -39,12 +39,12 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
         {
             // Input links attach to A and B, which are flagged as outputs. C is the flagged-false
             // result dock.
-            ValueA = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true, typeof(float),
-                "A", this, contentArea: contentArea, saveGuid: "A"));
-            ValueB = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true, typeof(float),
-                "B", this, contentArea: contentArea, saveGuid: "B"));
-            ValueC = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: false, typeof(float),
-                "C", this, contentArea: contentArea, saveGuid: "C"));
+            ValueA = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true, typeof(float),
+                "A", this, contentArea: contentArea, uniqueReference: "A"));
+            ValueB = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true, typeof(float),
+                "B", this, contentArea: contentArea, uniqueReference: "B"));
+            ValueC = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false, typeof(float),
+                "C", this, contentArea: contentArea, uniqueReference: "C"));
         }
 
         public class Factory : PlaceholderFactory<DivideFloatBlock> { }

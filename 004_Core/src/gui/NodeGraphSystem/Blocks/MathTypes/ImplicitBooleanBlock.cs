@@ -20,7 +20,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
     /// Applies the chosen boolean operation of one or more tool volumes to a target volume. The
     /// result is shown on a preview object owned by this block.
     /// </summary>
-    public class ImplicitBooleanBlock : NodeGraphBlock
+    public partial class ImplicitBooleanBlock : NodeGraphBlock
     {
         public IBlockDock OriginalBodyDock { get; set; }
         public IBlockDock ToolBodyDock { get; set; }
@@ -89,7 +89,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
         private void ClearBlockData()
         {
             TargetImplicitVolume?.Dispose();
-            Destroy(TargetImplicitVolumeGo.GetComponent<MeshFilter>().sharedMesh);
+            UnityEngine.Object.Destroy(TargetImplicitVolumeGo.GetComponent<MeshFilter>().sharedMesh);
         }
 
         private void BuildGeneralTab(Transform contentArea)
@@ -101,20 +101,20 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
             OperationTypeDropdown =
                 StandardPanel.CreateDropdown(contentArea, "Function", operationTypeList, OnFunctionChange);
 
-            OriginalBodyDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true,
+            OriginalBodyDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true,
                 typeof(ImplicitVolume),
-                "Target Volume", this, contentArea: contentArea, saveGuid: "TargetVolume"));
+                "Target Volume", this, contentArea: contentArea, uniqueReference: "TargetVolume"));
 
             // The tool dock accepts a collection of volumes, so several tools feed a single
             // operation.
-            ToolBodyDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true,
+            ToolBodyDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true,
                 typeof(IEnumerable<ImplicitVolume>),
                 "Tool Volume", this, true, contentArea, "ToolVolume"));
 
             // The result is given out from the dock flagged false. The other two receive links.
-            BooleanBodyDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: false,
+            BooleanBodyDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false,
                 typeof(ImplicitVolume),
-                "Boolean Volume", this, contentArea: contentArea, saveGuid: "BooleanVolume"));
+                "Boolean Volume", this, contentArea: contentArea, uniqueReference: "BooleanVolume"));
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
     /// <summary>
     /// Multiplies inputs A and B into Value on each update. C is the output dock.
     /// </summary>
-    public class MultiplyFloatBlock : NodeGraphBlock
+    public partial class MultiplyFloatBlock : NodeGraphBlock
     {
         public float Value;
         public BlockDock ValueA { get; set; }
@@ -37,12 +37,12 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
         {
             // A and B take incoming links despite isOutput being true, and C is the result. Keep
             // the guids stable for saved links.
-            ValueA = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true, typeof(float),
-                "A", this, contentArea: contentArea, saveGuid: "A"));
-            ValueB = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true, typeof(float),
-                "B", this, contentArea: contentArea, saveGuid: "B"));
-            ValueC = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: false, typeof(float),
-                "C", this, contentArea: contentArea, saveGuid: "C"));
+            ValueA = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true, typeof(float),
+                "A", this, contentArea: contentArea, uniqueReference: "A"));
+            ValueB = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true, typeof(float),
+                "B", this, contentArea: contentArea, uniqueReference: "B"));
+            ValueC = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false, typeof(float),
+                "C", this, contentArea: contentArea, uniqueReference: "C"));
         }
 
         public class Factory : PlaceholderFactory<MultiplyFloatBlock> { }

@@ -13,7 +13,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.PrimitiveTypes
     /// Holds a single bool driven by a toggle. The toggle is the only storage, so Value needs the
     /// General tab to be built first.
     /// </summary>
-    public class BooleanBlock : NodeGraphBlock
+    public partial class BooleanBlock : NodeGraphBlock
     {
         public BlockDock BoolDock { get; set; }
 
@@ -40,7 +40,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.PrimitiveTypes
 
             // The dock is declared with typeof(float) even though it carries a bool. Its save guid
             // "Value" ties saved links to it.
-            BoolDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: false, typeof(float),
+            BoolDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false, typeof(float),
                 "Value", this, true, contentArea, "Value"));
         }
 

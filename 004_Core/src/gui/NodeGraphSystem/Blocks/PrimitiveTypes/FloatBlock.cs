@@ -13,7 +13,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.PrimitiveTypes
     /// <summary>
     /// Holds one float, stored only as text in its input field.
     /// </summary>
-    public class FloatBlock : NodeGraphBlock
+    public partial class FloatBlock : NodeGraphBlock
     {
         private PanelInputField _floatInputField;
 
@@ -45,7 +45,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.PrimitiveTypes
         {
             _floatInputField = StandardPanel.CreateInputField(contentArea, "Value", OnValueChanged);
 
-            FloatDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: false, typeof(float),
+            FloatDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false, typeof(float),
                 "Value", this, true, contentArea, "Value"));
         }
 

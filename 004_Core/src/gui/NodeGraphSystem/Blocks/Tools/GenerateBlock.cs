@@ -51,8 +51,8 @@ namespace Core.gui.NodeGraphSystem.Blocks.Tools
             // The dock is flagged as an output, yet it is where the volume to generate gets
             // connected. The save guid must stay "ToGenerate" so saved links still reattach on
             // load.
-            ImplicitVolumeDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true,
-                typeof(ImplicitVolume), "To Generate", this, contentArea: contentArea, saveGuid: "ToGenerate"));
+            ImplicitVolumeDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true,
+                typeof(ImplicitVolume), "To Generate", this, contentArea: contentArea, uniqueReference: "ToGenerate"));
         }
 
         private void OnGenerateClicked()

@@ -18,7 +18,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.Tools
     /// Turns a connected model's mesh into an implicit volume and shows it on its own scene object,
     /// which it can bake or export.
     /// </summary>
-    public class ModelToImplicitBlock : NodeGraphBlock
+    public partial class ModelToImplicitBlock : NodeGraphBlock
     {
         public BlockDock ModelDock { get; private set; }
         public BlockDock ImplicitVolumeDock { get; private set; }
@@ -70,12 +70,12 @@ namespace Core.gui.NodeGraphSystem.Blocks.Tools
         {
             // The model link attaches here even though the flag says output. The implicit volume
             // result is the dock flagged false.
-            ModelDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: true,
-                typeof(IModel), "Model", this, contentArea: contentArea, saveGuid: "Model"));
+            ModelDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: true,
+                typeof(IModel), "Model", this, contentArea: contentArea, uniqueReference: "Model"));
 
-            ImplicitVolumeDock = BlockDockFactory.Create(new BlockDock.CreationParams(isOutput: false,
+            ImplicitVolumeDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false,
                 typeof(ImplicitVolume), "Implicit Volume", this, contentArea: contentArea,
-                saveGuid: "ImplicitVolume"));
+                uniqueReference: "ImplicitVolume"));
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.Tools
         private void ClearBlockData()
         {
             TargetImplicitVolume?.Dispose();
-            Destroy(TargetImplicitVolumeGo.GetComponent<MeshFilter>().sharedMesh);
+            UnityEngine.Object.Destroy(TargetImplicitVolumeGo.GetComponent<MeshFilter>().sharedMesh);
         }
 
         public class Factory : PlaceholderFactory<ModelToImplicitBlock> { }

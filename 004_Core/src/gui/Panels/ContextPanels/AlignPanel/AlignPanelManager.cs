@@ -13,6 +13,7 @@ using UnityEngine;
 using Core.geometry.Nodes;
 using System.Collections.Generic;
 using System.Linq;
+using Plane = UnityEngine.Plane;
 
 namespace Core.gui.Panels.ContextPanels.AlignPanel
 {
@@ -64,7 +65,7 @@ namespace Core.gui.Panels.ContextPanels.AlignPanel
             // Added after the tabs are built so the shared position applies to the finished panel.
             Panel.AddComponent<ToolPanelSharedPosition>();
             // Widens the panel to 500 while keeping the height the layout produced.
-            Panel.transform.As<RectTransform>().sizeDelta = new Vector2(500, Panel.transform.As<RectTransform>().sizeDelta.y);
+            ((RectTransform)Panel.transform).sizeDelta = new Vector2(500, ((RectTransform)Panel.transform).sizeDelta.y);
         }
 
         private void BuildVectorTab(Transform contentArea)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Core.gui.Panels.PanelComponents;
+using static Core.gui.Panels.PanelComponents.PanelButton;
 using Core.gui.Panels.ProjectPanel;
 using Core.ProblemComponents;
 using Core.Tools.Selection;
@@ -65,7 +66,7 @@ namespace Core.gui.Panels.ContextPanels.EditRequirementPanel
             // items are attached.
             foreach (Transform transform in DefaultTab)
             {
-                Destroy(transform.gameObject);
+                UnityEngine.Object.Destroy(transform.gameObject);
                 _problemComponents!.Clear();
             }
 

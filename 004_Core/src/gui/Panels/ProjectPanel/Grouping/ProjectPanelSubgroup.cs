@@ -1,3 +1,4 @@
+using Core.UndoRedo.commands;
 using Core.UndoRedo;
 using System.Collections.Generic;
 using System.Linq;
