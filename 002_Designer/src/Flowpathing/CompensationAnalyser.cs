@@ -65,7 +65,7 @@ namespace Designer.Flowpathing
         /// </summary>
         /// <param name="flowpath"> The flowpath to compensate</param>
         /// <param name="inner">If the flowpath should be compensated on the inside (otherwise the outside)</param>
-        public static void CompensateOverhangs(IFlowpath flowpath, bool inner)
+        public static void CompensateOverhangs(IFlowpath flowpath, bool inner = true)
         {
             // Outer means only the outer boundary is compensated, while InnerOuter means both.
             // Inner passes therefore need InnerOuter, and outer passes need anything but None.

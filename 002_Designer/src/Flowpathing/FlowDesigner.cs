@@ -54,7 +54,7 @@ namespace Designer.Flowpathing
 				originalNode.GetConstrainer(),
 				parameters));
 			clonedNode.CopyDataFrom(originalNode);
-			clonedNode.SetRotation(originalNodeRotation, overrideNormaliseConstraint: true);
+			clonedNode.SetRotation(originalNodeRotation, true);
 			ProjectPanelManager.Instance.RefreshTreeView();
 			return clonedNode;
 		}

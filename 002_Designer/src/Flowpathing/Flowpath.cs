@@ -661,7 +661,7 @@ namespace Designer.Flowpathing
 
         protected virtual void Awake()
         {
-            transform.SetParent(TheFlowpathStore.transform);
+            transform.SetParent(((IMonoBehaviour) TheFlowpathStore).transform);
             gameObject.tag = "Flowpath";
             MeshRenderer.sharedMaterial = Constants.GetMaterial("DefaultVertexMaterial");
 

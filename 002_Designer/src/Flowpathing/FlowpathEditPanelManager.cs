@@ -172,10 +172,10 @@ namespace Designer.Flowpathing
 
             // Grow the weight slider range to at least twice the path length, without shrinking
             // below the value it currently holds. A 30-long path allows weights up to 60.
-            _startSlider.Max = Mathf.Max(_startSlider.SliderValue, flowpath.PathLength * 2);
+            _startSlider.Max = Mathf.Max(_startSlider.SliderValue, (float) flowpath.PathLength * 2);
             // Only normal flowpaths carry an inertia weight. Others show 0.5.
             _startSlider.SliderValue = (flowpath as INormalFlowpath)?.Start.Inertia ?? 0.5f;
-            _endSlider.Max = Mathf.Max(_endSlider.SliderValue, flowpath.PathLength * 2);
+            _endSlider.Max = Mathf.Max(_endSlider.SliderValue, (float) flowpath.PathLength * 2);
             _endSlider.SliderValue = (flowpath as INormalFlowpath)?.End.Inertia ?? 0.5f;
 
             _startNode.ButtonText = flowpath.Start.Node.name;
@@ -774,7 +774,7 @@ namespace Designer.Flowpathing
                 midCrossSectionX,
                 midCrossSectionY,
                 midThickness,
-                baseFlowpath.PathLength * T,
+                (float) baseFlowpath.PathLength * T,
                 false,
                 baseFlowpath.Start.FilletRadius
             );
@@ -787,7 +787,7 @@ namespace Designer.Flowpathing
                     midCrossSectionX,
                     midCrossSectionY,
                     midThickness,
-                    baseFlowpath.PathLength * (1 - T),
+                    (float) baseFlowpath.PathLength * (1 - T),
                     false,
                     baseFlowpath.Start.FilletRadius)
             ;
@@ -804,11 +804,10 @@ namespace Designer.Flowpathing
                     , baseFlowpath.CustomColour
                     , baseFlowpath.ConformTo
                     , baseFlowpath.ConformOffset
-                    , loadDefaultProperties: false
                 );
 
             // Scale the kept outer end's weight to the left half's length as well.
-            leftFlowpath.Start.Inertia = baseFlowpath.PathLength * T;
+            leftFlowpath.Start.Inertia = (float) baseFlowpath.PathLength * T;
 
             var rightFlowpath = FlowpathStore.Instance.CreateNormalFlowpath(
                     rightEndParams
@@ -819,10 +818,9 @@ namespace Designer.Flowpathing
                     , baseFlowpath.CustomColour
                     , baseFlowpath.ConformTo
                     , baseFlowpath.ConformOffset
-                    , loadDefaultProperties: false
                 );
 
-            rightFlowpath.End.Inertia = baseFlowpath.PathLength * (1 - T);
+            rightFlowpath.End.Inertia = (float) baseFlowpath.PathLength * (1 - T);
 
             var splitFlowpathCommand = new SplitFlowpathCommand(
                 baseFlowpath,

@@ -536,7 +536,7 @@ namespace Designer.Flowpathing
                     
                     // A hollow flowpath gives two volumes. Its displayed mesh is passed with the
                     // solid flag set, and its fluid body is passed without it.
-                    if (flowpath.FillType == Fill.Hollow)
+                    if (flowpath.FillType == Fill.Flowpath)
                     {
                         Progress.Instance.SetCurrentTaskTitle($"Converting {flowpath.name}");
                         Mesh fillMesh = flowpath.MeshFilter.mesh;

@@ -277,7 +277,7 @@ namespace Designer.Flowpathing
 
             // A copy takes the axis node copy at its own index, so the nth helix copy pairs with
             // the nth axis copy.
-            var index = originalsToCopies[original].IndexOf(this as T);
+            var index = originalsToCopies[original].IndexOf((T) (object) this);
             var previewable = AxisNode;
             AxisNode = originalsToCopies[(T) (object) o.AxisNode][index] as IRouteNode;
             // The old axis node's preview is destroyed only after the new node is assigned, which

@@ -98,7 +98,7 @@ namespace Designer.Geometry
         /// Returns an empty list for a flowpath that fails StepExportableFlowpath. Otherwise it
         /// returns one or more loft pieces that together cover the whole path.
         /// </summary>
-        public static List<TopoDS_Shape> CreateFlowpathShell(Flowpath flowpath, bool inner, TransformValues referenceTransformValues = null, bool isSolid = true)
+        public static List<TopoDS_Shape> CreateFlowpathShell(Flowpath flowpath, bool inner = true, TransformValues referenceTransformValues = null, bool isSolid = true)
         {
             if (!StepExportableFlowpath(flowpath))
             {

@@ -27,7 +27,7 @@ namespace Designer.Webbing
 	/// A surface bridging two flowpaths; it has no path length or volume of its own, so both report
 	/// zero.
 	/// </summary>
-	public class Web : Geometry.SplineGeometry
+	public partial class Web : Geometry.SplineGeometry
 	{
 		private WebCreationParams _creationParameters;
 		private Flowpath _endFlow;
@@ -153,6 +153,7 @@ namespace Designer.Webbing
 		{
 			Thickness = creationParams.Thickness;
 			_creationParameters = creationParams;
+			_webStore = webStore;
 		}
 
 		/// <summary>

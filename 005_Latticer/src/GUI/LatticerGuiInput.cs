@@ -72,7 +72,7 @@ namespace Latticer.GUI
                     {
                         return false;
                     }
-                }, inputContentType: InputField.ContentType.Alphanumeric);
+                }, contentType: InputField.ContentType.Alphanumeric);
         }
 
         public void StrutLatticeButton(Type volumeType)

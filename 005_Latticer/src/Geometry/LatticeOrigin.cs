@@ -39,7 +39,7 @@ namespace Latticer.Geometry
                 name = (name == "") ? "Node" : name;
                 Name = HelperMethods.GetUniqueGameObjectName(name);
                 TransformValues =
-                    new TransformValues(model.GetBounds().center, model.transform.rotation, Vector3.one);
+                    new TransformValues(model.GetBounds(Space.World).center, model.transform.rotation, Vector3.one);
                 // Six zeros mean the origin is uncurved.
                 CurveParams = new float[6];
                 CoordinateSystem = CoordinateSystem.Cartesian;

@@ -582,7 +582,7 @@ namespace Latticer.ProblemComponents
             UpdateCustomUnitCellButton();
 
             // Regeneration is started by hand with this button rather than on every edit.
-            _updateLatticeButton = ProblemSetupComponentUiHelper.CreateButton("Update Struts", buttonAction: UpdateLattice);
+            _updateLatticeButton = ProblemSetupComponentUiHelper.CreateButton("Update Struts", PanelButton.ButtonType.Primary, UpdateLattice);
             var localItems = new List<PanelItem>
             {
                 trimToModelToggle,
@@ -601,8 +601,8 @@ namespace Latticer.ProblemComponents
                 kelvinStrutToggle,
                 _customUnitCellButton,
                 _updateLatticeButton,
-                ProblemSetupComponentUiHelper.CreateButton("Create Modifier", buttonAction: ModifierButton),
-                ProblemSetupComponentUiHelper.CreateButton("Customise Origin", buttonAction: EditOriginButton),
+                ProblemSetupComponentUiHelper.CreateButton("Create Modifier", PanelButton.ButtonType.Primary, ModifierButton),
+                ProblemSetupComponentUiHelper.CreateButton("Customise Origin", PanelButton.ButtonType.Primary, EditOriginButton),
             };
 
             items.AddRange(localItems);

@@ -80,10 +80,8 @@ namespace Designer.Flowpathing.NodeMerging
                 }
                 
                 var end = path.Start.Node == node2 ? path.Start : path.End;
-                // Returns rather than continuing, so later paths and the constrainables are left
-                // unchanged, and node2 is not deleted.
-                if (end.CrossSectionType != IFlowpath.CrossSectionTypeEnum.Path)
-                    return;
+                // Every end holds its own cross-section (FlowpathEndParameters), the "Path" kind the
+                // old check asked for, so the end is always rewired.
                 end.Node = node1;
             }
 
@@ -91,7 +89,7 @@ namespace Designer.Flowpathing.NodeMerging
             // while it is being iterated.
             foreach (var constrainable in _constraintService.GetConstrainablesFromConstrainer(node2).ToList())
             {
-                constrainable.SetConstrainer(node1);
+                constrainable.SetConstrainer(node1, false);
             }
 
             node2.HandleDeletion();

@@ -121,7 +121,7 @@ public class RouteNode : Node, IRouteNode
         // because the node is already where it should be.
         SetPosition(rn.transform.position, true);
         // update t but don't trigger update since position has already been moved
-        SetConstraintTValueAndUpdateConstraint(rn.ConstraintParameters.ConstraintT, triggerOnNodeUpdate:false);
+        SetConstraintTValueAndUpdateConstraint(rn.ConstraintParameters.ConstraintT, false);
         // The parameters are cloned, not shared, so later edits to one node's constraint do not
         // change the other's.
         ConstraintParameters = rn.ConstraintParameters.GetClone();
@@ -177,7 +177,7 @@ public class RouteNode : Node, IRouteNode
         if (!Mathf.Approximately(node.GetConstraintTValue(), GetConstraintTValue()) &&
             !(node.GetConstrainer() is HelicalFlowpath))
             SetConstraintTValueAndUpdateConstraint(
-                node.GetConstraintTValue(), triggerOnNodeUpdate:false);
+                node.GetConstraintTValue(), false);
     }
 
     #endregion
@@ -606,7 +606,7 @@ public class RouteNode : Node, IRouteNode
         // update colours
         UpdateColour();
         // update the t constraint value
-        SetConstraintTValueAndUpdateConstraint(rss.tConstraint, triggerOnNodeUpdate:false);
+        SetConstraintTValueAndUpdateConstraint(rss.tConstraint, false);
     }
 
     #endregion

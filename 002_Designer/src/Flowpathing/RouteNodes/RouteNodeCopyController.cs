@@ -52,7 +52,7 @@ public class RouteNodeCopyController : ConstrainableCopyController
     {
         base.RebuildLinks(original, originalsToCopies);
         // now remove helical constraint parameter from copying since it will not be transferred over
-        var constrainer = original.GetConstrainer();
+        var constrainer = (original as IConstrainable)?.GetConstrainer();
         // A helical constraint is reapplied with t reset to 0 and the offsets recomputed.
         if (constrainer is HelicalFlowpath h)
         {

@@ -14,6 +14,7 @@ using Designer.UndoRedo.Flowpathing;
 using UnityEngine;
 using UnityEngine.UI;
 using Vector3 = UnityEngine.Vector3;
+using Quaternion = UnityEngine.Quaternion;
 
 namespace Designer.Flowpathing.RouteNodes
 {
@@ -257,7 +258,8 @@ namespace Designer.Flowpathing.RouteNodes
             // the fields may have changed.
             float xPos = _xPositionInput.Value, yPos = _yPositionInput.Value, zPos = _zPositionInput.Value;
             float xDir = _xDirectionInput.Value, yDir = _yDirectionInput.Value, zDir = _zDirectionInput.Value;
-            var group = new CommandGroup("Edit Route Node", "Edit a Route Node in the project").Add(command);
+            var group = new CommandGroup("Edit Route Node", "Edit a Route Node in the project");
+            group.Add(command);
             _transformService.AddRequest(new TransformRequest(routeNode,
                 () =>
                 {

@@ -98,7 +98,7 @@ namespace Designer.UndoRedo.Flowpathing
                 if (constrainable.GetConstrainer() == _newFlowStart)
                 {
                     newT = oldT * _t;
-                    constrainable.SetConstrainer(_originalFlow);
+                    constrainable.SetConstrainer(_originalFlow, false);
                     constrainable.ConstraintParameters.ConstraintT = newT;
                 }
                 else
@@ -106,7 +106,7 @@ namespace Designer.UndoRedo.Flowpathing
                     // Any constrainable not on the start half is treated as belonging to the end
                     // half.
                     newT = (oldT + 1) * _t;
-                    constrainable.SetConstrainer(_originalFlow);
+                    constrainable.SetConstrainer(_originalFlow, false);
                     constrainable.ConstraintParameters.ConstraintT = newT;
                 }
 
@@ -130,12 +130,12 @@ namespace Designer.UndoRedo.Flowpathing
                 {
                     // T must be nonzero or this divides by zero.
                     newT = oldT / _t;
-                    constrainable.SetConstrainer(_newFlowStart);
+                    constrainable.SetConstrainer(_newFlowStart, false);
                 }
                 else
                 {
                     newT = oldT / _t - 1;
-                    constrainable.SetConstrainer(_newFlowEnd);
+                    constrainable.SetConstrainer(_newFlowEnd, false);
                 }
 
                 constrainable.ConstraintParameters.ConstraintT = newT;

@@ -206,7 +206,7 @@ namespace Core.geometry.Nodes
             Selector.UnRegisterInterceptListener(this);
             _creaseAngleSliderManager.DisplayCreaseAngleSlider(false);
             // Called last, after the panel and the click intercept have been turned off.
-            _nodeFactory.EndNodeCreation();
+            _nodeFactory?.EndNodeCreation();
         }
 
         private void CancelNodeCreation()

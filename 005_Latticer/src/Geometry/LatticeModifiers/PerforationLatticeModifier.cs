@@ -79,8 +79,8 @@ namespace Latticer.Geometry.LatticeModifiers
 
         public class PerforationLatticeModifierCreationParams : LatticeModifierCreationParams
         {
-            public PerforationLatticeModifierCreationParams(string name, TransformValues transformValues, bool infiniteRange, LatticeOrigin.CoordinateSystem shape, Vector3 shapeDimensions, float holeRadius, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ)
-                : base(name, transformValues, infiniteRange, shape, shapeDimensions, blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ) { HoleRadius = holeRadius; }
+            public PerforationLatticeModifierCreationParams(string name, TransformValues transformValues, bool infiniteRange, LatticeOrigin.CoordinateSystem coordinateSystem, Vector3 shapeDimensions, float holeRadius, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ)
+                : base(name, transformValues, infiniteRange, coordinateSystem, shapeDimensions, blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ) { HoleRadius = holeRadius; }
 
             public float HoleRadius { get; }
         }

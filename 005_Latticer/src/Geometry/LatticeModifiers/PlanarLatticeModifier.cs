@@ -80,8 +80,8 @@ namespace Latticer.Geometry.LatticeModifiers
 
         public class PlanarLatticeModifierCreationParams : LatticeModifierCreationParams
         {
-            public PlanarLatticeModifierCreationParams(string name, TransformValues transformValues, bool infiniteRange, LatticeOrigin.CoordinateSystem shape, Vector3 shapeDimensions, float width, float height, float thickness, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ)
-                : base(name, transformValues, infiniteRange, shape, shapeDimensions, blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ)
+            public PlanarLatticeModifierCreationParams(string name, TransformValues transformValues, bool infiniteRange, LatticeOrigin.CoordinateSystem coordinateSystem, Vector3 shapeDimensions, float width, float height, float thickness, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ)
+                : base(name, transformValues, infiniteRange, coordinateSystem, shapeDimensions, blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ)
             {
                 Width = width;
                 Height = height;

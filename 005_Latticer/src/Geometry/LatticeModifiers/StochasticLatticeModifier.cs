@@ -74,8 +74,8 @@ namespace Latticer.Geometry.LatticeModifiers
 
         public class StochasticLatticeModifierCreationParams : LatticeModifierCreationParams
         {
-            public StochasticLatticeModifierCreationParams(string name, TransformValues transformValues, bool infiniteRange, LatticeOrigin.CoordinateSystem shape, Vector3 shapeDimensions, float thickness, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ)
-                : base(name, transformValues, infiniteRange, shape, shapeDimensions, blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ) { Thickness = thickness; }
+            public StochasticLatticeModifierCreationParams(string name, TransformValues transformValues, bool infiniteRange, LatticeOrigin.CoordinateSystem coordinateSystem, Vector3 shapeDimensions, float thickness, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ)
+                : base(name, transformValues, infiniteRange, coordinateSystem, shapeDimensions, blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ) { Thickness = thickness; }
 
             public float Thickness { get; }
         }

@@ -107,10 +107,10 @@ namespace Latticer.Geometry.LatticeModifiers
         public class StrutLatticeModifierCreationParams : LatticeModifierCreationParams
         {
             public StrutLatticeModifierCreationParams(string name, TransformValues transformValues, bool infiniteRange,
-                LatticeOrigin.CoordinateSystem shape, Vector3 shapeDimensions, float strutThickness, Vector3 cellSize, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ) : base(name, transformValues, infiniteRange, shape, shapeDimensions,blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ)
+                LatticeOrigin.CoordinateSystem coordinateSystem, Vector3 shapeDimensions, float strutThickness, Vector3 uiCellSize, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ) : base(name, transformValues, infiniteRange, coordinateSystem, shapeDimensions,blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ)
             {
                 StrutThickness = strutThickness;
-                CellSize = cellSize;
+                CellSize = uiCellSize;
             }
             public float StrutThickness { get; }
             public Vector3 CellSize { get; }

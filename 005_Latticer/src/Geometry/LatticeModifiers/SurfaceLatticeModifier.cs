@@ -141,10 +141,10 @@ namespace Latticer.Geometry.LatticeModifiers
         public class SurfaceLatticeModifierCreationParams : LatticeModifierCreationParams
         {
             public SurfaceLatticeModifierCreationParams(string name, TransformValues transformValues, bool infiniteRange,
-                LatticeOrigin.CoordinateSystem shape, Vector3 shapeDimensions, Quaternion rotation, SurfaceLatticeType latticeType, float density, bool absoluteSize, Vector3 cellSize, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ) : base(name, transformValues, infiniteRange, shape, shapeDimensions, blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ)
+                LatticeOrigin.CoordinateSystem coordinateSystem, Vector3 shapeDimensions, Quaternion globalRotation, SurfaceLatticeType latticeUnitCellType, float density, bool absoluteSize, Vector3 cellSize, bool blendX, bool blendY, bool blendZ, bool symmetryX, bool symmetryY, bool symmetryZ) : base(name, transformValues, infiniteRange, coordinateSystem, shapeDimensions, blendX, blendY, blendZ, symmetryX, symmetryY, symmetryZ)
             {
-                Rotation = rotation;
-                LatticeType = latticeType;
+                Rotation = globalRotation;
+                LatticeType = latticeUnitCellType;
                 Density = density;
                 AbsoluteSize = absoluteSize;
                 CellSize = cellSize;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Latticer.Geometry.Tools
 {
-    public class LatticeTools
+    public static class LatticeTools
     {
         /// <summary>
         /// Each axis needs three control values: 0-2 for x, 3-5 for y and 6-8 for z. The bounds
@@ -115,7 +115,7 @@ namespace Latticer.Geometry.Tools
         /// the field value minus the level.
         /// </summary>
         public static Func<Vector3, Vector3, float, Vector3, float> GetEquationFromEnum(
-            ProblemComponents.SurfaceLattice.SurfaceLatticeType type)
+            this ProblemComponents.SurfaceLattice.SurfaceLatticeType type)
         {
             switch (type)
             {
@@ -144,7 +144,7 @@ namespace Latticer.Geometry.Tools
 
         // Different types of lattices have different disciplines that should be used to fit into a bounding box.
         // For example, a cartesian lattice can be warped to fit a cylindrical lattice using the type of cylindrical space.
-        public static Vector3 TransformPointToLatticeSpace(Vector3 vec, ProblemComponents.Lattice lattice)
+        public static Vector3 TransformPointToLatticeSpace(this Vector3 vec, ProblemComponents.Lattice lattice)
         {
             if (lattice.Origin.IsCurved)
             {
@@ -446,7 +446,7 @@ namespace Latticer.Geometry.Tools
 
         #region Parameter Tranformations
 
-        public static float DensityToLevelParam(float density)
+        public static float DensityToLevelParam(this float density)
         {
             // This is a cubic fit from density to the t level. For example, a density of 0.5 gives
             // -0.0975 + 0.3 + 1.25 - 1.5 = -0.0475.
@@ -466,7 +466,7 @@ namespace Latticer.Geometry.Tools
                 curveParams[4] * point.x * point.x + curveParams[5] * point.y * point.y + point.z);
         }
 
-        public static Vector3 CellSizeToFrequency(Vector3 cellSize)
+        public static Vector3 CellSizeToFrequency(this Vector3 cellSize)
         {
             // One period per cell, so a cell size of 2 gives a frequency of π. A cell size of zero
             // gives infinity.

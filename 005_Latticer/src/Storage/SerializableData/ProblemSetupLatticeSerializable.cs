@@ -70,7 +70,7 @@ namespace Latticer.Storage.SerializableData
                 thickness,
                 staticGen,
                 _latticeOriginFactory.Create(new Geometry.LatticeOrigin.CreationParameters("",
-                    new TransformValues(model.GetBounds().center, model.transform.rotation, Vector3.one), points, coordinateSystem)),
+                    new TransformValues(model.GetBounds(Space.World).center, model.transform.rotation, Vector3.one), points, coordinateSystem)),
                 new SurfaceLatticeModifier[0],
                 ComponentCreator.CreateVolume(true),
                 !stochastic,

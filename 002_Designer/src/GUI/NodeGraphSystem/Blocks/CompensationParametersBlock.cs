@@ -124,6 +124,16 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
                 KeepFlowAllignedDock.GetItem<bool>());
         }
 
+        public override T GetOutputForDock<T>(IBlockDock blockDock)
+        {
+            if (blockDock == CompensationParametersDock && CompensationParameters is T t)
+            {
+                return t;
+            }
+
+            throw new System.InvalidOperationException("Attempting to get the output of an unknown dock on compensation parameters block");
+        }
+
         /// <summary>
         /// Marking the block dirty is the only reaction to a dropdown change; the new selection is
         /// read in the next Update.

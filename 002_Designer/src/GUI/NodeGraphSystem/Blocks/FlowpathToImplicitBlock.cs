@@ -86,6 +86,14 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
             _fluidChannel = ImplicitSolver.UnionImplicitVolumes(isis.Where(isi => !isi.IsSolid).Select(isi => isi.CreateVolume()));
         }
 
+        public override T GetOutputForDock<T>(IBlockDock blockDock)
+        {
+            ImplicitVolume output = blockDock == FluidChannelDock ? _fluidChannel :
+                blockDock == FlowpathBodyDock ? _flowpathBody :
+                throw new System.InvalidOperationException("Attempting to get the output of an unknown dock on flowpath to implicit block");
+            return output is T t ? t : default;
+        }
+
         public class Factory : PlaceholderFactory<FlowpathToImplicitBlock>
         {
         }

@@ -6,6 +6,7 @@ using Core.geometry.Nodes;
 using Core.SavingAndLoading;
 using static Core.SavingAndLoading.ProjectLoader;
 using Designer.Flowpathing;
+using Designer.Geometry;
 using Zenject;
 
 namespace Designer.GUI.NodeGraphSystem.Blocks
@@ -27,6 +28,7 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
         public BlockDock HeightDock { get; set; }
         public BlockDock RevolutionsDock { get; set; }
         public BlockDock HelicalFlowpathDock { get; set; }
+        private IHelicalFlowpath _targetHelix;
 
         public override ISerializable CreateSerializable()
         {
@@ -77,6 +79,56 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
                 this,
                 false, contentArea,
                 "Helix"));
+        }
+
+        public override T GetOutputForDock<T>(IBlockDock blockDock)
+        {
+            if (blockDock == HelicalFlowpathDock)
+            {
+                return _targetHelix is T t ? t : default;
+            }
+
+            throw new InvalidOperationException("Attempting to get the output of an unknown dock on helix block");
+        }
+
+        /// <summary>
+        /// Creates the helix once start, end and axis are connected, as NormalFlowpathBlock does
+        /// for its flowpath, and afterwards passes the docks' values on to it.
+        /// </summary>
+        public override void Update()
+        {
+            base.Update();
+
+            IFlowpathEndParameters start = StartParametersDock.GetItem<IFlowpathEndParameters>();
+            IFlowpathEndParameters end = EndParametersDock.GetItem<IFlowpathEndParameters>();
+            IRouteNode axis = AxisNodeDock.GetItem<IRouteNode>();
+            CompensationParameters compensationParameters = CompensationParametersDock.GetItem<CompensationParameters>();
+            SplineGeometry.Fill fill = FillTypeDropdown.GetSelectedEnum<SplineGeometry.Fill>();
+
+            if (_targetHelix == null)
+            {
+                if (start == null || end == null || axis == null)
+                {
+                    return;
+                }
+
+                _targetHelix = FlowpathStore.CreateHelicalFlowpath(start, end, axis, "Helix",
+                    RevolutionsDock.GetItem<float>(), HeightDock.GetItem<float>(), 0f,
+                    compensationParameters ?? new CompensationParameters(), fill, null);
+                _targetHelix.IsPreview = true;
+                return;
+            }
+
+            if (compensationParameters != null)
+            {
+                _targetHelix.Compensation = compensationParameters;
+            }
+
+            _targetHelix.AxisNode = axis;
+            _targetHelix.Revolutions = RevolutionsDock.GetItem<float>();
+            _targetHelix.Height = HeightDock.GetItem<float>();
+            _targetHelix.FillType = fill;
+            _targetHelix.UpdateRoute();
         }
 
         public class Factory : PlaceholderFactory<HelicalFlowpathBlock>

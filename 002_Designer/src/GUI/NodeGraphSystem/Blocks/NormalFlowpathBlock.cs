@@ -76,7 +76,7 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
                     return;
                 }
 
-                _targetFlowpath = FlowpathStore.CreateNormalFlowpath(start, end, fill, compensationParameters);
+                _targetFlowpath = FlowpathStore.CreateNormalFlowpath(start, end, fill, compensationParameters, 0f, null);
                 // Marked as preview so it is treated as a graph-driven path rather than a
                 // committed one.
                 _targetFlowpath.IsPreview = true;

@@ -165,7 +165,7 @@ namespace Designer.GUI.Panels.FractalDesigner
         private void GenerateNodes()
         {
             ResetGeneratedItems();
-            _fractalElements = _fractalFlowpathController.GenerateFractalNodes(_startNode, _layers.IntValue, _splits.IntValue, _axialDist.Value, _radialDist.Value, (float)(_rotationalOffset.Value * Mathf.Deg2Rad), out _generatedNodes);
+            _fractalElements = _fractalFlowpathController.GenerateFractalNodes(_startNode, _layers.IntValue, _splits.IntValue, _axialDist.Value, _radialDist.Value, (float)(_rotationalOffset.Value * Mathf.Deg2Rad), ref _generatedNodes);
             ProjectPanelManager.Instance.RefreshTreeView();
         }
 

@@ -40,7 +40,7 @@ namespace Designer.GUI.Panels.HelixCreationPanel
         public void InitialiseHelix()
         {
             var name = HelperMethods.GetUniqueGameObjectName(DefaultHelixName);
-            TargetFlowpath = _flowpathStore.CreateHelicalFlowpath(null, null, null, name, DefaultRevolutions, DefaultHeight, DefaultConformOffset, new CompensationParameters(), SplineGeometry.Fill.Flowpath);
+            TargetFlowpath = _flowpathStore.CreateHelicalFlowpath(null, null, null, name, DefaultRevolutions, DefaultHeight, DefaultConformOffset, new CompensationParameters(), SplineGeometry.Fill.Flowpath, null);
             // Marked as preview so ClearHelix destroys it if the panel closes before finalising.
             TargetFlowpath.IsPreview = true;
 

@@ -522,8 +522,8 @@ namespace Designer.GUI.Panels.HelixCreationPanel
 
         private void ClearPositionSharing()
         {
-            Destroy(Panel.GetComponent<ContextPanelSharedPosition>());
-            Destroy(Panel.GetComponent<ToolPanelSharedPosition>());
+            UnityEngine.Object.Destroy(Panel.GetComponent<ContextPanelSharedPosition>());
+            UnityEngine.Object.Destroy(Panel.GetComponent<ToolPanelSharedPosition>());
         }
 
         private void UpdatePanelFields()

@@ -25,6 +25,7 @@ using Designer.Flowpathing.RouteNodes;
 using Designer.Geometry;
 using UnityEngine;
 using UnityEngine.Events;
+using Plane = UnityEngine.Plane;
 
 namespace Designer.GUI.Panels.RouteNodeEditPanel
 {
@@ -226,7 +227,7 @@ namespace Designer.GUI.Panels.RouteNodeEditPanel
 			// All selected nodes are constrained inside one command group so a single undo reverts
 			// them together.
 			CommandGroup cmdGroup = new(name: "Create Constraints", description: "Constrain one or more objects");
-			SelectedNodes.ForEach(node => cmdGroup.Add(node.SetConstrainer(constrainer)));
+			SelectedNodes.ForEach(node => cmdGroup.Add(node.SetConstrainer(constrainer, true)));
 			UndoRedoManager.Insert(cmdGroup);
 			RefreshPanel(constrainer);
 			// Set after RefreshPanel so the button shows the newly picked constrainer's name.
@@ -450,7 +451,7 @@ namespace Designer.GUI.Panels.RouteNodeEditPanel
 			var routeNode = SelectedNodes.First(); //Wrapper used to set constrain T value in the form of a float
 			// Slider range is 0..100; clamped then scaled to the 0..1 T value, e.g. 150 becomes 1.
 			value = Mathf.Clamp(value, 0f, 100f)/100f;
-			routeNode.SetConstraintTValueAndUpdateConstraint(value);
+			routeNode.SetConstraintTValueAndUpdateConstraint(value, true);
 		}
 		
 		private static void ValueInputUpdate(string text)
@@ -460,7 +461,7 @@ namespace Designer.GUI.Panels.RouteNodeEditPanel
 				return;
 			var routeNode = SelectedNodes.First(); //Wrapper used to set constrain T value in the form of a float
 			t = Mathf.Clamp(t, 0f, 100f) / 100f;
-			routeNode.SetConstraintTValueAndUpdateConstraint(t);
+			routeNode.SetConstraintTValueAndUpdateConstraint(t, true);
 		}
 
 		protected override void OnClose()
@@ -481,7 +482,7 @@ namespace Designer.GUI.Panels.RouteNodeEditPanel
 			CommandGroup cmdGroup = new(name: "Remove Constraints", description: "Unconstrain one or more objects");
 			// Passing null clears each node's constrainer as one undoable group; Enable then
 			// rebinds and refreshes the panel.
-			SelectedNodes.ForEach(node => cmdGroup.Add(node.SetConstrainer(null)));
+			SelectedNodes.ForEach(node => cmdGroup.Add(node.SetConstrainer(null, true)));
 			UndoRedoManager.Insert(cmdGroup);
 			Enable();
 		}

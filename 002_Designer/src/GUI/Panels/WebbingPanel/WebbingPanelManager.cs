@@ -191,7 +191,7 @@ namespace Designer.GUI.Panels.WebbingPanel
             // A web that is missing either flowpath is destroyed rather than finalised, so it
             // never reaches undo history.
             if (_currentWeb.StartFlow == null || _currentWeb.EndFlow == null)
-                Destroy(_currentWeb.gameObject);
+                UnityEngine.Object.Destroy(_currentWeb.gameObject);
             else
             {
                 _currentWeb.FinalisePreview();
@@ -252,7 +252,7 @@ namespace Designer.GUI.Panels.WebbingPanel
         {
             ResetButtonPress();
 
-            Destroy(_currentWeb.gameObject);
+            UnityEngine.Object.Destroy(_currentWeb.gameObject);
             _currentWeb = null;
 
             Selector.UnRegisterInterceptListener(this);

@@ -122,7 +122,7 @@ namespace Designer.storage.serializabledata.Legacy
                     GameObject.Find(helicalFlowpathSerializable.axis.label).GetComponent<RouteNode>(),
                     helicalFlowpathSerializable.label, helicalFlowpathSerializable.revolutions,
                     helicalFlowpathSerializable.height, helicalFlowpathSerializable.offset,
-                    compensationParameters, (Fill) helicalFlowpathSerializable.fillType);
+                    compensationParameters, (Fill) helicalFlowpathSerializable.fillType, null);
 
                 // Newly created helical flowpaths get the default vertex material assigned by
                 // hand. The normal flowpath path below does not do this.
@@ -241,7 +241,7 @@ namespace Designer.storage.serializabledata.Legacy
 
                 // Friction is always created as inactive for legacy flowpaths.
                 normalFlowpath = _flowpathStore.CreateNormalFlowpath(startParameters, endParameters,
-                    (Fill) normalFlowpathSerializable.fillType, compensationParameters, offset: normalFlowpathSerializable.offset, frictionActive: false);
+                    (Fill) normalFlowpathSerializable.fillType, compensationParameters, 0f, null, conformOffset: normalFlowpathSerializable.offset, undoable: false);
 
                 normalFlowpath.name = normalFlowpathSerializable.label;
 
