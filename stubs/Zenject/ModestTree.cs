@@ -1,4 +1,5 @@
-// Stand-in for Zenject's ModestTree helpers: the two extension methods the parts call.
+// Stand-in for Zenject's ModestTree helpers: the extension methods the parts call.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -22,6 +23,20 @@ namespace ModestTree
                 }
             }
             return -1;
+        }
+    }
+
+    public static class TypeExtensions
+    {
+        /// <summary>The type's name as C# writes it, generic arguments included (e.g. "List<Int32>").</summary>
+        public static string PrettyName(this Type type)
+        {
+            if (!type.IsGenericType)
+            {
+                return type.Name;
+            }
+            string name = type.Name.Substring(0, type.Name.IndexOf('`'));
+            return name + "<" + string.Join(", ", type.GetGenericArguments().Select(PrettyName)) + ">";
         }
     }
 }
