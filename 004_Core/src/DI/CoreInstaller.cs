@@ -134,6 +134,10 @@ namespace Core.DI
                 .Bind<ToolTipNodeStore>()
                 .FromComponentInHierarchy(true)
                 .AsSingle();
+            Container
+                .Bind<UndoRedoBin>()
+                .FromComponentInHierarchy(true)
+                .AsSingle();
             // Injection sites take a list of every context panel in the scene.
             // ContextPanelController below is created eagerly so that it can take charge of them.
             Container

@@ -57,7 +57,7 @@ namespace Core.Input
         /// </summary>
         public enum ListenerPriority
         {
-            High = 100
+            High = MaxPriority
         }
 
         public void Register(Action<EventData> action)

@@ -33,7 +33,8 @@ namespace UnityEngine
 
         public static string dataPath => Path.Combine(Root, "Data");
         public static string streamingAssetsPath => Path.Combine(dataPath, "StreamingAssets");
-        public static string version => "1.0.0";
+        // The player version (no ProjectSettings here): the first that saves projects in the current format (ProjectLoader reads older files as legacy).
+        public static string version => "1.8.0";
 
         public static event Func<bool> wantsToQuit;
 

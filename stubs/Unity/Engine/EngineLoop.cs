@@ -31,6 +31,8 @@ namespace UnityEngine
         /// <summary>True between BeginSceneLoad and EndSceneLoad.</summary>
         public static bool LoadingScene { get; private set; }
 
+        private static System.Threading.SynchronizationContext _outerContext;
+
         /// <summary>
         /// Starts building a scene: until EndSceneLoad, a MonoBehaviour added to a scene object is not woken
         /// (objects are active but not yet awake, as Unity has them while a scene loads).
@@ -38,12 +40,15 @@ namespace UnityEngine
         public static void BeginSceneLoad()
         {
             LoadingScene = true;
+            _outerContext = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(MainThreadContext.Instance);
         }
 
         /// <summary>Ends the scene build: the held-back behaviours get Awake and OnEnable in hierarchy order (active ones only).</summary>
         public static void EndSceneLoad()
         {
             LoadingScene = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(_outerContext);
             var held = new HashSet<MonoBehaviour>(_held);
             _held.Clear();
             foreach (MonoBehaviour m in held)
@@ -93,8 +98,22 @@ namespace UnityEngine
 
         internal static void QueueDestroy(Object obj, float time) { _destroyQueue.Add((obj, time)); }
 
-        /// <summary>Runs one whole frame.</summary>
+        /// <summary>Runs one whole frame, with the main thread's synchronization context installed as Unity has it.</summary>
         public static void RunFrame()
+        {
+            System.Threading.SynchronizationContext outer = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(MainThreadContext.Instance);
+            try
+            {
+                RunFrameInContext();
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(outer);
+            }
+        }
+
+        private static void RunFrameInContext()
         {
             FrameCount++;
             Time.Advance();
@@ -113,6 +132,7 @@ namespace UnityEngine
                 }
             }
             Send(snapshot, "Update");
+            MainThreadContext.Instance.RunPosted();
             RunCoroutines(false);
             Updated?.Invoke();
             Send(_behaviours.ToArray(), "LateUpdate");
@@ -523,6 +543,39 @@ namespace UnityEngine
             CopyFields(value, inst, map);
             result = inst;
             return true;
+        }
+    }
+
+    /// <summary>
+    /// Unity's main-thread synchronization context: an await begun in a frame continues on the main
+    /// thread in the Update phase of a later frame.
+    /// </summary>
+    internal sealed class MainThreadContext : System.Threading.SynchronizationContext
+    {
+        public static readonly MainThreadContext Instance = new MainThreadContext();
+
+        private readonly System.Collections.Concurrent.ConcurrentQueue<(System.Threading.SendOrPostCallback callback, object state)> _posted =
+            new System.Collections.Concurrent.ConcurrentQueue<(System.Threading.SendOrPostCallback, object)>();
+
+        public override void Post(System.Threading.SendOrPostCallback d, object state)
+        {
+            _posted.Enqueue((d, state));
+        }
+
+        /// <summary>Runs what was posted before this call; what those post in turn waits for the next frame.</summary>
+        internal void RunPosted()
+        {
+            for (int count = _posted.Count; count > 0 && _posted.TryDequeue(out var posted); count--)
+            {
+                try
+                {
+                    posted.callback(posted.state);
+                }
+                catch (Exception e)
+                {
+                    Debug.LogException(e);
+                }
+            }
         }
     }
 }

@@ -330,12 +330,9 @@ namespace UnityEngine
 
         public Component GetComponentInChildren(Type type) => GetComponentInChildren(type, false);
 
+        /// <summary>The object itself is always searched; inactive children only with includeInactive, as in Unity.</summary>
         public Component GetComponentInChildren(Type type, bool includeInactive)
         {
-            if (!includeInactive && !activeInHierarchy)
-            {
-                return null;
-            }
             Component c = GetComponent(type);
             if (c != null)
             {
@@ -343,6 +340,10 @@ namespace UnityEngine
             }
             foreach (Transform child in _transform._children)
             {
+                if (!includeInactive && !child._gameObject.activeSelf)
+                {
+                    continue;
+                }
                 c = child._gameObject.GetComponentInChildren(type, includeInactive);
                 if (c != null)
                 {
@@ -375,14 +376,13 @@ namespace UnityEngine
 
         private void CollectInChildren(Type type, bool includeInactive, List<Component> list)
         {
-            if (!includeInactive && !activeInHierarchy)
-            {
-                return;
-            }
             list.AddRange(_components.Where(type.IsInstanceOfType));
             foreach (Transform child in _transform._children)
             {
-                child._gameObject.CollectInChildren(type, includeInactive, list);
+                if (includeInactive || child._gameObject.activeSelf)
+                {
+                    child._gameObject.CollectInChildren(type, includeInactive, list);
+                }
             }
         }
 

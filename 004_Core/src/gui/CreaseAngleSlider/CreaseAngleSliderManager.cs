@@ -35,7 +35,7 @@ namespace Core.gui.CreaseAngleSlider
 		
 			_creaseAngleSlider = GetComponent<Slider>();
 			_creaseAngleSlider.onValueChanged.AddListener(HandleSliderChange);
-			_creaseAngleInputField = GetComponentInChildren<InputField>(true);
+			_creaseAngleInputField = GetComponentInChildren<InputField>();
 			_creaseAngleInputField.onValueChanged.AddListener(HandleInputChange);
 		}
 
