@@ -71,7 +71,8 @@ namespace Designer.Flowpathing
             // With no points, no inner section is built and the colour stays grey.
             if (subset.Count == 0 ) return;
             InnerCrossSection = new CrossSection(subset);
-            if (CompensationAnalyser.RequiresCompensation(Flow, this) && SettingsController.GetOverhangIndication()) Color = Core.Constants.Constants.FlowpathOverhangColor;
+            // A web node has no Flow of its own; the start flow's compensation settings apply.
+            if (CompensationAnalyser.RequiresCompensation(web.StartFlow, this) && SettingsController.GetOverhangIndication()) Color = Core.Constants.Constants.FlowpathOverhangColor;
         }
 
         public Vector3 Right

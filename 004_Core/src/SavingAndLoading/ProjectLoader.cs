@@ -306,9 +306,10 @@ namespace Core.SavingAndLoading
         }
 
         /// <summary>
-        /// Allows primitives, string, types under the Core namespace and System.Collections.Generic
-        /// generics, checking array elements and generic arguments recursively. For example,
-        /// List&lt;Core.X&gt; is allowed and List&lt;System.IO.File&gt; is not.
+        /// Allows primitives, string, types under the Core, Designer and Latticer namespaces (the
+        /// modules whose objects a project saves) and System.Collections.Generic generics, checking
+        /// array elements and generic arguments recursively. For example, List&lt;Core.X&gt; is
+        /// allowed and List&lt;System.IO.File&gt; is not.
         /// </summary>
         private static bool IsProjectType(Type type)
         {
@@ -325,6 +326,8 @@ namespace Core.SavingAndLoading
             var definition = type.IsGenericType ? type.GetGenericTypeDefinition() : type;
             var ns = definition.Namespace ?? string.Empty;
             bool allowed = ns == "Core" || ns.StartsWith("Core.", StringComparison.Ordinal) ||
+                           ns.StartsWith("Designer.", StringComparison.Ordinal) ||
+                           ns.StartsWith("Latticer.", StringComparison.Ordinal) ||
                            (type.IsGenericType && ns == "System.Collections.Generic");
             return allowed && type.GetGenericArguments().All(IsProjectType);
         }

@@ -16,7 +16,7 @@ namespace Latticer.DI
     /// Lattice ribbon, the ribbon's input and applicator, the lattice creator, the modifier
     /// creators and edit panels, and the factories of lattices, origins and modifiers.
     /// </summary>
-    public partial class LatticerInstaller : MonoInstaller
+    public class LatticerInstaller : MonoInstaller
     {
         public override void InstallBindings()
         {
@@ -50,7 +50,11 @@ namespace Latticer.DI
 
             // Context panels (IContextPanel, IInitializable) shown when an origin, a modifier or a
             // custom unit cell is edited.
-            BindModifierEditPanels();
+            Container.BindInterfacesAndSelfTo<SurfaceLatticeModifierEditPanelManager>().AsSingle();
+            Container.BindInterfacesAndSelfTo<StrutLatticeModifierEditPanelManager>().AsSingle();
+            Container.BindInterfacesAndSelfTo<PlanarLatticeModifierEditPanelManager>().AsSingle();
+            Container.BindInterfacesAndSelfTo<StochasticLatticeModifierEditPanelManager>().AsSingle();
+            Container.BindInterfacesAndSelfTo<PerforationLatticeModifierEditPanelManager>().AsSingle();
             Container.BindInterfacesAndSelfTo<LatticeOriginEditPanelManager>().AsSingle();
             Container.BindInterfacesAndSelfTo<CustomStrutUnitCellInputPanelManager>().AsSingle();
 
@@ -82,10 +86,5 @@ namespace Latticer.DI
             Container.BindFactory<StochasticLattice.StochasticLatticeCreationParameters, StochasticLattice, StochasticLattice.Factory>();
             Container.BindFactory<PerforationLattice.PerforationLatticeCreationParameters, PerforationLattice, PerforationLattice.Factory>();
         }
-
-        /// <summary>
-        /// The five modifier edit panels, in LatticerInstaller.2.cs.
-        /// </summary>
-        partial void BindModifierEditPanels();
     }
 }

@@ -89,6 +89,7 @@ public class gp_Dir : IDisposable {
   }
 
   public gp_Dir(double Xv, double Yv, double Zv) : this(OCCwrapCSharpPINVOKE.new_gp_Dir__SWIG_3(Xv, Yv, Zv), true) {
+    if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for small Unity namespaces: UnityEngine.Networking (no network), UnityEngine.Serialization, UnityEngine.UIElements.MouseButton, and the empty Profiling and Animations namespaces.
+// Stand-in for small Unity namespaces: UnityEngine.Networking (no network), UnityEngine.Serialization, UnityEngine.UIElements.MouseButton, the empty Profiling namespace and UnityEngine.Animations.Axis.
 using System;
 using System.Net;
 
@@ -87,7 +87,13 @@ namespace UnityEngine.Profiling
 
 namespace UnityEngine.Animations
 {
-    internal static class AnimationsNamespace
+    /// <summary>Axis flags, as Unity declares them.</summary>
+    [System.Flags]
+    public enum Axis
     {
+        None = 0,
+        X = 1,
+        Y = 2,
+        Z = 4
     }
 }

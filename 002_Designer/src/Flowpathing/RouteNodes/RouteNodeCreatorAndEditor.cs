@@ -258,8 +258,7 @@ namespace Designer.Flowpathing.RouteNodes
             // the fields may have changed.
             float xPos = _xPositionInput.Value, yPos = _yPositionInput.Value, zPos = _zPositionInput.Value;
             float xDir = _xDirectionInput.Value, yDir = _yDirectionInput.Value, zDir = _zDirectionInput.Value;
-            var group = new CommandGroup("Edit Route Node", "Edit a Route Node in the project");
-            group.Add(command);
+            var group = new CommandGroup("Edit Route Node", "Edit a Route Node in the project").Add(command);
             _transformService.AddRequest(new TransformRequest(routeNode,
                 () =>
                 {

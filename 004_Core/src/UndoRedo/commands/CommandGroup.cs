@@ -26,11 +26,13 @@ namespace Core.UndoRedo.commands
         public IReadOnlyList<ICommand> Commands => _commands;
 
         /// <summary>
-        /// Adds a command to the end of the group; null is ignored.
+        /// Adds a command to the end of the group; null is ignored. Returns the group, so a new group
+        /// can be filled as it is made.
         /// </summary>
-        public void Add(ICommand command)
+        public CommandGroup Add(ICommand command)
         {
             if (command != null) _commands.Add(command);
+            return this;
         }
 
         public void Execute()

@@ -32,7 +32,7 @@ namespace Designer.GUI.Panels.ExtrudePanel
     {
         private PanelButton _nodeSelectionButton;
         private PanelInputField _distanceInputField;
-        private List<IRouteNode> _nodes;
+        private List<IRouteNode> _nodes = new List<IRouteNode>();
         private FlowDesigner _flowDesigner;
         private IFlowpathStore _flowpathStore;
         /// <summary>

@@ -162,8 +162,8 @@ namespace Latticer.Geometry.LatticeModifiers.ModifierCreators
             var xDir = XDirectionInput!.Value;
             var yDir = YDirectionInput!.Value;
             var zDir = ZDirectionInput!.Value;
-            var commandGroup = new CommandGroup("Edit Lattice Node", "Edit the position or name of a lattice node");
-            commandGroup.Add(command);
+            var commandGroup = new CommandGroup("Edit Lattice Node", "Edit the position or name of a lattice node")
+                .Add(command);
             _transformService.AddRequest(new TransformRequest(nodeToEdit,
                 () =>
                 {
