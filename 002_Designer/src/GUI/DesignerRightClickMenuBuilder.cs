@@ -29,14 +29,14 @@ namespace Designer.GUI
         }
 
         /// <summary>
-        /// The option is shown only when every selected item is a flowpath with the Flowpath fill.
-        /// Void and solid paths are never offered it.
+        /// The option is shown only when every selected item is a flowpath with the Solid fill, the
+        /// only fill StockMaterialAdder acts on.
         /// </summary>
         private void AddStockOption(RightClickPanel rightClickRootPanel, System.Collections.Generic.IList<ISelectable> allSelected)
         {
             if (!allSelected.Any() || !allSelected.All(selectable =>
             {
-                return selectable is IFlowpath flowpath && flowpath.FillType == SplineGeometry.Fill.Flowpath;
+                return selectable is IFlowpath flowpath && flowpath.FillType == SplineGeometry.Fill.Solid;
             }))
             {
                 return;

@@ -28,6 +28,8 @@ namespace Latticer.ProblemComponents
             NodeCreationPanel = nodeCreationPanel;
             Origin = creationParams.Origin;
             VolumeToLattice = creationParams.VolumeToLattice;
+            // The wrapped volume is reached through its lattice, never selected on its own.
+            Core.Tools.Selection.Selector.UnregisterSelectable(VolumeToLattice);
             Inverse = creationParams.Inverse;
         }
 

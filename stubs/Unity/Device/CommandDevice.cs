@@ -45,7 +45,7 @@ namespace UnityEngine.StandIn
     /// <c>while (device.BetweenFrames()) EngineLoop.RunFrame();</c> (or <see cref="Run"/>).
     /// Commands: list [path], show, click path [link id | x y], type path text, pick path index, toggle path on|off,
     /// slide path value, key Key[+Key...], drop file..., answer path...|cancel, frames N, quit.
-    /// Paths are GameObject names from the scene root joined by '/'; quote a token that holds spaces.
+    /// Paths are GameObject names from the scene root joined by '/' (Name#n picks the n-th active sibling of that name); quote a token that holds spaces.
     /// </summary>
     public class CommandDevice
     {
@@ -104,6 +104,9 @@ namespace UnityEngine.StandIn
                 return;
             }
             string command = Token(line, out string rest).ToLowerInvariant();
+            // Input is handled on the main thread with its synchronization context, as inside a Unity frame.
+            System.Threading.SynchronizationContext outer = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(MainThreadContext.Instance);
             try
             {
                 switch (command)
@@ -126,6 +129,10 @@ namespace UnityEngine.StandIn
             catch (Exception e) when (e is FormatException || e is ArgumentException || e is InvalidOperationException)
             {
                 Print("error: " + e.Message);
+            }
+            finally
+            {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(outer);
             }
         }
 
@@ -459,6 +466,12 @@ namespace UnityEngine.StandIn
             foreach (string name in names)
             {
                 found = candidates.FirstOrDefault(t => t.name == name && t.gameObject.activeInHierarchy);
+                int hash = name.LastIndexOf('#');
+                if (found == null && hash > 0 && int.TryParse(name.Substring(hash + 1), out int nth))
+                {
+                    // "Name#n": the n-th (from 1) active child of that name, for siblings that share a name.
+                    found = candidates.Where(t => t.name == name.Substring(0, hash) && t.gameObject.activeInHierarchy).Skip(nth - 1).FirstOrDefault();
+                }
                 if (found == null)
                 {
                     throw new ArgumentException("no active object at '" + path + "'");

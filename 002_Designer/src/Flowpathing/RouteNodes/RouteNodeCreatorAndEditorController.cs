@@ -1,4 +1,5 @@
 using Core.Constraining;
+using Core.UndoRedo;
 using Core.geometry.Nodes;
 using Core.UndoRedo.commands;
 using Core.UndoRedo.commands.Nodes;
@@ -23,9 +24,9 @@ namespace Designer.Flowpathing.RouteNodes
             IConstrainer constrainer = ctrlHeld ? previousHitConstraint : hitconstraint;
             RouteNode routeNode = _routeNodeFactory.Create(new RouteNode.RouteNodeCreationParams(name, pos,
                 Quaternion.LookRotation(dir), constrainer, new ConstraintParameters()));
-            // This group is not returned or executed here.
             var commandGroup = new CommandGroup("Create Node", "Create a new route node");
             commandGroup.Add(new CreateNodeCommand(routeNode.gameObject));
+            UndoRedoManager.Insert(commandGroup);
             return routeNode;
         }
     }

@@ -21,8 +21,8 @@ namespace Latticer.GUI.Panels
         /// Selection is filtered by type on each access, so handlers always act on the current
         /// selection. An empty selection makes every handler a no-op.
         /// </summary>
-        protected override IEnumerable<LatticeModifier> SelectedNodes => Core.Tools.Selection.Selector.AllSelected.OfType<PlanarLatticeModifier>();
-        PlanarLatticeModifier TargetPlanarModifier => TargetNode as PlanarLatticeModifier;
+        protected override IEnumerable<LatticeModifier> SelectedNodes => Core.Tools.Selection.Selector.AllSelected.OfType<PerforationLatticeModifier>();
+        PerforationLatticeModifier TargetPerforationModifier => TargetNode as PerforationLatticeModifier;
 
         private PerforationLatticeModifierEditPanelManager(NodeCreationPanel nodeCreationPanel, PerforationLatticeModifierCreatorAndEditor perforationLatticeModifierCreator) : base(nodeCreationPanel, perforationLatticeModifierCreator)
         {
@@ -41,7 +41,7 @@ namespace Latticer.GUI.Panels
         {
             // The base refresh runs first so shared controls are set before this panel's fields.
             base.UpdatePanel();
-            _holeRadius.Value = TargetPlanarModifier.Height;
+            _holeRadius.Value = TargetPerforationModifier.HoleRadius;
         }
         private void HoleRadiusChange(string text)
         {

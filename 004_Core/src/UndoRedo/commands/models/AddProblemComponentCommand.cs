@@ -22,6 +22,7 @@ namespace Core.UndoRedo.commands.models
         public virtual void Execute()
         {
             _parent?.AddProblemComponent(_target);
+            Selector.RegisterSelectable(_target);
 
             // Selects the component on add and deselects it on remove.
             _target.IsSelected = true;
@@ -32,6 +33,7 @@ namespace Core.UndoRedo.commands.models
         public virtual void UnExecute()
         {
             _parent?.RemoveProblemComponent(_target);
+            Selector.UnregisterSelectable(_target);
 
             _target.IsSelected = false;
 

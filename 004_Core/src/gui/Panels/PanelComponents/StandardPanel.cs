@@ -48,8 +48,6 @@ namespace Core.gui.Panels.PanelComponents
 			Panel.OnEnableAsObservable().Subscribe(OnEnable);
 			BuildPanel();
 			Panel.GetComponentInChildren<DragPanel>().OnDragEvent += TriggerOnDraggedEvent;
-			// A floating window stays closed until its owner opens it.
-			SetActive(false);
 		}
 		
 		public event Action OnDraggedEvent;

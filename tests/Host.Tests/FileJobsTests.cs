@@ -1,0 +1,349 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using Core.geometry.Models;
+using Core.gui.RightClick;
+using Core.ModuleLoading;
+using Core.Tools.Selection;
+using UnityEngine;
+using UnityEngine.StandIn;
+using Xunit;
+using Xunit.Abstractions;
+using Zenject;
+using Debug = UnityEngine.Debug;
+using Object = UnityEngine.Object;
+
+namespace Host.Tests
+{
+    /// <summary>
+    /// The file jobs (project files, import, export, drop) as the user runs them from the start:
+    /// the File ribbon's buttons, file dialogs answered through the device, the drop hook.
+    /// </summary>
+    public class FileJobsTests : IDisposable
+    {
+        private const string FileRibbon = "GUI/RibbonMenu/FileRibbon/";
+        private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "file-jobs-" + Guid.NewGuid().ToString("N"));
+        private readonly string _project;
+        private readonly ITestOutputHelper _log;
+        private readonly LogCopy _logs;
+
+        public FileJobsTests(ITestOutputHelper log)
+        {
+            _log = log;
+            _project = Path.Combine(_dataFolder, "project", "a.prob");
+            Directory.CreateDirectory(Path.GetDirectoryName(_project));
+            while (FileDialogAnswers.TryDequeue(out _))
+            {
+            }
+            _logs = new LogCopy(Debug.unityLogger.logHandler, log);
+            Debug.unityLogger.logHandler = _logs;
+            Startup.Start(new string[0], _dataFolder);
+            LoadCoreModule();
+        }
+
+        public void Dispose()
+        {
+            Debug.unityLogger.logHandler = _logs.Inner;
+            Manager().ClearWorld();
+            EngineLoop.RunFrame();
+        }
+
+        private static DiContainer SceneContainer => Object.FindObjectOfType<SceneContext>().Container;
+
+        private static List<IModel> Models => SceneContainer.Resolve<IModelStore>().Models.ToList();
+
+        private static Core.Manager Manager() => ProjectContext.Instance.Container.Resolve<Core.Manager>();
+
+        private static void LoadCoreModule()
+        {
+            SceneContainer.ResolveAll<IModuleLoader>().OfType<CoreLoader>().Single().LoadModule();
+        }
+
+        private string Run(string commands)
+        {
+            var output = new StringWriter();
+            new CommandDevice(new StringReader(commands), output).Run();
+            _log.WriteLine(string.Join("\n", output.ToString().Split('\n').Where(l => !l.StartsWith("shows ") && !l.StartsWith("hides "))));
+            return output.ToString();
+        }
+
+        /// <summary>Runs frames until done (work on worker threads takes real time), for at most 20 s.</summary>
+        private static void RunUntil(Func<bool> done)
+        {
+            var clock = Stopwatch.StartNew();
+            while (!done() && clock.Elapsed.TotalSeconds < 20)
+            {
+                System.Threading.Thread.Sleep(10);
+                EngineLoop.RunFrame();
+            }
+        }
+
+        /// <summary>Runs the action inside a frame's Update, where the program's own input is handled.</summary>
+        private static void InFrame(Action action)
+        {
+            Action once = null;
+            once = () =>
+            {
+                EngineLoop.Updated -= once;
+                action();
+            };
+            EngineLoop.Updated += once;
+            EngineLoop.RunFrame();
+        }
+
+        private static Vector3 Size(IModel model) => ((Component)model).GetComponent<MeshFilter>().mesh.bounds.size;
+
+        private static void AssertSize(Vector3 expected, IModel model)
+        {
+            Assert.True((Size(model) - expected).magnitude < 1e-3f, "size " + Size(model) + ", expected " + expected);
+        }
+
+        /// <summary>Closes the welcome screen, saves the new project as a.prob, then imports the STL files.</summary>
+        private void SaveAsAndImport(bool split, params string[] files)
+        {
+            Run("click GUI/WelcomeScreen(Clone)/CloseButton\n" +
+                "answer " + _project + "\nclick \"" + FileRibbon + "Save AsButton\"\n" +
+                "click " + FileRibbon + "ImportButton\n" +
+                "toggle \"GUI/CorePanels/ImportPanel/Content(Clone)/Toggle(Clone)/Toggle\" " + (split ? "on" : "off") + "\n" +
+                "answer " + string.Join(" ", files) + "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
+        }
+
+        /// <summary>An ASCII STL of boxes, each from its corner to corner + size.</summary>
+        private string Stl(string name, params (Vector3 corner, Vector3 size)[] boxes)
+        {
+            int[] t = { 0, 2, 1, 0, 3, 2, 4, 5, 6, 4, 6, 7, 0, 1, 5, 0, 5, 4, 1, 2, 6, 1, 6, 5, 2, 3, 7, 2, 7, 6, 3, 0, 4, 3, 4, 7 };
+            var text = new StringBuilder("solid " + name + "\n");
+            foreach ((Vector3 o, Vector3 s) in boxes)
+            {
+                var c = new[] { o, o + new Vector3(s.x, 0, 0), o + new Vector3(s.x, s.y, 0), o + new Vector3(0, s.y, 0),
+                    o + new Vector3(0, 0, s.z), o + new Vector3(s.x, 0, s.z), o + s, o + new Vector3(0, s.y, s.z) };
+                for (int i = 0; i < t.Length; i += 3)
+                {
+                    text.Append(" facet normal 0 0 0\n  outer loop\n");
+                    for (int k = 0; k < 3; k++)
+                    {
+                        Vector3 v = c[t[i + k]];
+                        text.Append(FormattableString.Invariant($"   vertex {v.x} {v.y} {v.z}\n"));
+                    }
+                    text.Append("  endloop\n endfacet\n");
+                }
+            }
+            string path = Path.Combine(_dataFolder, name + ".stl");
+            File.WriteAllText(path, text.Append("endsolid " + name + "\n").ToString());
+            return path;
+        }
+
+        private string Box() => Stl("box", (Vector3.zero, new Vector3(2, 3, 4)));
+
+        [Fact]
+        public void SaveAsImportSaveNewThenOpenRebuildsTheModel()
+        {
+            SaveAsAndImport(false, Box());
+            IModel box = Assert.Single(Models);
+            Assert.Equal("box", ((Component)box).name);
+            AssertSize(new Vector3(2, 3, 4), box);
+            Assert.True(File.Exists(Path.Combine(_dataFolder, "project", "ImportedModels", "box.stl")));
+
+            File.Delete(_project);
+            Run("key LeftCtrl+S\n");
+            Assert.Contains("box.stl", File.ReadAllText(_project));
+
+            Run("click " + FileRibbon + "NewButton\nclick GUI/ModalDialog(Clone)/ButtonPanels/OKButton\nframes 2\n");
+            Assert.Empty(Models);
+            Assert.Null(Core.Constants.Constants.SavePath);
+
+            LoadCoreModule();
+            Run("answer " + _project + "\nclick " + FileRibbon + "OpenButton\nframes 2\n");
+            RunUntil(() => Models.Count == 1);
+            box = Assert.Single(Models);
+            Assert.Equal("box", ((Component)box).name);
+            AssertSize(new Vector3(2, 3, 4), box);
+        }
+
+        [Fact]
+        public void ImportSplitsAMeshIntoItsBodiesAndRecoverySavesAMinuteLater()
+        {
+            string two = Stl("two", (Vector3.zero, Vector3.one), (new Vector3(5, 0, 0), new Vector3(1, 2, 1)));
+            SaveAsAndImport(true, two);
+            RunUntil(() => Models.Count == 2);
+            Assert.Equal(2, Models.Count);
+            Assert.Equal(new[] { 1f, 2f }, Models.Select(m => Mathf.Round(Size(m).y)).OrderBy(y => y));
+
+            string recovery = Path.Combine(_dataFolder, "project", "RecoverySave", "a.prob");
+            Run("frames 3500\n");
+            Assert.False(File.Exists(recovery));
+            Run("frames 200\n");
+            Assert.Equal(2, File.ReadAllText(recovery).Split("ModelSerializable").Length - 1);
+        }
+
+        [Fact]
+        public void DroppedMeshIsImportedAndDroppedProjectIsOpened()
+        {
+            SaveAsAndImport(false);
+            Run("drop " + Box() + "\nframes 2\n");
+            RunUntil(() => Models.Count == 1);
+            AssertSize(new Vector3(2, 3, 4), Assert.Single(Models));
+
+            Run("key LeftCtrl+S\n");
+            Manager().ClearWorld();
+            Run("frames 2\n");
+            Assert.Empty(Models);
+            Run("drop " + _project + "\nframes 2\n");
+            RunUntil(() => Models.Count == 1);
+            AssertSize(new Vector3(2, 3, 4), Assert.Single(Models));
+        }
+
+        [Fact]
+        public void UpdateModelFromTheRightClickMenuReplacesItsMesh()
+        {
+            SaveAsAndImport(false, Box());
+            IModel box = Assert.Single(Models);
+            box.IsSelected = true;
+            FileDialogAnswers.Enqueue(new[] { Stl("bigger", (Vector3.zero, new Vector3(5, 6, 7))) });
+            // In a frame, as the program's own input runs; the menu's items share one name, so the device
+            // cannot tell them apart by path and the item's button is pressed.
+            InFrame(() =>
+            {
+                SceneContainer.Resolve<IRightClickManager>().HandleRightClick(new DesignSpaceClickArgs(new Ray(new Vector3(0, 0, -1000), Vector3.forward)), null);
+                Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Update Model").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+            });
+            RunUntil(() => Size(box).x > 4);
+            Assert.Same(box, Assert.Single(Models));
+            AssertSize(new Vector3(5, 6, 7), box);
+            Assert.True(File.Exists(Path.Combine(_dataFolder, "project", "ImportedModels", "bigger.stl")));
+        }
+
+        [Fact]
+        public void ExportWritesTheSelectedModelAsStlBinaryStlAsciiObjAnd3mf()
+        {
+            SaveAsAndImport(false, Box());
+            Assert.Single(Models).IsSelected = true;
+            const string panel = "GUI/CorePanels/ExportPanel/Content(Clone)/";
+            string folder = Path.Combine(_dataFolder, "out");
+            Directory.CreateDirectory(folder);
+            Run("click " + FileRibbon + "ExportButton\n");
+            foreach ((int type, string name) in new[] { (0, "bin.stl"), (1, "ascii.stl"), (2, "box.obj"), (4, "box.3mf") })
+            {
+                Run("pick \"" + panel + "Dropdown(Clone)/Dropdown\" " + type + "\nanswer " + Path.Combine(folder, name) +
+                    "\nclick \"" + panel + "Button(Clone)/Button\"\n");
+                var button = GameObject.Find(panel + "Button(Clone)/Button").GetComponent<UnityEngine.UI.Button>();
+                RunUntil(() => button.IsInteractable());
+            }
+            Func<string, string> file = name => Directory.GetFiles(folder, name).Single();
+            Assert.Equal(84 + 12 * 50, new FileInfo(file("bin*.stl")).Length);
+            Assert.Equal(12, File.ReadAllText(file("ascii*.stl")).Split("facet normal").Length - 1);
+            Assert.Equal(8, File.ReadAllLines(file("box*.obj")).Count(l => l.StartsWith("v ")));
+            using (ZipArchive zip = ZipFile.OpenRead(file("box*.3mf")))
+            {
+                string model = new StreamReader(zip.Entries.Single(e => e.FullName.EndsWith(".model")).Open()).ReadToEnd();
+                Assert.Equal(12, model.Split("<triangle ").Length - 1);
+            }
+        }
+
+        [Fact]
+        public void CommandLineStartOpensTheProjectAndClosingTheWindowOffersToSaveIt()
+        {
+            SaveAsAndImport(false, Box());
+            Run("key LeftCtrl+S\n");
+            Assert.Contains("box.stl", File.ReadAllText(_project));
+
+            var start = new ProcessStartInfo("dotnet", "Host.dll -fileName \"" + _project + "\"")
+            {
+                WorkingDirectory = AppContext.BaseDirectory,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            };
+            start.Environment["UNITY_DATA_PATH"] = Path.Combine(_dataFolder, "process");
+            using (Process program = Process.Start(start))
+            {
+                // The project file is read on a worker thread: frames and pauses until the model is listed.
+                bool loaded = false;
+                for (int i = 0; i < 50 && !loaded; i++)
+                {
+                    program.StandardInput.WriteLine("frames 5\nlist ModelStore/box\nmark");
+                    for (string line = ""; line != "unknown command 'mark'"; line = program.StandardOutput.ReadLine())
+                    {
+                        loaded |= line == "ModelStore/box";
+                    }
+                    System.Threading.Thread.Sleep(100);
+                }
+                Assert.True(loaded);
+
+                program.StandardInput.WriteLine("quit");
+                File.Delete(_project);
+                program.StandardInput.WriteLine("click GUI/ExitDialog(Clone)/SaveButton");
+                program.StandardInput.Close();
+                string output = program.StandardOutput.ReadToEnd();
+                Assert.True(program.WaitForExit(30000));
+                _log.WriteLine(output);
+
+                Assert.Contains("the program did not quit", output);
+                Assert.Contains("shows GUI/ExitDialog(Clone)/MainText: Do you want to save your project before exiting?", output);
+                Assert.Equal(0, program.ExitCode);
+            }
+            Assert.Contains("box.stl", File.ReadAllText(_project));
+        }
+
+        [Fact]
+        public void ASolidPrimitiveExportedAsStepIsImportedBackAsACadModel()
+        {
+            const string primitive = "\"GUI/CorePanels/Primitive CreationPanel/Content(Clone)/";
+            const string panel = "\"GUI/CorePanels/ExportPanel/Content(Clone)/";
+            string step = Path.Combine(_dataFolder, "cube.step");
+            SaveAsAndImport(false);
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
+                "type " + primitive + "InputField(Clone)/InputField\" 30\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            IModel cube = Assert.Single(Models);
+            cube.IsSelected = true;
+            Run("click GUI/RibbonMenu/GeometryRibbon/SolidButton\nframes 2\nclick GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\n" +
+                "pick " + panel + "Dropdown(Clone)/Dropdown\" 3\n");
+            // With STEP picked, the panel's Check Flowpaths button shares the Export button's name, so the device
+            // cannot tell them apart by path: the button labelled Export is pressed.
+            FileDialogAnswers.Enqueue(new[] { step });
+            InFrame(() => Object.FindObjectsOfType<UnityEngine.UI.Button>()
+                .Single(b => b.transform.parent.parent.name == "Content(Clone)" && b.transform.parent.parent.parent.name == "ExportPanel" &&
+                             b.GetComponentInChildren<UnityEngine.UI.Text>()?.text == "Export").onClick.Invoke());
+            RunUntil(() => File.Exists(step) && File.ReadAllText(step).Contains("END-ISO-10303-21;"));
+            Assert.Equal(6, File.ReadAllText(step).Split("ADVANCED_FACE").Length - 1);
+
+            cube.IsSelected = false;
+            Run("click GUI/RibbonMenu/FileRibbon/ImportButton\nanswer " + step +
+                "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
+            RunUntil(() => Models.Count == 2);
+            IModel imported = Models.Single(m => m != cube);
+            AssertSize(Size(cube), imported);
+        }
+
+        /// <summary>Passes every log on and copies the warnings, errors and exceptions to the test output.</summary>
+        private class LogCopy : ILogHandler
+        {
+            public readonly ILogHandler Inner;
+            private readonly ITestOutputHelper _output;
+
+            public LogCopy(ILogHandler inner, ITestOutputHelper output)
+            {
+                Inner = inner is LogCopy copy ? copy.Inner : inner;
+                _output = output;
+            }
+
+            public void LogFormat(LogType logType, Object context, string format, params object[] args)
+            {
+                if (logType != LogType.Log)
+                {
+                    _output.WriteLine("[" + logType + "] " + (args.Length > 0 ? string.Format(format, args) : format));
+                }
+                Inner.LogFormat(logType, context, format, args);
+            }
+
+            public void LogException(Exception exception, Object context)
+            {
+                _output.WriteLine("[Exception] " + exception);
+                Inner.LogException(exception, context);
+            }
+        }
+    }
+}

@@ -1,0 +1,274 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Core.geometry.Implicit;
+using Core.geometry.Models;
+using Core.ModuleLoading;
+using Core.Tools.Selection;
+using Core.UndoRedo;
+using Host;
+using Latticer.Geometry;
+using Latticer.Geometry.LatticeModifiers;
+using Latticer.ModuleLoader;
+using Latticer.ProblemComponents;
+using TMPro;
+using UnityEngine;
+using UnityEngine.StandIn;
+using UnityEngine.UI;
+using Xunit;
+using Zenject;
+using Object = UnityEngine.Object;
+
+namespace Latticer.Tests
+{
+    /// <summary>
+    /// The lattice jobs from the program's start: the Lattice ribbon built by LatticerLoader, a
+    /// lattice put on a selected 20 x 10 x 10 box, the component panels, and Generate.
+    /// </summary>
+    public class LatticeJobsTests
+    {
+        private readonly DiContainer _container;
+        private readonly Model _model;
+
+        public LatticeJobsTests()
+        {
+            Startup.Start(new string[0], Path.Combine(Path.GetTempPath(), "lattice-jobs-" + Guid.NewGuid().ToString("N")));
+            _container = Object.FindObjectOfType<SceneContext>().Container;
+            _container.ResolveAll<IModuleLoader>().OfType<LatticerLoader>().Single().LoadModule();
+            UndoRedoManager.Clear();
+
+            var corners = Enumerable.Range(0, 8).Select(i => new Vector3((i & 1) * 20, ((i >> 1) & 1) * 10, ((i >> 2) & 1) * 10)).ToArray();
+            var mesh = new Mesh
+            {
+                vertices = corners,
+                colors = Enumerable.Repeat(Color.white, 8).ToArray(),
+                triangles = new[] { 0, 2, 3, 0, 3, 1, 4, 5, 7, 4, 7, 6, 0, 1, 5, 0, 5, 4, 2, 6, 7, 2, 7, 3, 0, 4, 6, 0, 6, 2, 1, 3, 7, 1, 7, 5 }
+            };
+            mesh.RecalculateBounds();
+            _model = _container.Resolve<IModelStore>().CreateFromMesh(mesh);
+            Selector.UnselectAll();
+            _model.IsSelected = true;
+            Run("click GUI/TopRibbonBar/TopRibbon/LatticeTab\n");
+        }
+
+        private static string Run(string commands)
+        {
+            var output = new StringWriter();
+            new CommandDevice(new StringReader(commands), output).Run();
+            return output.ToString();
+        }
+
+        private static void Ribbon(string label)
+        {
+            Run("click \"GUI/RibbonMenu/LatticeRibbon/" + label + "Button\"\n");
+        }
+
+        private static string TextOf(Transform t)
+        {
+            return t.GetComponentInChildren<TMP_Text>()?.text ?? t.GetComponentInChildren<Text>()?.text;
+        }
+
+        // The active panel button with this text.
+        private static void Press(string text)
+        {
+            Object.FindObjectsOfType<Button>().Single(b => b.gameObject.activeInHierarchy && TextOf(b.transform) == text).onClick.Invoke();
+            EngineLoop.RunFrame();
+        }
+
+        // The active panel field whose label is this text, typed into.
+        private static void Type(string label, string text)
+        {
+            InputField field = Object.FindObjectsOfType<InputField>().Single(f => f.gameObject.activeInHierarchy
+                && f.transform.parent.Find("Label") != null && TextOf(f.transform.parent.Find("Label")) == label);
+            field.text = text;
+            field.onEndEdit.Invoke(text);
+            EngineLoop.RunFrame();
+        }
+
+        private static void Select(ISelectable item)
+        {
+            Selector.UnselectAll();
+            item.IsSelected = true;
+            EngineLoop.RunFrame();
+        }
+
+        private static void Undo()
+        {
+            UndoRedoManager.Undo();
+            EngineLoop.RunFrame();
+        }
+
+        private static void Await(Func<bool> done)
+        {
+            for (int i = 0; i < 6000 && !done(); i++)
+            {
+                EngineLoop.RunFrame();
+                Thread.Sleep(5);
+            }
+        }
+
+        // Generate from the ribbon: every volume of the scene solved into one mesh.
+        private ImplicitSolver Generate()
+        {
+            var solver = _container.Resolve<ImplicitSolver>();
+            GameObject before = solver.SolveGo;
+            var generate = GameObject.Find("RibbonGenerateButton").GetComponent<Button>();
+            Run("click GUI/RibbonMenu/GenerateRibbon/RibbonGenerateButton\n");
+            Await(() => solver.SolveGo != before && generate.interactable);
+            return solver;
+        }
+
+        private static Bounds Bounds(ImplicitSolver solver)
+        {
+            return solver.SolveGo.GetComponent<MeshFilter>().sharedMesh.bounds;
+        }
+
+        private T Only<T>() where T : Lattice
+        {
+            return Assert.Single(_model.ProblemComponents.OfType<T>());
+        }
+
+        [Fact]
+        public void SurfaceStochasticStrutAndPlanarLatticesGenerateLighterPartsFillingTheBox()
+        {
+            foreach (string kind in new[] { "Surface Lattice", "Stochastic Strut", "Planar Lattice" })
+            {
+                Select(_model);
+                Ribbon(kind);
+                Assert.Single(_model.ProblemComponents.OfType<Lattice>());
+                ImplicitSolver solver = Generate();
+                Assert.Equal(new Vector3(10, 5, 5), Bounds(solver).center);
+                Assert.Equal(20f, Bounds(solver).size.x, 0);
+                Assert.InRange(solver.Volume, 100f, 1600f);
+                Run("click GUI/RibbonMenu/GenerateRibbon/RibbonResetButton\n");
+                Undo();
+                Assert.Empty(_model.ProblemComponents);
+            }
+        }
+
+        [Fact]
+        public void StochasticSurfaceAsksForControlPointsAndMakesThatManyModifiers()
+        {
+            Ribbon("Stochastic Surface");
+            Run("type GUI/InputFieldDialog/Window/InputField 21\nclick GUI/InputFieldDialog/Window/OkButton\n");
+            Assert.Empty(_model.ProblemComponents);
+
+            Run("type GUI/InputFieldDialog/Window/InputField 5\nclick GUI/InputFieldDialog/Window/OkButton\n");
+            SurfaceLattice lattice = Only<SurfaceLattice>();
+            Assert.True(lattice.Stochastic);
+            Assert.Equal(5, lattice.Modifiers.Count());
+            Assert.All(lattice.Modifiers, m => Assert.True(lattice.BoundingBox.Contains(m.transform.position)));
+            Assert.InRange(Generate().Volume, 100f, 1600f);
+        }
+
+        [Fact]
+        public void UpdateStrutsLaysStrutsOfTheTypedCellSizeAcrossTheBox()
+        {
+            Ribbon("Strut Lattice");
+            StrutLattice lattice = Only<StrutLattice>();
+            Select(lattice);
+            Type("# Cells X", "4");
+            Type("# Cells Y", "2");
+            Type("# Cells Z", "2");
+            Press("Update Struts");
+            GameObject lines = null;
+            Await(() => (lines = GameObject.Find(_model.name + " StochasticLatticeLines")) != null);
+
+            Assert.Equal(new Vector3(5, 5, 5), lattice.CellSize);
+            Bounds struts = lines.GetComponent<MeshFilter>().sharedMesh.bounds;
+            // Whole cells over the box, trimmed only when generated.
+            Assert.True(struts.Contains(Vector3.zero) && struts.Contains(new Vector3(20, 10, 10)));
+            Assert.InRange(Generate().Volume, 10f, 1600f);
+        }
+
+        [Fact]
+        public void ShellHolesPerforateTheShellAtTheTypedSpacing()
+        {
+            Ribbon("Shell Holes");
+            PerforationLattice lattice = Only<PerforationLattice>();
+            Select(lattice);
+            Type("Hole Spacing", "4");
+            Press("Update Struts");
+
+            Assert.Equal(4f, lattice.HoleSpacing);
+            ImplicitSolver solver = Generate();
+            Assert.Equal(20f, Bounds(solver).size.x, 0);
+            // Less than the 2 mm shell of the box (2000 - 16 x 6 x 6 = 1424).
+            Assert.InRange(solver.Volume, 400f, 1400f);
+        }
+
+        [Fact]
+        public void EachKindOfModifierIsCreatedAtTheTypedPointAndEditedInItsPanel()
+        {
+            var kinds = new (string Button, string Create, string Field, Func<LatticeModifier, float> Value)[]
+            {
+                ("Strut Lattice", "Create Modifier", "Strut Thickness", m => ((StrutLatticeModifier) m).StrutThickness),
+                ("Stochastic Strut", "Add Modifier", "Thickness", m => ((StochasticLatticeModifier) m).Thickness),
+                ("Planar Lattice", "Create Modifier", "Thickness", m => ((PlanarLatticeModifier) m).Thickness),
+                ("Shell Holes", "Create Modifier", "HoleRadius", m => ((PerforationLatticeModifier) m).HoleRadius),
+            };
+            foreach (var kind in kinds)
+            {
+                Select(_model);
+                Ribbon(kind.Button);
+                Lattice lattice = Assert.Single(_model.ProblemComponents.OfType<Lattice>());
+                Select(lattice);
+                Press(kind.Create);
+                Type("X Position", "4");
+                Type("Y Position", "2");
+                Type("Z Position", "3");
+                Press("Create");
+
+                LatticeModifier modifier = Assert.Single(lattice.Modifiers);
+                Assert.Same(lattice, modifier.Lattice);
+                Assert.Equal(new Vector3(4, 2, 3), modifier.transform.position);
+                Select(modifier);
+                Type(kind.Field, "0.75");
+                Assert.Equal(0.75f, kind.Value(modifier));
+                Undo();
+                Undo();
+                Assert.Empty(_model.ProblemComponents);
+            }
+        }
+
+        [Fact]
+        public void CustomiseOriginMovesTheOriginAndMakesItCylindrical()
+        {
+            Ribbon("Surface Lattice");
+            SurfaceLattice lattice = Only<SurfaceLattice>();
+            Select(lattice);
+            Press("Customise Origin");
+            Assert.True(lattice.Origin.IsSelected);
+            Type("X Position", "3");
+            Run("pick \"GUI/CorePanels/Edit CoordinatePanel/Content(Clone)/Dropdown(Clone)/Dropdown\" 1\n");
+
+            Assert.Equal(3f, lattice.Origin.transform.position.x);
+            Assert.Equal(LatticeOrigin.CoordinateSystem.Cylindrical, lattice.Origin.CoordinateType);
+            Press("Edit Lattice Parameters");
+            Assert.True(lattice.IsSelected);
+            Assert.InRange(Generate().Volume, 100f, 1600f);
+        }
+
+        [Fact]
+        public void ACustomUnitCellAddedInItsPanelIsSavedAndSelectedForTheStrutLattice()
+        {
+            Ribbon("Strut Lattice");
+            StrutLattice lattice = Only<StrutLattice>();
+            Select(lattice);
+            Press("Select Unit Cell");
+            Press("Add");
+            Type("Name", "Tetra");
+            Type("Vertex Positions", "0 0 0\n1 0 0\n0 1 0\n0 0 1");
+            Type("Strut Connectivities", "0 1\n0 2\n0 3\n1 2");
+            Press("Save");
+
+            Assert.True(File.Exists(Application.persistentDataPath + StrutUnitCellDatabase.UnitCellsLocation + "Tetra.UnitCell"));
+            Press("Manage");
+            Press("Select");
+            Assert.Equal("Tetra", lattice.CustomStrutUnitCell.Name);
+            Assert.True(lattice.IsSelected);
+            Assert.Equal(4, lattice.CustomStrutUnitCell.BarConnectivities.Count());
+        }
+    }
+}
