@@ -18,7 +18,7 @@ namespace Host.Tests
     /// Jobs of the Geometry and Tools ribbons (behind the licence gate: the test loads CoreLoader itself).
     /// The camera sits at the origin looking along +Z; a new 30x20x20 cube spans x 135..165, y 160..180, z 0..20.
     /// </summary>
-    public class GeometryToolJobsTests
+    public class GeometryToolJobsTests : IDisposable
     {
         private const string Panels = "GUI/CorePanels/";
         private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "geo-tests-" + Guid.NewGuid().ToString("N"));
@@ -27,6 +27,13 @@ namespace Host.Tests
         {
             Startup.Start(new string[0], _dataFolder);
             Object.FindObjectOfType<SceneContext>().Container.ResolveAll<IModuleLoader>().OfType<CoreLoader>().Single().LoadModule();
+        }
+
+        /// <summary>Closes the project (its paths are static), as a new project does, so later tests start clean.</summary>
+        public void Dispose()
+        {
+            ProjectContext.Instance.Container.Resolve<Core.Manager>().ClearWorld();
+            EngineLoop.RunFrame();
         }
 
         private static string Run(string commands)

@@ -18,7 +18,6 @@ using Core.Tools;
 using Core.Tools.Selection;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
-using Core.UndoRedo.commands;
 using Designer.Flowpathing;
 using static Designer.Flowpathing.FlowpathEndParameters;
 using Designer.Flowpathing.RouteNodes;
