@@ -11,8 +11,7 @@ namespace UnityEngine.UI
     {
         public enum Mode
         {
-            None,
-            Automatic
+            None
         }
 
         public Mode mode;
