@@ -81,11 +81,6 @@ namespace Lib3MF
             }
         }
 
-        public uint GetVertexCount()
-        {
-            return (uint)Vertices.Count;
-        }
-
         public CBeamLattice BeamLattice()
         {
             return Lattice ??= new CBeamLattice(this);
@@ -119,25 +114,6 @@ namespace Lib3MF
             }
             Beams.Add(beam);
             return (uint)(Beams.Count - 1);
-        }
-
-        public void SetBeams(sBeam[] beams)
-        {
-            Beams.Clear();
-            foreach (var beam in beams)
-            {
-                AddBeam(beam);
-            }
-        }
-
-        public uint GetBeamCount()
-        {
-            return (uint)Beams.Count;
-        }
-
-        public void SetMinLength(double minLength)
-        {
-            MinLength = minLength;
         }
     }
 

@@ -117,12 +117,6 @@ namespace Zenject
             return new ConcreteBinder<TConcrete>(_binding);
         }
 
-        public ConcreteBinder<TContract> WithId(object id)
-        {
-            _binding.Id = id;
-            return this;
-        }
-
         public ConcreteBinder<TContract> FromInstance(TContract instance)
         {
             _binding.Create = _ => instance;
@@ -181,12 +175,6 @@ namespace Zenject
         }
 
         public ConcreteBinder<TContract> AsSingle()
-        {
-            _binding.Cached = true;
-            return this;
-        }
-
-        public ConcreteBinder<TContract> AsCached()
         {
             _binding.Cached = true;
             return this;

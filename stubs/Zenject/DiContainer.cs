@@ -70,11 +70,6 @@ namespace Zenject
             return new ConcreteBinder<TContract>(AddBinding(typeof(TContract), new[] { typeof(TContract) }));
         }
 
-        public ConcreteBinder<TConcrete> BindInterfacesTo<TConcrete>()
-        {
-            return new ConcreteBinder<TConcrete>(AddBinding(typeof(TConcrete), typeof(TConcrete).GetInterfaces()));
-        }
-
         public ConcreteBinder<TConcrete> BindInterfacesAndSelfTo<TConcrete>()
         {
             Type type = typeof(TConcrete);
@@ -145,16 +140,6 @@ namespace Zenject
         public object Resolve(Type type)
         {
             return Resolve(new InjectContext { Container = this, MemberType = type });
-        }
-
-        public T TryResolve<T>() where T : class
-        {
-            return (T)TryResolve(typeof(T));
-        }
-
-        public object TryResolve(Type type)
-        {
-            return Resolve(new InjectContext { Container = this, MemberType = type, Optional = true });
         }
 
         public List<T> ResolveAll<T>()
@@ -428,16 +413,6 @@ namespace Zenject
             object instance = Construct(type, args);
             InjectMembers(instance, args);
             return instance;
-        }
-
-        public T InstantiateComponent<T>(GameObject gameObject) where T : Component
-        {
-            return (T)InstantiateComponent(typeof(T), gameObject);
-        }
-
-        public Component InstantiateComponent(Type componentType, GameObject gameObject)
-        {
-            return AddInjectedComponent(componentType, gameObject, new List<TypeValuePair>());
         }
 
         public GameObject InstantiatePrefab(Object prefab)

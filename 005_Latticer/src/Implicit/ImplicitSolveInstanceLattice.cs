@@ -4,7 +4,6 @@ using Core.Export;
 using Core.geometry.Implicit;
 using Core.geometry.Nodes;
 using Core.ProblemComponents;
-using g3;
 using Latticer.ProblemComponents;
 using Latticer.Geometry;
 using UnityEngine;

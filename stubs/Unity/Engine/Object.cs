@@ -25,8 +25,6 @@ namespace UnityEngine
 
         internal virtual void SetName(string value) { _name = value ?? ""; }
 
-        public int GetInstanceID() => _id;
-
         internal virtual Object CloneAsset()
         {
             Object o = (Object)MemberwiseClone();
@@ -572,15 +570,6 @@ namespace UnityEngine
             EngineLoop.AddCoroutine(c);
             return c;
         }
-
-        public void StopCoroutine(Coroutine routine)
-        {
-            routine?.Stop();
-        }
-
-        public void StopCoroutine(IEnumerator routine) { EngineLoop.StopCoroutines(this, routine); }
-
-        public void StopAllCoroutines() { EngineLoop.StopCoroutines(this, null); }
 
         public static void print(object message) { Debug.Log(message); }
     }

@@ -171,10 +171,6 @@ namespace UnityEngine
         public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance) =>
             Raycast(new Ray(origin, direction), out hitInfo, maxDistance, DefaultRaycastLayers);
 
-        public static RaycastHit[] RaycastAll(Ray ray) => All(ray, float.PositiveInfinity, DefaultRaycastLayers).ToArray();
-
-        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance) => All(ray, maxDistance, DefaultRaycastLayers).ToArray();
-
         public static int RaycastNonAlloc(Ray ray, RaycastHit[] results) => RaycastNonAlloc(ray, results, float.PositiveInfinity, DefaultRaycastLayers);
 
         public static int RaycastNonAlloc(Ray ray, RaycastHit[] results, float maxDistance) => RaycastNonAlloc(ray, results, maxDistance, DefaultRaycastLayers);

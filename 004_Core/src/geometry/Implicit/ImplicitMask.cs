@@ -1,5 +1,4 @@
 using System;
-using g3;
 using UnityEngine;
 
 namespace Core.geometry.Implicit
