@@ -42,7 +42,7 @@ namespace Core.Tests
         }
 
         [Fact]
-        public void AVolumeExportedToStepReadsBackAsOneSolidOfTheSameVolume()
+        public void ASolidLessAnOverlappingVoidExportedToStepReadsBackAsOneSolidOfTheVolumeLeft()
         {
             string folder = TestProgram.Start();
             var modelStore = TestProgram.Container.Resolve<IModelStore>();
@@ -50,7 +50,13 @@ namespace Core.Tests
             var volume = TestProgram.Container.Resolve<Volume.Factory>().Create(new Volume.VolumeCreationParams(true));
             model.AddProblemComponent(volume);
             volume.IsSelected = true;
-            Assert.Equal(new ISelectable[] { volume }, Selector.AllSelected);
+            // A 10 mm void cube moved off the reference, so its shape is moved before the cut: 5x10x10 of it overlaps the box.
+            Model cutter = modelStore.CreateFromCadShape(CadPrimitiveCreator.CreateCube(10, 10, 10), "cutter",
+                new TransformValues(new Vector3(5, 5, 5), Quaternion.identity, Vector3.one));
+            var hole = TestProgram.Container.Resolve<Volume.Factory>().Create(new Volume.VolumeCreationParams(false));
+            cutter.AddProblemComponent(hole);
+            hole.IsSelected = true;
+            Assert.Equal(new ISelectable[] { volume, hole }, Selector.AllSelected);
 
             string path = Path.Combine(folder, "box.step");
             StepExporter.ExportStepAsync(path, false);
@@ -69,7 +75,7 @@ namespace Core.Tests
             Assert.Equal(1, solids);
             var properties = new GProp_GProps();
             BRepGProp.VolumeProperties(shape, ref properties);
-            Assert.Equal(6000, properties.Mass(), 1);
+            Assert.Equal(6000 - 500, properties.Mass(), 1);
         }
 
         private static void AssertBounds(TopoDS_Shape shape, Vector3 min, Vector3 max)

@@ -121,7 +121,7 @@ namespace Core.Export
                 cellsBuilder.Perform();
                 // The same list is passed as both objects and tools, so the solids are merged into
                 // one shape.
-                cellsBuilder.BuildBOP(listOfSolids, TopAbs_State.TopAbs_IN, listOfSolids, TopAbs_State.TopAbs_IN);
+                cellsBuilder.BuildBOP(listOfSolids, TopAbs_State.TopAbs_OUT, listOfSolids, TopAbs_State.TopAbs_OUT);
 
                 result = cellsBuilder.Shape();
             } 
@@ -146,7 +146,7 @@ namespace Core.Export
                 }
                 cellsBuilder.SetRunParallel(true);
                 cellsBuilder.Perform();
-                cellsBuilder.BuildBOP(listOfVoids, TopAbs_State.TopAbs_IN, listOfVoids, TopAbs_State.TopAbs_IN);
+                cellsBuilder.BuildBOP(listOfVoids, TopAbs_State.TopAbs_OUT, listOfVoids, TopAbs_State.TopAbs_OUT);
     
                 voids = cellsBuilder.Shape();
             }
@@ -175,11 +175,12 @@ namespace Core.Export
                 builder.SetFuzzyValue(StepExportParameters.FuzzyValue);
             }
             // Both shapes are arguments so the cells split along the void boundaries. BuildBOP
-            // then keeps only the cells inside result and outside voids.
+            // then keeps result's faces outside voids and voids' faces inside result: result
+            // minus voids.
             builder.SetArguments(allTools);
             builder.SetRunParallel(true);
             builder.Perform();
-            builder.BuildBOP(mainArguments, TopAbs_State.TopAbs_IN, toolArguments, TopAbs_State.TopAbs_OUT);
+            builder.BuildBOP(mainArguments, TopAbs_State.TopAbs_OUT, toolArguments, TopAbs_State.TopAbs_IN);
             var final = builder.Shape();
 
             Progress.Instance.SetCurrentTaskTitle("Writing STEP file");

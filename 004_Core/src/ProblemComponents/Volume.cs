@@ -161,11 +161,11 @@ namespace Core.ProblemComponents
             var transformToUse = allTransforms.ContainsKey(this) ? allTransforms[this] : allTransforms[Parent];
 
             // When the volume's transform differs from the reference, the CAD shape is moved
-            // relative to it; otherwise the parent shape is used as it stands and closed into a
-            // solid.
+            // relative to it; otherwise the parent shape is used as it stands. Either way it is
+            // closed into a solid.
             if (referenceTransformValues.Position != transformToUse.Position || referenceTransformValues.Rotation != transformToUse.Rotation)
             {
-                var cadForVolume = Parent.CadShape.TransformShapeRelativeToReferenceAndParent(referenceTransformValues, transformToUse);
+                var cadForVolume = new BRepBuilderAPI_MakeSolid(TopoDS.ToShell(Parent.CadShape.TransformShapeRelativeToReferenceAndParent(referenceTransformValues, transformToUse))).Solid();
                 if (IsSolid) { volumeContainer.AddSolid(cadForVolume); }
                 else { volumeContainer.AddVoid(cadForVolume); }
             }
