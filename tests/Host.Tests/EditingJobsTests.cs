@@ -7,9 +7,11 @@ using Core.geometry.Models;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
+using Core.RuntimeGizmo;
 using Core.Tools.Selection;
 using TMPro;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
@@ -68,6 +70,28 @@ namespace Host.Tests
         {
             Object.FindObjectsOfType<Button>().Single(b => b.isActiveAndEnabled && b.GetComponentInChildren<Text>()?.text == label).onClick.Invoke();
             EngineLoop.RunFrame();
+        }
+
+        /// <summary>
+        /// Presses the left button over the first world point, moves over the others a frame each,
+        /// and releases there; one point makes a click.
+        /// </summary>
+        private static void MouseDrag(params Vector3[] worldPoints)
+        {
+            foreach (Vector3 point in worldPoints)
+            {
+                Vector3 screen = Camera.main.WorldToScreenPoint(point);
+                Mouse.current.QueuePosition(new Vector2(screen.x, screen.y));
+                Mouse.current.QueueButton(0, true);
+                EngineLoop.RunFrame();
+            }
+            Mouse.current.QueueButton(0, false);
+            EngineLoop.RunFrame();
+        }
+
+        private static void AssertNear(Vector3 expected, Vector3 actual)
+        {
+            Assert.True((expected - actual).magnitude < 1e-2f, "expected " + expected + ", got " + actual);
         }
 
         private static Bounds WorldBounds(IModel model) => WorldBounds(model.gameObject);
@@ -240,6 +264,48 @@ namespace Host.Tests
             EngineLoop.RunFrame();
 
             Assert.Equal("GenerateBlock", graph.NodeGraphBlocks.Single().GetType().Name);
+        }
+
+        [Fact]
+        public void TheGizmoHandlesMoveRotateAndScaleTheClickedCubeAndCtrlZUndoesEachDrag()
+        {
+            IModel cube = Models.Single();
+            Transform t = cube.transform;
+            RightClickMenu("Fit all");
+            var gizmo = Object.FindObjectOfType<TransformGizmo>();
+            Vector3 corner = t.position;
+            Vector3 centre = WorldBounds(cube).center;
+            MouseDrag(centre);
+            Assert.True(cube.IsSelected);
+            // The pivot is the cube's corner; the handles' length keeps their size on the screen.
+            float length = gizmo.handleLength * Vector3.Distance(Camera.main.transform.position, corner);
+
+            // Move: the X handle dragged 10 along X, in five frames.
+            MouseDrag(Enumerable.Range(0, 6).Select(i => corner + Vector3.right * (length / 2 + 2 * i)).ToArray());
+            AssertNear(corner + new Vector3(10, 0, 0), t.position);
+            Run("key LeftCtrl+Z\n");
+            AssertNear(corner, t.position);
+
+            // Rotate: a quarter of the Z circle, from 30 to 120 degrees (clear of the X and Y circles).
+            Run("key E\n");
+            MouseDrag(Enumerable.Range(0, 7).Select(i => corner + Quaternion.AngleAxis(30 + 15 * i, Vector3.forward) * Vector3.right * length).ToArray());
+            Assert.True(Quaternion.Angle(Quaternion.Euler(0, 0, 90), t.rotation) < 0.1f);
+            AssertNear(corner, t.position);
+            Run("key LeftCtrl+Z\n");
+            Assert.Equal(Quaternion.identity, t.rotation);
+
+            // Scale in local space: the cube turned a quarter about Z from the Transform panel, so
+            // its own Y runs along -X (where no global handle lies); the Y handle dragged half its
+            // length outwards adds a half.
+            string rotateZ = "\"GUI/CorePanels/TransformPanel/Content(Clone)/InputField(Clone)#6/InputField\"";
+            Run("click GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/TransformButton\nframes 1\ntype " + rotateZ + " -90\nkey Enter\nframes 1\n"
+                + "click GUI/CorePanels/TransformPanel/CloseButton\nclick GUI/TopRibbonBar/TopRibbon/MicroRibbon/GlobalLocalButton\nkey R\n");
+            Assert.True(Quaternion.Angle(Quaternion.Euler(0, 0, 90), t.rotation) < 0.1f);
+            MouseDrag(Enumerable.Range(0, 6).Select(i => corner + Vector3.left * length * (0.5f + 0.1f * i)).ToArray());
+            AssertNear(new Vector3(1, 1.5f, 1), t.localScale);
+            AssertNear(new Vector3(30, 30, 20), WorldBounds(cube).size);
+            Run("key LeftCtrl+Z\n");
+            AssertNear(Vector3.one, t.localScale);
         }
 
         [Fact]
