@@ -11,7 +11,6 @@ using Core.UndoRedo;
 using Designer.Flowpathing;
 using Designer.Flowpathing.RouteNodes;
 using Designer.Geometry;
-using Designer.GUI;
 using Designer.Webbing;
 using Host;
 using UnityEngine;
@@ -364,8 +363,7 @@ namespace Designer.Tests
             INormalFlowpath first = Connect(Node("A", new Vector3(-20, 10, 60), Vector3.right), Node("B", new Vector3(20, 10, 60), Vector3.right));
             INormalFlowpath second = Connect(Node("C", new Vector3(-20, -10, 60), Vector3.right), Node("D", new Vector3(20, -10, 60), Vector3.right));
 
-            // Nothing in the user interface calls the webbing entry point; it is run as the ribbon buttons run theirs.
-            InFrame(SceneContainer.Resolve<DesignerGuiInput>().WebbingButton);
+            Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/WebbingButton\n");
             Press(Control<Button>("Edit WebPanel", "Flowpath 1"));
             ClickDesignSpace(new Vector3(0, 10, 60));
             Press(Control<Button>("Edit WebPanel", "Flowpath 2"));
@@ -407,8 +405,7 @@ namespace Designer.Tests
         [Fact]
         public void TheNodeGraphsFlowMenuAddsFlowBlocks()
         {
-            InFrame(SceneContainer.Resolve<Core.gui.ICoreGuiInput>().CreateNodeGraph);
-            Run("type \"GUI/TextInputWindow(Clone)/InputField\" Graph1\nclick \"GUI/TextInputWindow(Clone)/OkButton\"\nframes 2\n");
+            Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/CreateNodeGraphButton\nframes 1\ntype \"GUI/TextInputWindow(Clone)/InputField\" Graph1\nclick \"GUI/TextInputWindow(Clone)/OkButton\"\nframes 2\n");
             NodeGraph graph = Object.FindObjectOfType<NodeGraph>();
 
             var rightClick = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Right };

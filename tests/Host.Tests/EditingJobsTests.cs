@@ -4,12 +4,17 @@ using System.Linq;
 using System.Threading;
 using Core.geometry.Implicit;
 using Core.geometry.Models;
+using Core.gui.NodeGraphSystem;
+using Core.gui.NodeGraphSystem.Blocks.GalvaRixTypes;
+using Core.gui.NodeGraphSystem.Blocks.Tools;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
 using Core.Tools.Selection;
 using TMPro;
 using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
 using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
@@ -55,10 +60,15 @@ namespace Host.Tests
             return output.ToString();
         }
 
-        /// <summary>Right-clicks empty design space and clicks the menu item with this label.</summary>
-        private static void RightClickMenu(string label)
+        private string ProjectFile => Path.Combine(_project, "Project", "project.prob");
+
+        /// <summary>The texts in the metrics window, its header first.</summary>
+        private static string[] MetricRows => GameObject.Find("GUI/MetricsWindow/Content").GetComponentsInChildren<TMP_Text>().Select(t => t.text).ToArray();
+
+        /// <summary>Right-clicks the design space along the ray (by default empty space) and clicks the menu item with this label.</summary>
+        private static void RightClickMenu(string label, Ray? ray = null)
         {
-            SceneContainer.Resolve<IRightClickManager>().HandleRightClick(new DesignSpaceClickArgs(new Ray(new Vector3(0, 0, -1000), Vector3.forward)), null);
+            SceneContainer.Resolve<IRightClickManager>().HandleRightClick(new DesignSpaceClickArgs(ray ?? new Ray(new Vector3(0, 0, -1000), Vector3.forward)), null);
             Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == label).GetComponent<Button>().onClick.Invoke();
             EngineLoop.RunFrame();
         }
@@ -67,6 +77,54 @@ namespace Host.Tests
         private static void Press(string label)
         {
             Object.FindObjectsOfType<Button>().Single(b => b.isActiveAndEnabled && b.GetComponentInChildren<Text>()?.text == label).onClick.Invoke();
+            EngineLoop.RunFrame();
+        }
+
+        /// <summary>A left click at the screen point (press, release a frame later), where the design space and the view cube read the mouse.</summary>
+        private static void ClickScreen(Vector3 screen)
+        {
+            Mouse.current.QueuePosition(new Vector2(screen.x, screen.y));
+            Mouse.current.QueueButton(0, true);
+            EngineLoop.RunFrame();
+            Mouse.current.QueueButton(0, false);
+            EngineLoop.RunFrame();
+        }
+
+        /// <summary>Runs frames until done (work on worker threads takes real time), for at most 20 s.</summary>
+        private static void RunUntil(Func<bool> done)
+        {
+            for (int i = 0; i < 2000 && !done(); i++)
+            {
+                EngineLoop.RunFrame();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>Opens the graph's right-click menu, hovers the submenu and clicks the block's item.</summary>
+        private static void AddBlock(NodeGraph graph, string menu, string block)
+        {
+            var rightClick = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Right };
+            ((IPointerClickHandler)graph.transform.Find("Viewport").GetComponent<UniRx.Triggers.ObservablePointerClickTrigger>()).OnPointerClick(rightClick);
+            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == menu).GetComponent<EventTrigger>().OnPointerEnter(rightClick);
+            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == block).GetComponent<Button>().onClick.Invoke();
+            EngineLoop.RunFrame();
+        }
+
+        /// <summary>Drags a wire from one dock's button to another's with the left button held: begin drag, enter the target, release, end drag.</summary>
+        private static void Drag(Core.gui.NodeGraphSystem.IBlockDock from, Core.gui.NodeGraphSystem.IBlockDock to)
+        {
+            GameObject source = from.PanelBlockDock.Transform.GetComponentInChildren<Button>().gameObject;
+            GameObject target = to.PanelBlockDock.Transform.GetComponentInChildren<Button>().gameObject;
+            var data = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left };
+            Mouse.current.QueueButton(0, true);
+            EngineLoop.RunFrame();
+            source.GetComponents<IBeginDragHandler>().ToList().ForEach(h => h.OnBeginDrag(data));
+            EngineLoop.RunFrame();
+            target.GetComponents<IPointerEnterHandler>().ToList().ForEach(h => h.OnPointerEnter(data));
+            Mouse.current.QueueButton(0, false);
+            EngineLoop.RunFrame();
+            source.GetComponents<IEndDragHandler>().ToList().ForEach(h => h.OnEndDrag(data));
+            target.GetComponents<IPointerExitHandler>().ToList().ForEach(h => h.OnPointerExit(data));
             EngineLoop.RunFrame();
         }
 
@@ -106,6 +164,17 @@ namespace Host.Tests
             Assert.Equal("Cube", cube.GetName());
             Run("key LeftCtrl+Y\n");
             Assert.Equal("Bracket", cube.GetName());
+
+            // Paste on the build plate (right-clicked from above at (60, 50)) sets the copy down there.
+            RightClickMenu("Paste", new Ray(new Vector3(60, 50, 500), Vector3.back));
+            IModel pasted = Models.Single(m => m != cube);
+            Assert.True((WorldBounds(pasted).center - new Vector3(60, 50, 10)).magnitude < 1e-3f, WorldBounds(pasted).center.ToString());
+
+            // The metrics window shows the selection's metrics only: the pasted copy's, then none.
+            Run("frames 1\n");
+            Assert.Single(MetricRows, r => r.StartsWith("Volume: 12,000"));
+            Run("key Escape\nframes 1\n");
+            Assert.Equal(new[] { "Metrics" }, MetricRows);
         }
 
         [Fact]
@@ -125,11 +194,16 @@ namespace Host.Tests
 
             Run("key LeftCtrl+A\n");
             RightClickMenu("Set Colour");
-            Object.FindObjectOfType<ColorPicker>().CurrentColor = Color.red;
-            Run("click \"GUI/CorePanels/Colour PickerPanel/Content(Clone)/Button(Clone)/Button\"\n");
+            const string picker = "\"GUI/CorePanels/Colour PickerPanel/Content(Clone)/";
+            Run("type " + picker + "ColourPicker(Clone)/HexInput\" FF0000\nclick " + picker + "Button(Clone)/Button\"\n");
             Assert.Equal(Color.red, cube.CustomColour);
             Run("key LeftCtrl+Z\n");
             Assert.NotEqual(Color.red, cube.CustomColour);
+
+            // Redone, saved and opened again, the cube keeps its colour.
+            Run("key LeftCtrl+Y\nkey LeftCtrl+S\nanswer " + ProjectFile + "\nkey LeftCtrl+O\n");
+            RunUntil(() => Models.Length == 1);
+            Assert.Equal(Color.red, Models.Single().CustomColour);
         }
 
         [Fact]
@@ -142,6 +216,13 @@ namespace Host.Tests
             IModel merged = Models.Single(m => m.GetName().StartsWith("MergedModel"));
             Assert.Equal(48, merged.GetComponent<MeshFilter>().sharedMesh.vertexCount);
             Assert.Equal(new Vector3(30, 20, 20), merged.GetComponent<MeshFilter>().sharedMesh.bounds.size);
+
+            // Remesh (a button of the scene) remeshes the selected model.
+            Run("key Escape\n");
+            merged.IsSelected = true;
+            int triangles = merged.GetComponent<MeshFilter>().mesh.triangles.Length;
+            Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/RemeshButton\n");
+            Assert.NotEqual(triangles, merged.GetComponent<MeshFilter>().mesh.triangles.Length);
         }
 
         [Fact]
@@ -216,30 +297,58 @@ namespace Host.Tests
             RightClickMenu("Fit all");
             Vector3 toCube = WorldBounds(Models.Single()).center - Camera.main.transform.position;
             Assert.True(Vector3.Cross(Camera.main.transform.forward, toCube.normalized).magnitude < 1e-3f);
+
+            // The view cube: a click on its top face turns the camera to look down, SpinLeft a quarter turn about its up.
+            Camera viewCube = GameObject.Find("ViewCube/OrthoCamera").GetComponent<Camera>();
+            ClickScreen(viewCube.WorldToScreenPoint(GameObject.Find("ViewCube/CameraCube").transform.position + new Vector3(0, 0, 0.8f)));
+            Assert.True((Camera.main.transform.forward - Vector3.back).magnitude < 1e-3f);
+            Vector3 turned = Quaternion.AngleAxis(-90, Camera.main.transform.up) * Camera.main.transform.forward;
+            ClickScreen(viewCube.WorldToScreenPoint(GameObject.Find("ViewCube/OrthoCamera/SpinLeft").transform.position));
+            Assert.True((Camera.main.transform.forward - turned).magnitude < 1e-3f);
         }
 
         [Fact]
         public void ANamedNodeGraphOpensAndTakesBlocksFromItsRightClickMenu()
         {
-            SceneContainer.Resolve<Core.gui.ICoreGuiInput>().CreateNodeGraph();
-            Run("frames 1\ntype \"GUI/TextInputWindow(Clone)/InputField\" Graph1\nclick \"GUI/TextInputWindow(Clone)/OkButton\"\n");
-            Core.gui.NodeGraphSystem.NodeGraph graph = null;
-            for (int i = 0; i < 200 && graph == null; i++)
-            {
-                EngineLoop.RunFrame();
-                Thread.Sleep(5);
-                graph = Object.FindObjectOfType<Core.gui.NodeGraphSystem.NodeGraph>();
-            }
+            Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/CreateNodeGraphButton\nframes 1\n" +
+                "type \"GUI/TextInputWindow(Clone)/InputField\" Graph1\nclick \"GUI/TextInputWindow(Clone)/OkButton\"\n");
+            NodeGraph graph = null;
+            RunUntil(() => (graph = Object.FindObjectOfType<NodeGraph>()) != null);
             Assert.NotNull(graph);
 
-            var rightClick = new UnityEngine.EventSystems.PointerEventData(UnityEngine.EventSystems.EventSystem.current) { button = UnityEngine.EventSystems.PointerEventData.InputButton.Right };
-            ((UnityEngine.EventSystems.IPointerClickHandler)graph.transform.Find("Viewport").GetComponent<UniRx.Triggers.ObservablePointerClickTrigger>()).OnPointerClick(rightClick);
-            RightClickMenuItem tools = Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Tools");
-            tools.GetComponent<UnityEngine.EventSystems.EventTrigger>().OnPointerEnter(rightClick);
-            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Generate").GetComponent<Button>().onClick.Invoke();
-            EngineLoop.RunFrame();
+            AddBlock(graph, "Objects", "Model");
+            AddBlock(graph, "Tools", "Model to Implicit");
+            AddBlock(graph, "Tools", "Generate");
+            var model = graph.NodeGraphBlocks.OfType<ModelBlock>().Single();
+            var toImplicit = graph.NodeGraphBlocks.OfType<ModelToImplicitBlock>().Single();
+            var generate = graph.NodeGraphBlocks.OfType<GenerateBlock>().Single();
 
-            Assert.Equal("GenerateBlock", graph.NodeGraphBlocks.Single().GetType().Name);
+            // The model block imports a tetrahedron with 10 mm legs; wires dragged from dock to dock take it to Generate.
+            string stl = Path.Combine(_project, "tetrahedron.stl");
+            File.WriteAllText(stl, "solid t\n" + string.Concat(new[] { "0 0 0,0 10 0,10 0 0", "0 0 0,10 0 0,0 0 10", "0 0 0,0 0 10,0 10 0", "10 0 0,0 10 0,0 0 10" }
+                .Select(f => " facet normal 0 0 0\n  outer loop\n" + string.Concat(f.Split(',').Select(v => "   vertex " + v + "\n")) + "  endloop\n endfacet\n")) + "endsolid t\n");
+            const string blocks = "GUI/NodeGraph(Clone)/Viewport/NodeGraphContent/";
+            Run("answer " + stl + "\nclick " + blocks + "ModelPanel/Content(Clone)/Button(Clone)/Button\n");
+            RunUntil(() => model.TargetModel != null);
+            Drag(model.Docks.Single(d => !d.IsInput), toImplicit.ModelDock);
+            Drag(toImplicit.ImplicitVolumeDock, generate.ImplicitVolumeDock);
+            Assert.Equal(2, graph.NodeGraphConnectionController.Connections.Count);
+            var solver = SceneContainer.Resolve<ImplicitSolver>();
+            Run("click " + blocks + "GeneratePanel/Content(Clone)/Button(Clone)/Button\n");
+            RunUntil(() => solver.SolveGo != null);
+            Assert.InRange(WorldBounds(solver.SolveGo).size.x, 9f, 11f);
+
+            // Saved and opened again, the graph is in the project tree, and its right-click menu deletes it.
+            Run("key LeftCtrl+S\nanswer " + ProjectFile + "\nkey LeftCtrl+O\n");
+            RunUntil(() => GameObject.Find("GUI/ProjectPanel/TreeView/Node Graphs") != null);
+            NodeGraphStore store = SceneContainer.Resolve<NodeGraphStore>();
+            Assert.Equal(3, store.NodeGraphs.Single().NodeGraphBlocks.Count);
+            GameObject.Find("GUI/ProjectPanel/TreeView/Node Graphs").GetComponent<Battlehub.UIControls.TreeViewItem>().IsExpanded = true;
+            var rightClick = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Right };
+            GameObject.Find("GUI/ProjectPanel/TreeView/Node Graphs/Graph1").GetComponent<Battlehub.UIControls.TreeViewItem>().OnPointerUp(rightClick);
+            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Delete Node Graph").GetComponent<Button>().onClick.Invoke();
+            EngineLoop.RunFrame();
+            Assert.Empty(store.NodeGraphs);
         }
 
         [Fact]
