@@ -26,6 +26,8 @@ namespace Host
                 Environment.SetEnvironmentVariable("UNITY_DATA_PATH", dataFolder);
             }
             SetCommandLine(args ?? new string[0]);
+            // The project's own layer, from its tag and layer settings.
+            LayerMask.SetProjectLayer(8, "Wireframe");
             EngineLoop.SceneBuilder = scene => MainScene.Build();
             if (_started)
             {

@@ -68,7 +68,15 @@ namespace UniRx
             due.Sort((a, b) => a.Due != b.Due ? a.Due.CompareTo(b.Due) : a.Order.CompareTo(b.Order));
             foreach (var item in due)
             {
-                item.Run();
+                // As in the engine, a callback that throws is logged and the others still run.
+                try
+                {
+                    item.Run();
+                }
+                catch (Exception e)
+                {
+                    Debug.LogException(e);
+                }
             }
         }
     }

@@ -8,12 +8,19 @@ namespace UniRx
 {
     public static class Observable
     {
-        /// <summary>Emits the frame count after every frame's Update.</summary>
+        /// <summary>Emits the frame count after every frame's Update, from the frame after the one it is subscribed in.</summary>
         public static UniRxObservable<long> EveryUpdate()
         {
             return new UniRxObservable<long>(Rx.Create<long>(observer =>
             {
-                Action tick = () => observer.OnNext(EngineLoop.FrameCount);
+                int subscribed = EngineLoop.FrameCount;
+                Action tick = () =>
+                {
+                    if (EngineLoop.FrameCount != subscribed)
+                    {
+                        observer.OnNext(EngineLoop.FrameCount);
+                    }
+                };
                 EngineLoop.Updated += tick;
                 return () => EngineLoop.Updated -= tick;
             }));

@@ -117,7 +117,7 @@ namespace UnityEngine
         {
             FrameCount++;
             Time.Advance();
-            FrameStarting?.Invoke();
+            Raise(FrameStarting);
             MonoBehaviour[] snapshot = _behaviours.ToArray();
             foreach (MonoBehaviour m in snapshot)
             {
@@ -134,9 +134,9 @@ namespace UnityEngine
             Send(snapshot, "Update");
             MainThreadContext.Instance.RunPosted();
             RunCoroutines(false);
-            Updated?.Invoke();
+            Raise(Updated);
             Send(_behaviours.ToArray(), "LateUpdate");
-            LateUpdated?.Invoke();
+            Raise(LateUpdated);
             InEndOfFrame = true;
             RunCoroutines(true);
             InEndOfFrame = false;
@@ -146,7 +146,27 @@ namespace UnityEngine
                 Lifecycle.DestroyNow(d.obj);
             }
             SceneManager.ApplyPendingLoads();
-            FrameEnded?.Invoke();
+            Raise(FrameEnded);
+        }
+
+        /// <summary>Calls each listener in turn; one that throws is logged and the next one runs, as in the engine's player loop.</summary>
+        private static void Raise(Action listeners)
+        {
+            if (listeners == null)
+            {
+                return;
+            }
+            foreach (Action listener in listeners.GetInvocationList())
+            {
+                try
+                {
+                    listener();
+                }
+                catch (Exception e)
+                {
+                    Debug.LogException(e);
+                }
+            }
         }
 
         private static void Send(MonoBehaviour[] list, string message)

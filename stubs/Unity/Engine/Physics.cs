@@ -194,10 +194,10 @@ namespace UnityEngine
         }
     }
 
-    /// <summary>Named layers: Default, TransparentFX, Ignore Raycast, Water, UI.</summary>
+    /// <summary>Named layers: the engine's Default, TransparentFX, Ignore Raycast, Water, UI, and the project's own that the host names.</summary>
     public struct LayerMask
     {
-        private static readonly string[] _names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
+        private static readonly string[] _names = new[] { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" }.Concat(new string[26]).ToArray();
 
         public int value { get; set; }
 
@@ -205,6 +205,12 @@ namespace UnityEngine
         public static implicit operator LayerMask(int value) => new LayerMask { value = value };
 
         public static int NameToLayer(string layerName) => Array.IndexOf(_names, layerName);
+
+        /// <summary>Stand-in only: names one of the project's own layers (8 to 31), as the project's tag and layer settings do.</summary>
+        public static void SetProjectLayer(int layer, string layerName)
+        {
+            _names[layer] = layerName;
+        }
 
 
     }
