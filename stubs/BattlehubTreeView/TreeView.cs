@@ -1,5 +1,6 @@
 // Stand-in for Battlehub.UIControls' TreeView: holds the root items, creates one TreeViewItem GameObject per
-// shown item (named after the text its data binding writes into the presenter), expands through ItemExpanding,
+// shown item (named after the text its data binding writes into the presenter, with an Expander toggle when it has
+// children), expands through ItemExpanding,
 // keeps the selection and raises SelectionChanged, and raises ItemDrop when items are dragged onto a parent.
 // Nothing is drawn.
 using System;
@@ -177,6 +178,13 @@ namespace Battlehub.UIControls
             item.HasChildren = args.HasChildren;
             item.CanDrag = args.CanDrag;
             item.CanBeParent = args.CanBeParent;
+            if (item.HasChildren)
+            {
+                var expander = new GameObject("Expander", typeof(RectTransform));
+                expander.transform.SetParent(itemObject.transform, false);
+                item.Expander = expander.AddComponent<TreeViewExpander>();
+                item.Expander.onValueChanged.AddListener(isOn => item.IsExpanded = isOn);
+            }
             if (!string.IsNullOrEmpty(text.text))
             {
                 itemObject.name = text.text;

@@ -5,8 +5,7 @@ using UnityEngine.EventSystems;
 
 namespace Battlehub.UIControls
 {
-    public class TreeViewItem : ItemContainer, IPointerDownHandler, IPointerClickHandler, IBeginDragHandler, IDragHandler, IEndDragHandler,
-        IPointerEnterHandler
+    public class TreeViewItem : ItemContainer, IPointerDownHandler, IPointerClickHandler, IBeginDragHandler, IDragHandler, IEndDragHandler
     {
         internal TreeView Owner;
         internal readonly List<TreeViewItem> Children = new List<TreeViewItem>();
@@ -16,6 +15,7 @@ namespace Battlehub.UIControls
         public bool HasChildren { get; internal set; }
         public bool CanDrag { get; internal set; }
         public bool CanBeParent { get; internal set; }
+        internal TreeViewExpander Expander;
 
         /// <summary>Expanding asks the tree view for the children (ItemExpanding); collapsing removes them.</summary>
         public bool IsExpanded
@@ -28,6 +28,10 @@ namespace Battlehub.UIControls
                     return;
                 }
                 _isExpanded = value;
+                if (Expander != null)
+                {
+                    Expander.SetIsOnWithoutNotify(value);
+                }
                 if (value)
                 {
                     Owner.Expand(this);
@@ -76,13 +80,10 @@ namespace Battlehub.UIControls
             Owner?.BeginDrag(this);
         }
 
+        /// <summary>The item under the pointer (its own object or one inside it) is where the drag would drop.</summary>
         public void OnDrag(PointerEventData eventData)
         {
-        }
-
-        public void OnPointerEnter(PointerEventData eventData)
-        {
-            Owner?.DragOver(this);
+            Owner?.DragOver(eventData.pointerEnter != null ? eventData.pointerEnter.GetComponentInParent<TreeViewItem>() : null);
         }
 
         public void OnEndDrag(PointerEventData eventData)

@@ -6,7 +6,6 @@ using Core.geometry.Nodes;
 using Core.gui.NodeGraphSystem;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
-using Core.Tools.Selection;
 using Core.UndoRedo;
 using Designer.Flowpathing;
 using Designer.Flowpathing.RouteNodes;
@@ -16,7 +15,6 @@ using Designer.Webbing;
 using Host;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.InputSystem;
 using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
@@ -122,15 +120,16 @@ namespace Designer.Tests
             return InFrame(() => SceneContainer.Resolve<IFlowpathStore>().CreateNormalFlowpath(start, end));
         }
 
-        /// <summary>A left click in the design space at the screen point over a world point: press, then release a frame later.</summary>
+        /// <summary>A left click in the design space over a world point.</summary>
         private static void ClickDesignSpace(Vector3 worldPoint)
         {
-            Vector3 screen = Camera.main.WorldToScreenPoint(worldPoint);
-            Mouse.current.QueuePosition(new Vector2(screen.x, screen.y));
-            Mouse.current.QueueButton(0, true);
-            EngineLoop.RunFrame();
-            Mouse.current.QueueButton(0, false);
-            EngineLoop.RunFrame();
+            Run(FormattableString.Invariant($"click at {worldPoint.x} {worldPoint.y} {worldPoint.z}\n"));
+        }
+
+        /// <summary>The quoted path of the open menu item with this label (the items share one name).</summary>
+        private static string MenuItem(string label)
+        {
+            return "\"" + CommandDevice.PathOf(Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == label).transform) + "\"";
         }
 
         /// <summary>Clicks the button labelled so in the named panel, as the device's "click" does.</summary>
@@ -394,8 +393,8 @@ namespace Designer.Tests
             ClickDesignSpace(new Vector3(0, 10, 60));
             float radius = flowpath.Start.ResultantCrossSectionX;
 
-            InFrame(() => SceneContainer.Resolve<IRightClickManager>().HandleRightClick(new DesignSpaceClickArgs(new Ray(new Vector3(0, 0, -1000), Vector3.forward)), null));
-            InFrame(Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Add stock material...").GetComponent<Button>().onClick.Invoke);
+            Run("click at 0 0 500 right\n");
+            Run("click " + MenuItem("Add stock material...") + "\n");
             Run("type GUI/TextInputWindow(Clone)/InputField 0.5\nclick GUI/TextInputWindow(Clone)/OkButton\nframes 2\n");
 
             Assert.Equal(0.5f, flowpath.StockMaterial);
@@ -405,21 +404,26 @@ namespace Designer.Tests
         }
 
         [Fact]
-        public void TheNodeGraphsFlowMenuAddsFlowBlocks()
+        public void TheNodeGraphsFlowMenuAddsFlowBlocksAndADragWiresTwoOfThem()
         {
             InFrame(SceneContainer.Resolve<Core.gui.ICoreGuiInput>().CreateNodeGraph);
             Run("type \"GUI/TextInputWindow(Clone)/InputField\" Graph1\nclick \"GUI/TextInputWindow(Clone)/OkButton\"\nframes 2\n");
             NodeGraph graph = Object.FindObjectOfType<NodeGraph>();
 
-            var rightClick = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Right };
             foreach (string block in new[] { "Node", "EndParameters", "Normal Flowpath" })
             {
-                ((IPointerClickHandler)graph.transform.Find("Viewport").GetComponent<UniRx.Triggers.ObservablePointerClickTrigger>()).OnPointerClick(rightClick);
-                Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Flow").GetComponent<EventTrigger>().OnPointerEnter(rightClick);
-                InFrame(Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == block).GetComponent<Button>().onClick.Invoke);
+                Run("click \"" + CommandDevice.PathOf(graph.transform.Find("Viewport")) + "\" right\n");
+                Run("hover " + MenuItem("Flow") + "\n");
+                Run("click " + MenuItem(block) + "\n");
             }
 
             Assert.Equal(new[] { "RouteNodeBlock", "FlowpathEndParametersBlock", "NormalFlowpathBlock" }, graph.NodeGraphBlocks.Select(b => b.GetType().Name));
+
+            // A wire dragged from the node's output dock to the end parameters' input dock connects the two.
+            Func<bool, string> routeNodeDock = isInput => "\"" + CommandDevice.PathOf(graph.NodeGraphBlocks.SelectMany(b => b.Docks)
+                .Single(d => d.Label == "Route Node" && d.IsInput == isInput).PanelBlockDock.Transform.GetComponentInChildren<Button>().transform) + "\"";
+            Run("drag " + routeNodeDock(false) + " to " + routeNodeDock(true) + "\n");
+            Assert.Single(graph.NodeGraphConnectionController.Connections);
         }
     }
 

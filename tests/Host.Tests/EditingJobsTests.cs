@@ -7,7 +7,6 @@ using Core.geometry.Models;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
-using Core.Tools.Selection;
 using TMPro;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -58,9 +57,14 @@ namespace Host.Tests
         /// <summary>Right-clicks empty design space and clicks the menu item with this label.</summary>
         private static void RightClickMenu(string label)
         {
-            SceneContainer.Resolve<IRightClickManager>().HandleRightClick(new DesignSpaceClickArgs(new Ray(new Vector3(0, 0, -1000), Vector3.forward)), null);
-            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == label).GetComponent<Button>().onClick.Invoke();
-            EngineLoop.RunFrame();
+            Run("click at 0 0 500 right\n");
+            Run("click " + MenuItem(label) + "\n");
+        }
+
+        /// <summary>The quoted path of the open menu item with this label (the items share one name).</summary>
+        private static string MenuItem(string label)
+        {
+            return "\"" + CommandDevice.PathOf(Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == label).transform) + "\"";
         }
 
         /// <summary>Clicks the active button labelled so (panel buttons share one path).</summary>
@@ -232,12 +236,9 @@ namespace Host.Tests
             }
             Assert.NotNull(graph);
 
-            var rightClick = new UnityEngine.EventSystems.PointerEventData(UnityEngine.EventSystems.EventSystem.current) { button = UnityEngine.EventSystems.PointerEventData.InputButton.Right };
-            ((UnityEngine.EventSystems.IPointerClickHandler)graph.transform.Find("Viewport").GetComponent<UniRx.Triggers.ObservablePointerClickTrigger>()).OnPointerClick(rightClick);
-            RightClickMenuItem tools = Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Tools");
-            tools.GetComponent<UnityEngine.EventSystems.EventTrigger>().OnPointerEnter(rightClick);
-            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Generate").GetComponent<Button>().onClick.Invoke();
-            EngineLoop.RunFrame();
+            Run("click \"" + CommandDevice.PathOf(graph.transform.Find("Viewport")) + "\" right\n");
+            Run("hover " + MenuItem("Tools") + "\n");
+            Run("click " + MenuItem("Generate") + "\n");
 
             Assert.Equal("GenerateBlock", graph.NodeGraphBlocks.Single().GetType().Name);
         }
@@ -246,8 +247,7 @@ namespace Host.Tests
         public void TheProjectTreeListsTheCubeUnderModelsAndAClickSelectsIt()
         {
             IModel cube = Models.Single();
-            GameObject.Find("GUI/ProjectPanel/TreeView/Models").GetComponent<Battlehub.UIControls.TreeViewItem>().IsExpanded = true;
-            Run("frames 1\nclick GUI/ProjectPanel/TreeView/Models/Cube\n");
+            Run("click GUI/ProjectPanel/TreeView/Models/Expander\nclick GUI/ProjectPanel/TreeView/Models/Cube\n");
             Assert.True(cube.IsSelected);
         }
     }

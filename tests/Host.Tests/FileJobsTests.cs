@@ -8,7 +8,6 @@ using System.Text;
 using Core.geometry.Models;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
-using Core.Tools.Selection;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -204,13 +203,8 @@ namespace Host.Tests
             IModel box = Assert.Single(Models);
             box.IsSelected = true;
             FileDialogAnswers.Enqueue(new[] { Stl("bigger", (Vector3.zero, new Vector3(5, 6, 7))) });
-            // In a frame, as the program's own input runs; the menu's items share one name, so the device
-            // cannot tell them apart by path and the item's button is pressed.
-            InFrame(() =>
-            {
-                SceneContainer.Resolve<IRightClickManager>().HandleRightClick(new DesignSpaceClickArgs(new Ray(new Vector3(0, 0, -1000), Vector3.forward)), null);
-                Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Update Model").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
-            });
+            Run("click at 0 0 500 right\n");
+            Run("click \"" + CommandDevice.PathOf(Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Update Model").transform) + "\"\n");
             RunUntil(() => Size(box).x > 4);
             Assert.Same(box, Assert.Single(Models));
             AssertSize(new Vector3(5, 6, 7), box);

@@ -6,7 +6,6 @@ using Core.ModuleLoading;
 using Core.ProblemComponents;
 using Host;
 using UnityEngine;
-using UnityEngine.InputSystem;
 using UnityEngine.StandIn;
 using Xunit;
 using Zenject;
@@ -50,18 +49,10 @@ namespace Host.Tests
             Assert.True((expected - actual).magnitude < 1e-3f, "expected " + expected + ", got " + actual);
         }
 
-        /// <summary>A left click in the design space over a world point (press, release a frame later), optionally with Shift held.</summary>
+        /// <summary>A left click in the design space over a world point, optionally with Shift held.</summary>
         private static void ClickDesignSpace(Vector3 worldPoint, bool shift = false)
         {
-            Vector3 screen = Camera.main.WorldToScreenPoint(worldPoint);
-            Mouse.current.QueuePosition(new Vector2(screen.x, screen.y));
-            Keyboard.current.QueueKey(Key.LeftShift, shift);
-            Mouse.current.QueueButton(0, true);
-            EngineLoop.RunFrame();
-            Mouse.current.QueueButton(0, false);
-            EngineLoop.RunFrame();
-            Keyboard.current.QueueKey(Key.LeftShift, false);
-            EngineLoop.RunFrame();
+            Run(FormattableString.Invariant($"click at {worldPoint.x} {worldPoint.y} {worldPoint.z}") + (shift ? " with LeftShift" : "") + "\n");
         }
 
         /// <summary>Saves the project (models are written into its folder), then makes a cube 30 long in X through Geometry › Primitive.</summary>

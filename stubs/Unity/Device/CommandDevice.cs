@@ -43,8 +43,12 @@ namespace UnityEngine.StandIn
     /// <summary>
     /// Reads one command line at a time and acts between frames. The host runs
     /// <c>while (device.BetweenFrames()) EngineLoop.RunFrame();</c> (or <see cref="Run"/>).
-    /// Commands: list [path], show, click path [link id | x y], type path text, pick path index, toggle path on|off,
+    /// Commands: list [path], show, click path [link id | x y] [options], click at x y z [options], hover path,
+    /// drag path|at x y z to path|at x y z [options], type path text, pick path index, toggle path on|off,
     /// slide path value, key Key[+Key...], drop file..., answer path...|cancel, frames N, quit.
+    /// Options of a click or drag: right or middle (the button; else left), with Key[+Key...] (keys held throughout),
+    /// hold N (frames the button stays down: 1 for a click, 5 for a drag unless given). "at x y z" is a point of the
+    /// design space in millimetres, put on the screen with the main camera.
     /// Paths are GameObject names from the scene root joined by '/' (Name#n picks the n-th active sibling of that name); quote a token that holds spaces.
     /// </summary>
     public class CommandDevice
@@ -55,6 +59,8 @@ namespace UnityEngine.StandIn
         private readonly TextReader _input;
         private readonly TextWriter _output;
         private readonly Queue<Action> _frames = new Queue<Action>();
+        /// <summary>The UI object the pointer is over (pointer enter went to it and its parents), or null.</summary>
+        private static GameObject _pointerEnter;
         private Dictionary<string, string> _shown = new Dictionary<string, string>();
         private bool _stopped;
 
@@ -113,7 +119,9 @@ namespace UnityEngine.StandIn
                 {
                     case "list": List(rest); break;
                     case "show": Show(); break;
-                    case "click": Click(rest); break;
+                    case "click": Click(Tokens(rest)); break;
+                    case "hover": Hover(rest); break;
+                    case "drag": Drag(Tokens(rest)); break;
                     case "type": Type(rest); break;
                     case "pick": Pick(rest); break;
                     case "toggle": Toggle(rest); break;
@@ -130,6 +138,11 @@ namespace UnityEngine.StandIn
             {
                 Print("error: " + e.Message);
             }
+            catch (Exception e)
+            {
+                // What the program's own handlers throw is logged and the program goes on, as in the engine.
+                Debug.LogException(e);
+            }
             finally
             {
                 System.Threading.SynchronizationContext.SetSynchronizationContext(outer);
@@ -138,6 +151,7 @@ namespace UnityEngine.StandIn
 
         private void List(string prefix)
         {
+            prefix = Token(prefix, out _);
             foreach (GameObject gameObject in ActiveObjects())
             {
                 string path = PathOf(gameObject.transform);
@@ -157,34 +171,141 @@ namespace UnityEngine.StandIn
             }
         }
 
-        private void Click(string arguments)
+        private void Click(List<string> tokens)
         {
-            GameObject target = Find(Token(arguments, out string rest));
+            if (tokens.Count > 0 && tokens[0] == "at")
+            {
+                Vector2 screen = ScreenPoint(tokens, 1);
+                ButtonPress press = Options(tokens, 4, 1, 1);
+                var offUi = new PointerEventData(EventSystem.current) { button = press.InputButton, position = screen };
+                EventSystem.current.PointerOverGameObject = null;
+                Press(press, _ => screen, frame =>
+                {
+                    if (frame == 0)
+                    {
+                        MoveOver(null, offUi);
+                    }
+                }, null);
+                Print(press.Name + " click at " + string.Join(" ", tokens.Skip(1).Take(3)) + " over " + HitName(screen));
+                return;
+            }
+            GameObject target = Find(tokens.FirstOrDefault() ?? "");
             Vector2 position = target.transform.position;
-            if (rest.StartsWith("link "))
+            int next = 1;
+            if (tokens.Count > 2 && tokens[1] == "link")
             {
-                position = LinkPosition(target, rest.Substring(5).Trim());
+                position = LinkPosition(target, tokens[2]);
+                next = 3;
             }
-            else if (rest.Length > 0)
+            else if (tokens.Count > 2 && float.TryParse(tokens[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float x))
             {
-                string x = Token(rest, out string y);
-                position = new Vector2(float.Parse(x, CultureInfo.InvariantCulture), float.Parse(y, CultureInfo.InvariantCulture));
+                position = new Vector2(x, float.Parse(tokens[2], CultureInfo.InvariantCulture));
+                next = 3;
             }
-            EventSystem eventSystem = EventSystem.current;
-            eventSystem.PointerOverGameObject = target;
-            Mouse.current.QueuePosition(position);
-            var data = new PointerEventData(eventSystem) { button = PointerEventData.InputButton.Left, position = position };
+            ButtonPress button = Options(tokens, next, 1, 1);
+            EventSystem.current.PointerOverGameObject = target;
+            var data = new PointerEventData(EventSystem.current) { button = button.InputButton, position = position };
             Selectable selectable = target.GetComponentInParent<Selectable>();
             if (selectable != null && !selectable.IsInteractable())
             {
                 Print(PathOf(target.transform) + " is not interactable");
             }
-            eventSystem.SetSelectedGameObject(selectable != null ? selectable.gameObject : null, data);
-            Send<IPointerDownHandler>(target, h => h.OnPointerDown(data));
-            Send<IPointerUpHandler>(target, h => h.OnPointerUp(data));
-            GameObject clicked = Send<IPointerClickHandler>(target, h => h.OnPointerClick(data));
-            Print(clicked != null ? "clicked " + PathOf(clicked.transform) : "nothing to click at " + PathOf(target.transform));
-            _frames.Enqueue(null);
+            Press(button, _ => position, frame =>
+            {
+                if (frame == 0)
+                {
+                    PointerDown(target, data);
+                }
+            }, () =>
+            {
+                Send<IPointerUpHandler>(target, h => h.OnPointerUp(data));
+                GameObject clicked = Send<IPointerClickHandler>(target, h => h.OnPointerClick(data));
+                string kind = button.Button == 0 ? "clicked " : button.Name + "-clicked ";
+                Print(clicked != null ? kind + PathOf(clicked.transform) : "nothing to click at " + PathOf(target.transform));
+            });
+        }
+
+        private void Hover(string arguments)
+        {
+            GameObject target = Find(Token(arguments, out _));
+            Vector2 position = target.transform.position;
+            EventSystem.current.PointerOverGameObject = target;
+            var data = new PointerEventData(EventSystem.current) { position = position };
+            InFrame(() => Mouse.current.QueuePosition(position), () => MoveOver(target, data));
+            Print("pointer over " + PathOf(target.transform));
+        }
+
+        /// <summary>
+        /// A drag from a UI object or a point of the design space to another: pointer down on the object, begin drag and drag
+        /// on the object the press found a drag handler on, the pointer onto the end in the last held frame (a path is looked
+        /// up then, so it may be something the press opened), then pointer up and end drag.
+        /// </summary>
+        private void Drag(List<string> tokens)
+        {
+            int to = tokens.IndexOf("to");
+            if (to < 1 || to + 1 >= tokens.Count)
+            {
+                throw new ArgumentException("say drag <path>|at <x> <y> <z> to <path>|at <x> <y> <z>");
+            }
+            GameObject source = tokens[0] == "at" ? null : Find(tokens[0]);
+            Vector2 start = source == null ? ScreenPoint(tokens, 1) : (Vector2)source.transform.position;
+            Vector2? end = tokens[to + 1] == "at" ? ScreenPoint(tokens, to + 2) : (Vector2?)null;
+            ButtonPress button = Options(tokens, to + (end.HasValue ? 5 : 2), 5, 2);
+            int last = button.Hold - 1;
+            EventSystem.current.PointerOverGameObject = source;
+            var data = new PointerEventData(EventSystem.current) { button = button.InputButton, position = start };
+            GameObject dragged = source != null ? Handling<IDragHandler>(source) : null;
+            GameObject target = null;
+            Press(button, frame =>
+            {
+                if (end.HasValue)
+                {
+                    return Vector2.Lerp(start, end.Value, frame / (float)last);
+                }
+                target = frame == last ? FindOrSay(tokens[to + 1]) : null;
+                return target != null ? (Vector2)target.transform.position : start;
+            }, frame =>
+            {
+                Vector2 position = Mouse.current.position.ReadValue();
+                data.delta = position - data.position;
+                data.position = position;
+                if (frame == 0)
+                {
+                    if (source != null)
+                    {
+                        PointerDown(source, data);
+                    }
+                    else
+                    {
+                        MoveOver(null, data);
+                    }
+                    return;
+                }
+                if (frame == last)
+                {
+                    EventSystem.current.PointerOverGameObject = target;
+                    MoveOver(target, data);
+                }
+                if (dragged != null)
+                {
+                    if (frame == 1)
+                    {
+                        Execute<IBeginDragHandler>(dragged, h => h.OnBeginDrag(data));
+                    }
+                    Execute<IDragHandler>(dragged, h => h.OnDrag(data));
+                }
+            }, () =>
+            {
+                if (source != null)
+                {
+                    Send<IPointerUpHandler>(source, h => h.OnPointerUp(data));
+                }
+                if (dragged != null)
+                {
+                    Execute<IEndDragHandler>(dragged, h => h.OnEndDrag(data));
+                }
+            });
+            Print(button.Name + " drag " + string.Join(" ", tokens.Take(to + (end.HasValue ? 5 : 2))));
         }
 
         private void Type(string arguments)
@@ -260,7 +381,7 @@ namespace UnityEngine.StandIn
 
         private void Keys(string arguments)
         {
-            Key[] keys = arguments.Split('+').Select(k => (Key)Enum.Parse(typeof(Key), k.Trim(), true)).ToArray();
+            Key[] keys = ParseKeys(arguments);
             foreach (Key key in keys)
             {
                 Keyboard.current.QueueKey(key, true);
@@ -395,21 +516,213 @@ namespace UnityEngine.StandIn
         /// <summary>Invokes the handlers on the nearest object from target up that has an enabled one, as Unity's event bubbling does.</summary>
         private static GameObject Send<THandler>(GameObject target, Action<THandler> send) where THandler : class, IEventSystemHandler
         {
+            GameObject handling = Handling<THandler>(target);
+            if (handling != null)
+            {
+                Execute(handling, send);
+            }
+            return handling;
+        }
+
+        /// <summary>The nearest object from target up with an enabled handler of this kind, or null.</summary>
+        private static GameObject Handling<THandler>(GameObject target) where THandler : class, IEventSystemHandler
+        {
             for (Transform current = target.transform; current != null; current = current.parent)
             {
-                THandler[] handlers = current.GetComponents<Component>()
-                    .Where(c => c is THandler && (!(c is Behaviour behaviour) || behaviour.isActiveAndEnabled))
-                    .Cast<THandler>().ToArray();
-                if (handlers.Length > 0)
+                if (Handlers<THandler>(current.gameObject).Length > 0)
                 {
-                    foreach (THandler handler in handlers)
-                    {
-                        send(handler);
-                    }
                     return current.gameObject;
                 }
             }
             return null;
+        }
+
+        /// <summary>Invokes the enabled handlers on this object alone; one that throws is logged and the next one runs, as in the engine.</summary>
+        private static void Execute<THandler>(GameObject target, Action<THandler> send) where THandler : class, IEventSystemHandler
+        {
+            foreach (THandler handler in Handlers<THandler>(target))
+            {
+                try
+                {
+                    send(handler);
+                }
+                catch (Exception e)
+                {
+                    Debug.LogException(e);
+                }
+            }
+        }
+
+        private static THandler[] Handlers<THandler>(GameObject target) where THandler : class, IEventSystemHandler
+        {
+            return target.GetComponents<Component>()
+                .Where(c => c is THandler && (!(c is Behaviour behaviour) || behaviour.isActiveAndEnabled))
+                .Cast<THandler>().ToArray();
+        }
+
+        /// <summary>
+        /// Moves the pointer onto target (off the UI when null): pointer exit goes to the objects it leaves and pointer
+        /// enter to those it reaches, each from the object up to the parent both share, as the engine's input module sends them.
+        /// </summary>
+        private static void MoveOver(GameObject target, PointerEventData data)
+        {
+            GameObject left = _pointerEnter;
+            _pointerEnter = target;
+            data.pointerEnter = target;
+            if (left == target)
+            {
+                return;
+            }
+            var reached = new List<Transform>();
+            for (Transform current = target != null ? target.transform : null; current != null; current = current.parent)
+            {
+                reached.Add(current);
+            }
+            Transform shared = null;
+            for (Transform current = left != null ? left.transform : null; current != null; current = current.parent)
+            {
+                if (reached.Contains(current))
+                {
+                    shared = current;
+                    break;
+                }
+                Execute<IPointerExitHandler>(current.gameObject, h => h.OnPointerExit(data));
+            }
+            foreach (Transform current in reached.TakeWhile(t => t != shared))
+            {
+                Execute<IPointerEnterHandler>(current.gameObject, h => h.OnPointerEnter(data));
+            }
+        }
+
+        /// <summary>The pointer goes onto target and presses it: its selectable is selected and pointer down is sent.</summary>
+        private static void PointerDown(GameObject target, PointerEventData data)
+        {
+            MoveOver(target, data);
+            Selectable selectable = target.GetComponentInParent<Selectable>();
+            EventSystem.current.SetSelectedGameObject(selectable != null ? selectable.gameObject : null, data);
+            Send<IPointerDownHandler>(target, h => h.OnPointerDown(data));
+        }
+
+        /// <summary>
+        /// Presses the button with its keys: it goes down in the next frame and stays down press.Hold frames, the pointer at
+        /// pointer(frame) in each, then goes up in the frame after; the keys go up a frame later still. during(frame) and
+        /// released run inside their frames, after the input system took the frame's state, where the engine's event
+        /// system sends pointer events.
+        /// </summary>
+        private void Press(ButtonPress press, Func<int, Vector2> pointer, Action<int> during, Action released)
+        {
+            for (int frame = 0; frame < press.Hold; frame++)
+            {
+                int current = frame;
+                InFrame(() =>
+                {
+                    Mouse.current.QueuePosition(pointer(current));
+                    if (current == 0)
+                    {
+                        foreach (Key key in press.Keys)
+                        {
+                            Keyboard.current.QueueKey(key, true);
+                        }
+                        Mouse.current.QueueButton(press.Button, true);
+                    }
+                }, () => during(current));
+            }
+            InFrame(() => Mouse.current.QueueButton(press.Button, false), released);
+            if (press.Keys.Length > 0)
+            {
+                InFrame(() =>
+                {
+                    foreach (Key key in press.Keys)
+                    {
+                        Keyboard.current.QueueKey(key, false);
+                    }
+                }, null);
+            }
+        }
+
+        /// <summary>Queues a frame: input queues the device state before it, events run inside it once the input system has taken that state.</summary>
+        private void InFrame(Action input, Action events)
+        {
+            _frames.Enqueue(() =>
+            {
+                input();
+                if (events == null)
+                {
+                    return;
+                }
+                Action once = null;
+                once = () =>
+                {
+                    EngineLoop.FrameStarting -= once;
+                    events();
+                };
+                EngineLoop.FrameStarting += once;
+            });
+        }
+
+        /// <summary>Which button a click or drag uses (0 left, 1 right, 2 middle), the keys held throughout, and the frames the button stays down.</summary>
+        private sealed class ButtonPress
+        {
+            public int Button;
+            public Key[] Keys = new Key[0];
+            public int Hold;
+
+            public PointerEventData.InputButton InputButton => (PointerEventData.InputButton)Button;
+            public string Name => Button == 0 ? "left" : Button == 1 ? "right" : "middle";
+        }
+
+        /// <summary>Reads the options from tokens[start] on: right or middle, with Key[+Key...], hold N (at least minimum; else hold).</summary>
+        private static ButtonPress Options(List<string> tokens, int start, int hold, int minimum)
+        {
+            var press = new ButtonPress { Hold = hold };
+            for (int i = start; i < tokens.Count; i++)
+            {
+                switch (tokens[i])
+                {
+                    case "right": press.Button = 1; break;
+                    case "middle": press.Button = 2; break;
+                    case "with" when i + 1 < tokens.Count: press.Keys = ParseKeys(tokens[++i]); break;
+                    case "hold" when i + 1 < tokens.Count: press.Hold = int.Parse(tokens[++i], CultureInfo.InvariantCulture); break;
+                    default: throw new ArgumentException("unknown option '" + tokens[i] + "'");
+                }
+            }
+            if (press.Hold < minimum)
+            {
+                throw new ArgumentException("hold at least " + minimum + " frames");
+            }
+            return press;
+        }
+
+        private static Key[] ParseKeys(string keys)
+        {
+            return keys.Split('+').Select(k => (Key)Enum.Parse(typeof(Key), k.Trim(), true)).ToArray();
+        }
+
+        /// <summary>Where the main camera shows the point whose millimetres are tokens[start], [start + 1] and [start + 2].</summary>
+        private static Vector2 ScreenPoint(List<string> tokens, int start)
+        {
+            if (tokens.Count < start + 3)
+            {
+                throw new ArgumentException("say at <x> <y> <z>");
+            }
+            Func<int, float> number = i => float.Parse(tokens[start + i], CultureInfo.InvariantCulture);
+            Camera camera = Camera.main;
+            if (camera == null)
+            {
+                throw new InvalidOperationException("no main camera");
+            }
+            Vector3 screen = camera.WorldToScreenPoint(new Vector3(number(0), number(1), number(2)));
+            if (screen.z <= 0)
+            {
+                throw new ArgumentException("the point is behind the camera");
+            }
+            return new Vector2(screen.x, screen.y);
+        }
+
+        /// <summary>The name of the nearest object under the screen point, as the main camera sees it.</summary>
+        private static string HitName(Vector2 screen)
+        {
+            return Physics.Raycast(Camera.main.ScreenPointToRay(screen), out RaycastHit hit) ? hit.collider.gameObject.name : "nothing";
         }
 
         private static Vector2 LinkPosition(GameObject target, string linkId)
@@ -458,6 +771,20 @@ namespace UnityEngine.StandIn
             }
         }
 
+        /// <summary>Find, for a lookup made while frames run: an error is printed and null returned.</summary>
+        private GameObject FindOrSay(string path)
+        {
+            try
+            {
+                return Find(path);
+            }
+            catch (ArgumentException e)
+            {
+                Print("error: " + e.Message);
+                return null;
+            }
+        }
+
         private static GameObject Find(string path)
         {
             string[] names = path.Split('/');
@@ -482,9 +809,15 @@ namespace UnityEngine.StandIn
             return found.gameObject;
         }
 
-        private static string PathOf(Transform transform)
+        /// <summary>The object's path as the commands take it: names from the scene root, Name#n where active siblings share its name.</summary>
+        public static string PathOf(Transform transform)
         {
-            return transform.parent == null ? transform.name : PathOf(transform.parent) + "/" + transform.name;
+            IEnumerable<Transform> siblings = transform.parent == null
+                ? SceneManager.GetActiveScene().GetRootGameObjects().Select(g => g.transform)
+                : Enumerable.Range(0, transform.parent.childCount).Select(transform.parent.GetChild);
+            List<Transform> namesakes = siblings.Where(t => t.name == transform.name && t.gameObject.activeInHierarchy).ToList();
+            string name = namesakes.Count > 1 && namesakes.Contains(transform) ? transform.name + "#" + (namesakes.IndexOf(transform) + 1) : transform.name;
+            return transform.parent == null ? name : PathOf(transform.parent) + "/" + name;
         }
 
         private static string Token(string text, out string rest)

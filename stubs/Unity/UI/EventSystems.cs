@@ -96,6 +96,8 @@ namespace UnityEngine.EventSystems
         public InputButton button { get; set; }
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
+        /// <summary>The object the pointer is over.</summary>
+        public GameObject pointerEnter { get; set; }
         public Vector2 scrollDelta { get; set; }
     }
 
