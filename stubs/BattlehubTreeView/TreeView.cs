@@ -1,5 +1,6 @@
-// Stand-in for Battlehub.UIControls' TreeView: holds the root items, creates one TreeViewItem GameObject per
-// shown item (named after the text its data binding writes into the presenter), expands through ItemExpanding,
+// Stand-in for Battlehub.UIControls' TreeView: holds the root items (Items lists the shown ones), creates one TreeViewItem GameObject per
+// shown item (named after the text its data binding writes into the presenter, with an Expander toggle when it has
+// children), expands through ItemExpanding,
 // keeps the selection and raises SelectionChanged, and raises ItemDrop when items are dragged onto a parent.
 // Nothing is drawn.
 using System;
@@ -31,10 +32,10 @@ namespace Battlehub.UIControls
         public bool CanReorder { get; set; } = true;
         public bool SelectOnPointerUp { get; set; }
 
-        /// <summary>The root items; setting them rebuilds the tree, collapsed.</summary>
+        /// <summary>The shown items in tree order (roots, and the children of expanded items); setting the roots rebuilds the tree, collapsed.</summary>
         public IEnumerable Items
         {
-            get => _rootData;
+            get => _rootData == null ? null : Shown(_roots).ToList();
             set
             {
                 foreach (var root in _roots)
@@ -177,11 +178,23 @@ namespace Battlehub.UIControls
             item.HasChildren = args.HasChildren;
             item.CanDrag = args.CanDrag;
             item.CanBeParent = args.CanBeParent;
+            if (item.HasChildren)
+            {
+                var expander = new GameObject("Expander", typeof(RectTransform));
+                expander.transform.SetParent(itemObject.transform, false);
+                item.Expander = expander.AddComponent<TreeViewExpander>();
+                item.Expander.onValueChanged.AddListener(isOn => item.IsExpanded = isOn);
+            }
             if (!string.IsNullOrEmpty(text.text))
             {
                 itemObject.name = text.text;
             }
             return item;
+        }
+
+        private static IEnumerable<object> Shown(IEnumerable<TreeViewItem> items)
+        {
+            return items.SelectMany(item => new[] { item.Item }.Concat(Shown(item.Children)));
         }
 
         /// <summary>Forgets the item and its children, hides its GameObject at once and destroys it at the frame's end.</summary>

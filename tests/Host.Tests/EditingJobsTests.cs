@@ -11,10 +11,8 @@ using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
 using Core.RuntimeGizmo;
-using Core.Tools.Selection;
 using TMPro;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.StandIn;
 using UnityEngine.UI;
@@ -66,12 +64,17 @@ namespace Host.Tests
         /// <summary>The texts in the metrics window, its header first.</summary>
         private static string[] MetricRows => GameObject.Find("GUI/MetricsWindow/Content").GetComponentsInChildren<TMP_Text>().Select(t => t.text).ToArray();
 
-        /// <summary>Right-clicks the design space along the ray (by default empty space) and clicks the menu item with this label.</summary>
-        private static void RightClickMenu(string label, Ray? ray = null)
+        /// <summary>Right-clicks the design space at the point (by default empty space) and clicks the menu item with this label.</summary>
+        private static void RightClickMenu(string label, string at = "0 0 500")
         {
-            SceneContainer.Resolve<IRightClickManager>().HandleRightClick(new DesignSpaceClickArgs(ray ?? new Ray(new Vector3(0, 0, -1000), Vector3.forward)), null);
-            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == label).GetComponent<Button>().onClick.Invoke();
-            EngineLoop.RunFrame();
+            Run("click at " + at + " right\n");
+            Run("click " + MenuItem(label) + "\n");
+        }
+
+        /// <summary>The quoted path of the open menu item with this label (the items share one name).</summary>
+        private static string MenuItem(string label)
+        {
+            return "\"" + CommandDevice.PathOf(Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == label).transform) + "\"";
         }
 
         /// <summary>Clicks the active button labelled so (panel buttons share one path).</summary>
@@ -81,31 +84,15 @@ namespace Host.Tests
             EngineLoop.RunFrame();
         }
 
-        /// <summary>
-        /// Presses the left button over the first world point, moves over the others a frame each,
-        /// and releases there; one point makes a click.
-        /// </summary>
-        private static void MouseDrag(params Vector3[] worldPoints)
+        /// <summary>Drags in the design space with the left button from one point to another, over the frames given.</summary>
+        private static void DragAt(Vector3 from, Vector3 to, int frames)
         {
-            foreach (Vector3 point in worldPoints)
-            {
-                Vector3 screen = Camera.main.WorldToScreenPoint(point);
-                Mouse.current.QueuePosition(new Vector2(screen.x, screen.y));
-                Mouse.current.QueueButton(0, true);
-                EngineLoop.RunFrame();
-            }
-            Mouse.current.QueueButton(0, false);
-            EngineLoop.RunFrame();
+            Run("drag at " + Mm(from) + " to at " + Mm(to) + " hold " + frames + "\n");
         }
 
-        /// <summary>A left click at the screen point (press, release a frame later), where the design space and the view cube read the mouse.</summary>
-        private static void ClickScreen(Vector3 screen)
+        private static string Mm(Vector3 point)
         {
-            Mouse.current.QueuePosition(new Vector2(screen.x, screen.y));
-            Mouse.current.QueueButton(0, true);
-            EngineLoop.RunFrame();
-            Mouse.current.QueueButton(0, false);
-            EngineLoop.RunFrame();
+            return string.Join(" ", new[] { point.x, point.y, point.z }.Select(c => c.ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
 
         private static void AssertNear(Vector3 expected, Vector3 actual)
@@ -126,29 +113,16 @@ namespace Host.Tests
         /// <summary>Opens the graph's right-click menu, hovers the submenu and clicks the block's item.</summary>
         private static void AddBlock(NodeGraph graph, string menu, string block)
         {
-            var rightClick = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Right };
-            ((IPointerClickHandler)graph.transform.Find("Viewport").GetComponent<UniRx.Triggers.ObservablePointerClickTrigger>()).OnPointerClick(rightClick);
-            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == menu).GetComponent<EventTrigger>().OnPointerEnter(rightClick);
-            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == block).GetComponent<Button>().onClick.Invoke();
-            EngineLoop.RunFrame();
+            Run("click \"" + CommandDevice.PathOf(graph.transform.Find("Viewport")) + "\" right\n");
+            Run("hover " + MenuItem(menu) + "\n");
+            Run("click " + MenuItem(block) + "\n");
         }
 
-        /// <summary>Drags a wire from one dock's button to another's with the left button held: begin drag, enter the target, release, end drag.</summary>
-        private static void Drag(Core.gui.NodeGraphSystem.IBlockDock from, Core.gui.NodeGraphSystem.IBlockDock to)
+        /// <summary>Drags a wire from one dock's button to another's.</summary>
+        private static void Drag(IBlockDock from, IBlockDock to)
         {
-            GameObject source = from.PanelBlockDock.Transform.GetComponentInChildren<Button>().gameObject;
-            GameObject target = to.PanelBlockDock.Transform.GetComponentInChildren<Button>().gameObject;
-            var data = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Left };
-            Mouse.current.QueueButton(0, true);
-            EngineLoop.RunFrame();
-            source.GetComponents<IBeginDragHandler>().ToList().ForEach(h => h.OnBeginDrag(data));
-            EngineLoop.RunFrame();
-            target.GetComponents<IPointerEnterHandler>().ToList().ForEach(h => h.OnPointerEnter(data));
-            Mouse.current.QueueButton(0, false);
-            EngineLoop.RunFrame();
-            source.GetComponents<IEndDragHandler>().ToList().ForEach(h => h.OnEndDrag(data));
-            target.GetComponents<IPointerExitHandler>().ToList().ForEach(h => h.OnPointerExit(data));
-            EngineLoop.RunFrame();
+            Func<IBlockDock, string> button = dock => "\"" + CommandDevice.PathOf(dock.PanelBlockDock.Transform.GetComponentInChildren<Button>().transform) + "\"";
+            Run("drag " + button(from) + " to " + button(to) + "\n");
         }
 
         private static Bounds WorldBounds(IModel model) => WorldBounds(model.gameObject);
@@ -189,7 +163,8 @@ namespace Host.Tests
             Assert.Equal("Bracket", cube.GetName());
 
             // Paste on the build plate (right-clicked from above at (60, 50)) sets the copy down there.
-            RightClickMenu("Paste", new Ray(new Vector3(60, 50, 500), Vector3.back));
+            Run("click ViewCube/CameraCube at 0 0 0.8\n");
+            RightClickMenu("Paste", "60 50 0");
             IModel pasted = Models.Single(m => m != cube);
             Assert.True((WorldBounds(pasted).center - new Vector3(60, 50, 10)).magnitude < 1e-3f, WorldBounds(pasted).center.ToString());
 
@@ -322,11 +297,10 @@ namespace Host.Tests
             Assert.True(Vector3.Cross(Camera.main.transform.forward, toCube.normalized).magnitude < 1e-3f);
 
             // The view cube: a click on its top face turns the camera to look down, SpinLeft a quarter turn about its up.
-            Camera viewCube = GameObject.Find("ViewCube/OrthoCamera").GetComponent<Camera>();
-            ClickScreen(viewCube.WorldToScreenPoint(GameObject.Find("ViewCube/CameraCube").transform.position + new Vector3(0, 0, 0.8f)));
+            Run("click ViewCube/CameraCube at 0 0 0.8\n");
             Assert.True((Camera.main.transform.forward - Vector3.back).magnitude < 1e-3f);
             Vector3 turned = Quaternion.AngleAxis(-90, Camera.main.transform.up) * Camera.main.transform.forward;
-            ClickScreen(viewCube.WorldToScreenPoint(GameObject.Find("ViewCube/OrthoCamera/SpinLeft").transform.position));
+            Run("click ViewCube/OrthoCamera/SpinLeft\n");
             Assert.True((Camera.main.transform.forward - turned).magnitude < 1e-3f);
         }
 
@@ -366,11 +340,10 @@ namespace Host.Tests
             RunUntil(() => GameObject.Find("GUI/ProjectPanel/TreeView/Node Graphs") != null);
             NodeGraphStore store = SceneContainer.Resolve<NodeGraphStore>();
             Assert.Equal(3, store.NodeGraphs.Single().NodeGraphBlocks.Count);
-            GameObject.Find("GUI/ProjectPanel/TreeView/Node Graphs").GetComponent<Battlehub.UIControls.TreeViewItem>().IsExpanded = true;
-            var rightClick = new PointerEventData(EventSystem.current) { button = PointerEventData.InputButton.Right };
-            GameObject.Find("GUI/ProjectPanel/TreeView/Node Graphs/Graph1").GetComponent<Battlehub.UIControls.TreeViewItem>().OnPointerUp(rightClick);
-            Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Delete Node Graph").GetComponent<Button>().onClick.Invoke();
-            EngineLoop.RunFrame();
+            Run("click \"GUI/ProjectPanel/TreeView/Node Graphs/Expander\"\nclick \"GUI/ProjectPanel/TreeView/Node Graphs/Graph1\"\n");
+            Assert.True(store.NodeGraphs.Single().gameObject.activeInHierarchy);
+            Run("click \"GUI/ProjectPanel/TreeView/Node Graphs/Graph1\" right\n");
+            Run("click " + MenuItem("Delete Node Graph") + "\n");
             Assert.Empty(store.NodeGraphs);
         }
 
@@ -383,20 +356,20 @@ namespace Host.Tests
             var gizmo = Object.FindObjectOfType<TransformGizmo>();
             Vector3 corner = t.position;
             Vector3 centre = WorldBounds(cube).center;
-            MouseDrag(centre);
+            Run("click at " + Mm(centre) + "\n");
             Assert.True(cube.IsSelected);
             // The pivot is the cube's corner; the handles' length keeps their size on the screen.
             float length = gizmo.handleLength * Vector3.Distance(Camera.main.transform.position, corner);
 
             // Move: the X handle dragged 10 along X, in five frames.
-            MouseDrag(Enumerable.Range(0, 6).Select(i => corner + Vector3.right * (length / 2 + 2 * i)).ToArray());
+            DragAt(corner + Vector3.right * length / 2, corner + Vector3.right * (length / 2 + 10), 6);
             AssertNear(corner + new Vector3(10, 0, 0), t.position);
             Run("key LeftCtrl+Z\n");
             AssertNear(corner, t.position);
 
             // Rotate: a quarter of the Z circle, from 30 to 120 degrees (clear of the X and Y circles).
             Run("key E\n");
-            MouseDrag(Enumerable.Range(0, 7).Select(i => corner + Quaternion.AngleAxis(30 + 15 * i, Vector3.forward) * Vector3.right * length).ToArray());
+            DragAt(corner + Quaternion.AngleAxis(30, Vector3.forward) * Vector3.right * length, corner + Quaternion.AngleAxis(120, Vector3.forward) * Vector3.right * length, 7);
             Assert.True(Quaternion.Angle(Quaternion.Euler(0, 0, 90), t.rotation) < 0.1f);
             AssertNear(corner, t.position);
             Run("key LeftCtrl+Z\n");
@@ -409,7 +382,7 @@ namespace Host.Tests
             Run("click GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/TransformButton\nframes 1\ntype " + rotateZ + " -90\nkey Enter\nframes 1\n"
                 + "click GUI/CorePanels/TransformPanel/CloseButton\nclick GUI/TopRibbonBar/TopRibbon/MicroRibbon/GlobalLocalButton\nkey R\n");
             Assert.True(Quaternion.Angle(Quaternion.Euler(0, 0, 90), t.rotation) < 0.1f);
-            MouseDrag(Enumerable.Range(0, 6).Select(i => corner + Vector3.left * length * (0.5f + 0.1f * i)).ToArray());
+            DragAt(corner + Vector3.left * length * 0.5f, corner + Vector3.left * length, 6);
             AssertNear(new Vector3(1, 1.5f, 1), t.localScale);
             AssertNear(new Vector3(30, 30, 20), WorldBounds(cube).size);
             Run("key LeftCtrl+Z\n");
@@ -420,8 +393,7 @@ namespace Host.Tests
         public void TheProjectTreeListsTheCubeUnderModelsAndAClickSelectsIt()
         {
             IModel cube = Models.Single();
-            GameObject.Find("GUI/ProjectPanel/TreeView/Models").GetComponent<Battlehub.UIControls.TreeViewItem>().IsExpanded = true;
-            Run("frames 1\nclick GUI/ProjectPanel/TreeView/Models/Cube\n");
+            Run("click GUI/ProjectPanel/TreeView/Models/Expander\nclick GUI/ProjectPanel/TreeView/Models/Cube\n");
             Assert.True(cube.IsSelected);
         }
     }
