@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Threading;
 using Core.geometry.Implicit;
 using Core.geometry.Models;
@@ -24,16 +25,18 @@ namespace Latticer.Tests
 {
     /// <summary>
     /// The lattice jobs from the program's start: the Lattice ribbon built by LatticerLoader, a
-    /// lattice put on a selected 20 x 10 x 10 box, the component panels, and Generate.
+    /// lattice put on a selected 20 x 10 x 10 box, the component panels, Generate, and a saved project
+    /// opened again.
     /// </summary>
     public class LatticeJobsTests
     {
-        private readonly DiContainer _container;
+        private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "lattice-jobs-" + Guid.NewGuid().ToString("N"));
+        private DiContainer _container;
         private readonly Model _model;
 
         public LatticeJobsTests()
         {
-            Startup.Start(new string[0], Path.Combine(Path.GetTempPath(), "lattice-jobs-" + Guid.NewGuid().ToString("N")));
+            Startup.Start(new string[0], _dataFolder);
             _container = Object.FindObjectOfType<SceneContext>().Container;
             _container.ResolveAll<IModuleLoader>().OfType<LatticerLoader>().Single().LoadModule();
             UndoRedoManager.Clear();
@@ -180,6 +183,57 @@ namespace Latticer.Tests
             // Whole cells over the box, trimmed only when generated.
             Assert.True(struts.Contains(Vector3.zero) && struts.Contains(new Vector3(20, 10, 10)));
             Assert.InRange(Generate().Volume, 10f, 1600f);
+        }
+
+        [Fact]
+        public void AStrutLatticeAndItsModifierComeBackWhenTheSavedProjectIsOpened()
+        {
+            // A project keeps its models' files, so the box is imported from an STL file (the
+            // importer flips Y) into a saved project instead.
+            Select(_model);
+            Run("key Delete\n");
+            var stl = new StringBuilder("solid box\n");
+            foreach (int[] facet in new[] { 0, 2, 3, 0, 3, 1, 4, 5, 7, 4, 7, 6, 0, 1, 5, 0, 5, 4, 2, 6, 7, 2, 7, 3, 0, 4, 6, 0, 6, 2, 1, 3, 7, 1, 7, 5 }.Chunk(3))
+            {
+                stl.Append("facet normal 0 0 0\nouter loop\n");
+                foreach (int i in facet)
+                {
+                    stl.Append("vertex " + (i & 1) * 20 + " " + -((i >> 1) & 1) * 10 + " " + ((i >> 2) & 1) * 10 + "\n");
+                }
+                stl.Append("endloop\nendfacet\n");
+            }
+            string box = Path.Combine(_dataFolder, "box.stl");
+            string project = Path.Combine(_dataFolder, "project", "a.prob");
+            File.WriteAllText(box, stl.Append("endsolid box\n").ToString());
+            _container.ResolveAll<IModuleLoader>().OfType<CoreLoader>().Single().LoadModule();
+            Run("click GUI/TopRibbonBar/TopRibbon/FileTab\nanswer " + project + "\nclick \"GUI/RibbonMenu/FileRibbon/Save AsButton\"\n"
+                + "click GUI/RibbonMenu/FileRibbon/ImportButton\nanswer " + box + "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\n");
+            Await(() => _container.Resolve<IModelStore>().Models.Any());
+            IModel model = _container.Resolve<IModelStore>().Models.Single();
+            Select(model);
+            Run("click GUI/TopRibbonBar/TopRibbon/LatticeTab\n");
+            Ribbon("Strut Lattice");
+            Select(model.ProblemComponents.OfType<StrutLattice>().Single());
+            Press("Create Modifier");
+            Type("X Position", "4");
+            Press("Create");
+            Select(Object.FindObjectOfType<StrutLatticeModifier>());
+            Type("Strut Thickness", "0.75");
+            float volume = Generate().Volume;
+            Assert.InRange(volume, 10f, 1600f);
+            Run("click GUI/RibbonMenu/GenerateRibbon/RibbonResetButton\nkey LeftCtrl+S\nclick GUI/TopRibbonBar/TopRibbon/FileTab\n"
+                + "answer " + project + "\nclick GUI/RibbonMenu/FileRibbon/OpenButton\n");
+
+            Await(() => Object.FindObjectOfType<SceneContext>().Container != _container);
+            _container = Object.FindObjectOfType<SceneContext>().Container;
+            Await(() => _container.Resolve<IModelStore>().Models.Any());
+            model = Assert.Single(_container.Resolve<IModelStore>().Models);
+            StrutLattice lattice = Assert.Single(model.ProblemComponents.OfType<StrutLattice>());
+            var modifier = (StrutLatticeModifier) Assert.Single(lattice.Modifiers);
+            Assert.Equal(new Vector3(4, 0, 0), modifier.transform.position);
+            Assert.Equal(0.75f, modifier.StrutThickness);
+            Assert.Same(model, lattice.Origin.GetConstrainer());
+            Assert.Equal(volume, Generate().Volume);
         }
 
         [Fact]

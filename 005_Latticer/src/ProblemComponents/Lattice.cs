@@ -6,6 +6,7 @@ using Core.geometry.Models;
 using Core.geometry.Nodes;
 using Core.gui.Panels.PanelComponents;
 using Core.ProblemComponents;
+using Core.Tools.Selection;
 using Core.Units;
 using Latticer.Geometry;
 using Latticer.Geometry.LatticeModifiers;
@@ -28,8 +29,10 @@ namespace Latticer.ProblemComponents
             NodeCreationPanel = nodeCreationPanel;
             Origin = creationParams.Origin;
             VolumeToLattice = creationParams.VolumeToLattice;
-            // The wrapped volume is reached through its lattice, never selected on its own.
-            Core.Tools.Selection.Selector.UnregisterSelectable(VolumeToLattice);
+            // The wrapped volume is reached through its lattice, never selected on its own. It is
+            // registered only while the lattice is on a model (see Parent), so it is saved with it.
+            Selector.UnregisterSelectable(VolumeToLattice);
+            VolumeToLattice.SelectionChanged += volume => volume.IsSelected = false;
             Inverse = creationParams.Inverse;
         }
 
@@ -79,7 +82,14 @@ namespace Latticer.ProblemComponents
             {
                 base.Parent = value;
                 VolumeToLattice.Parent = value;
-                if (value != null) BoundingBox = VolumeToLattice.GetVolumeBounds();
+                if (value == null)
+                {
+                    Selector.UnregisterSelectable(VolumeToLattice);
+                    return;
+                }
+
+                Selector.RegisterSelectable(VolumeToLattice);
+                BoundingBox = VolumeToLattice.GetVolumeBounds();
             }
         }
 
