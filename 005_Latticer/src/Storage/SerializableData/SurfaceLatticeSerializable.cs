@@ -31,12 +31,9 @@ namespace Latticer.Storage.SerializableData
         {
         }
 
-        /// <summary>
-        /// The stochastic flag is never read from the lattice, so a saved file keeps its default of
-        /// false.
-        /// </summary>
         public SurfaceLatticeSerializable(SurfaceLattice surfaceLattice) : base(surfaceLattice)
         {
+            stochastic = surfaceLattice.Stochastic;
             latticeType = surfaceLattice.SurfaceType;
             cellSize = surfaceLattice.CellSize;
             density = surfaceLattice.Density;
