@@ -14,7 +14,8 @@ namespace Core.Tests
     /// </summary>
     public class ImplicitTests
     {
-        private static readonly Vector3 Centre = new Vector3(10, 10, 10);
+        // The box's centre: its mesh is mirrored in Y, as the program's meshes are.
+        private static readonly Vector3 Centre = new Vector3(10, -10, 10);
         private ImplicitSolver _solver;
         private readonly ImplicitSolveSettings _settings = new ImplicitSolveSettings
         {
@@ -74,8 +75,8 @@ namespace Core.Tests
             Bounds bounds = _solver.SolveGo.GetComponent<MeshFilter>().sharedMesh.bounds;
             for (int axis = 0; axis < 3; axis++)
             {
-                Assert.Equal(0, bounds.min[axis], 0.25);
-                Assert.Equal(20, bounds.max[axis], 0.25);
+                Assert.Equal(Centre[axis] - 10, bounds.min[axis], 0.25);
+                Assert.Equal(Centre[axis] + 10, bounds.max[axis], 0.25);
             }
         }
     }

@@ -60,7 +60,7 @@ namespace Core.Tests
             TestProgram.Wait(_importer.ImportAndCreateModel(new[] { Step("box.step", 1) }, false));
             Mesh box = ((Model)_modelStore.Models.Last()).GetComponent<MeshFilter>().mesh;
             Assert.Equal(5, _modelStore.Models.Count());
-            Assert.Equal(24, box.vertexCount);
+            Assert.Equal(36, box.vertexCount);
             Assert.Equal(36, box.triangles.Length);
             Assert.Equal(new Vector3(10, 10, 10), box.bounds.size);
         }

@@ -28,7 +28,8 @@ namespace Core.Tests
         [Fact]
         public void PrimitivesMeshToTheBoundsTheirParametersGive()
         {
-            AssertBounds(CadPrimitiveCreator.CreateCube(10, 20, 30), new Vector3(0, 0, 0), new Vector3(10, 20, 30));
+            // Meshes are mirrored in Y, as the importers' are.
+            AssertBounds(CadPrimitiveCreator.CreateCube(10, 20, 30), new Vector3(0, -20, 0), new Vector3(10, 0, 30));
             AssertBounds(CadPrimitiveCreator.CreateSphere(5), new Vector3(-5, -5, -5), new Vector3(5, 5, 5));
             AssertBounds(CadPrimitiveCreator.CreateCylinder(3, 8), new Vector3(-3, -3, 0), new Vector3(3, 3, 8));
         }

@@ -140,7 +140,7 @@ namespace Host.Tests
 
             RightClickMenu("Create a merged model");
             IModel merged = Models.Single(m => m.GetName().StartsWith("MergedModel"));
-            Assert.Equal(48, merged.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+            Assert.Equal(72, merged.GetComponent<MeshFilter>().sharedMesh.vertexCount);
             Assert.Equal(new Vector3(30, 20, 20), merged.GetComponent<MeshFilter>().sharedMesh.bounds.size);
         }
 

@@ -102,6 +102,24 @@ namespace Host.Tests
             Assert.True((Size(model) - expected).magnitude < 1e-3f, "size " + Size(model) + ", expected " + expected);
         }
 
+        /// <summary>The corners of a binary STL's triangles, three a triangle.</summary>
+        private static Vector3[] StlCorners(string path)
+        {
+            byte[] bytes = File.ReadAllBytes(path);
+            return Enumerable.Range(0, (int)BitConverter.ToUInt32(bytes, 80) * 3).Select(i => 84 + i / 3 * 50 + 12 + i % 3 * 12)
+                .Select(at => new Vector3(BitConverter.ToSingle(bytes, at), BitConverter.ToSingle(bytes, at + 4), BitConverter.ToSingle(bytes, at + 8))).ToArray();
+        }
+
+        /// <summary>The corners span the model's world bounds mirrored in Y, as the export writes meshes.</summary>
+        private static void AssertExportedBounds(IModel model, Vector3[] corners)
+        {
+            Bounds world = ((Component)model).GetComponent<Renderer>().bounds;
+            var min = new Vector3(world.min.x, -world.max.y, world.min.z);
+            var max = new Vector3(world.max.x, -world.min.y, world.max.z);
+            Assert.True((corners.Aggregate(Vector3.Min) - min).magnitude < 1e-3f && (corners.Aggregate(Vector3.Max) - max).magnitude < 1e-3f,
+                "bounds " + corners.Aggregate(Vector3.Min) + ".." + corners.Aggregate(Vector3.Max) + ", expected " + min + ".." + max);
+        }
+
         /// <summary>Closes the welcome screen, saves the new project as a.prob, then imports the STL files.</summary>
         private void SaveAsAndImport(bool split, params string[] files)
         {
@@ -218,14 +236,18 @@ namespace Host.Tests
         }
 
         [Fact]
-        public void ExportWritesTheSelectedModelAsStlBinaryStlAsciiObjAnd3mf()
+        public void ExportWritesTheSelectedCadModelAsStlBinaryStlAsciiObjAnd3mf()
         {
-            SaveAsAndImport(false, Box());
-            Assert.Single(Models).IsSelected = true;
+            const string primitive = "\"GUI/CorePanels/Primitive CreationPanel/Content(Clone)/";
+            SaveAsAndImport(false);
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
+                "type " + primitive + "InputField(Clone)/InputField\" 30\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            IModel cube = Assert.Single(Models);
+            cube.IsSelected = true;
             const string panel = "GUI/CorePanels/ExportPanel/Content(Clone)/";
             string folder = Path.Combine(_dataFolder, "out");
             Directory.CreateDirectory(folder);
-            Run("click " + FileRibbon + "ExportButton\n");
+            Run("click GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\n");
             foreach ((int type, string name) in new[] { (0, "bin.stl"), (1, "ascii.stl"), (2, "box.obj"), (4, "box.3mf") })
             {
                 Run("pick \"" + panel + "Dropdown(Clone)/Dropdown\" " + type + "\nanswer " + Path.Combine(folder, name) +
@@ -235,6 +257,11 @@ namespace Host.Tests
             }
             Func<string, string> file = name => Directory.GetFiles(folder, name).Single();
             Assert.Equal(84 + 12 * 50, new FileInfo(file("bin*.stl")).Length);
+            Vector3[] corners = StlCorners(file("bin*.stl"));
+            // Its volume: the tetrahedra of its outward triangles with one corner add up to it.
+            Assert.Equal(30 * 20 * 20, Enumerable.Range(0, 12).Sum(t => (double)Vector3.Dot(corners[3 * t] - corners[0],
+                Vector3.Cross(corners[3 * t + 1] - corners[0], corners[3 * t + 2] - corners[0])) / 6), 1);
+            AssertExportedBounds(cube, corners);
             Assert.Equal(12, File.ReadAllText(file("ascii*.stl")).Split("facet normal").Length - 1);
             Assert.Equal(8, File.ReadAllLines(file("box*.obj")).Count(l => l.StartsWith("v ")));
             using (ZipArchive zip = ZipFile.OpenRead(file("box*.3mf")))

@@ -122,13 +122,13 @@ namespace Host.Tests
                 + "click \"" + Panels + "Plane CreationPanel/Content(Clone)/Button(Clone)/Button\"\nframes 2\n");
             var plane = Object.FindObjectsOfType<Core.geometry.Construction.Planes.VectorPlane>().Single();
             AssertNear(Vector3.right, plane.Normal);
-            AssertNear(new Vector3(150, 170, 10), plane.Point);
+            AssertNear(new Vector3(150, 150, 10), plane.Point);
             Assert.Equal("ConstructionStore", plane.transform.parent.name);
 
             // Clicking the plane opens its edit panel: move it to x = 160.
-            ClickDesignSpace(new Vector3(150, 190, 30));
+            ClickDesignSpace(new Vector3(150, 170, 30));
             Run("type \"" + Panels + "Edit Vector PlanePanel/Content(Clone)/InputField(Clone)#4/InputField\" 160\nframes 1\n");
-            AssertNear(new Vector3(160, 170, 10), plane.Point);
+            AssertNear(new Vector3(160, 150, 10), plane.Point);
 
             // Transform panel: translate X by 10 (Enter executes), then undo.
             ClickDesignSpace(BoundsOf(cube).center);
@@ -150,15 +150,15 @@ namespace Host.Tests
             // Mirror the selected cube on its -X face (x = 135).
             string mirror = Panels + "MirrorPanel/Content(Clone)/";
             Run("click GUI/RibbonMenu/ToolsRibbon/MirrorButton\nframes 1\nclick " + mirror + "Button(Clone)#2/Button\n");
-            ClickDesignSpace(new Vector3(135, 170, 10));
+            ClickDesignSpace(new Vector3(135, 150, 10));
             Run("click " + mirror + "Button(Clone)#3/Button\nframes 2\n");
             Model copy = Object.FindObjectsOfType<Model>().Single(m => m != cube);
-            AssertNear(new Vector3(120, 170, 10), BoundsOf(copy).center);
+            AssertNear(new Vector3(120, 150, 10), BoundsOf(copy).center);
 
             // Slice the cube with the plane x = 160: the side towards -X stays.
             string slicer = Panels + "SlicerPanel/Content(Clone)/";
             Run("click GUI/RibbonMenu/ToolsRibbon/SliceButton\nframes 1\nclick " + slicer + "Button(Clone)/Button\n");
-            ClickDesignSpace(new Vector3(160, 190, 30));
+            ClickDesignSpace(new Vector3(160, 170, 30));
             Run("click " + slicer + "Button(Clone)#2/Button\n");
             ClickDesignSpace(BoundsOf(cube).center);
             Run("click " + slicer + "Button(Clone)#3/Button\nframes 2\n");
@@ -167,7 +167,7 @@ namespace Host.Tests
             // Align the copy's -X face to (0, 0, -1): the copy turns its 30 mm side upright.
             string align = Panels + "AlignPanel/Content(Clone)/";
             Run("click GUI/RibbonMenu/ToolsRibbon/AlignButton\nframes 1\nclick " + align + "Button(Clone)/Button\n");
-            ClickDesignSpace(new Vector3(105, 170, 10));
+            ClickDesignSpace(new Vector3(105, 150, 10));
             Run("click " + align + "Button(Clone)#3/Button\nframes 2\n");
             AssertNear(new Vector3(20, 20, 30), BoundsOf(copy).size);
         }
@@ -176,23 +176,23 @@ namespace Host.Tests
         public void PatternMakesCircularCopiesAroundANodeAxis()
         {
             Model cube = CreateCube();
-            // The axis is a node, which the Flow ribbon (DesignerLoader, also behind the gate) creates: (150, 150, 40) pointing +Z.
+            // The axis is a node, which the Flow ribbon (DesignerLoader, also behind the gate) creates: (150, 170, 40) pointing +Z.
             Object.FindObjectOfType<SceneContext>().Container.ResolveAll<IModuleLoader>().Single(l => l.GetType().Name == "DesignerLoader").LoadModule();
             string node = "\"" + Panels + "Node CreationPanel/Content(Clone)/";
             Run("click GUI/TopRibbonBar/TopRibbon/FlowTab\nclick GUI/RibbonMenu/FlowRibbon/NodeButton\nframes 2\n"
-                + "type " + node + "InputField(Clone)#4/InputField\" 40\nclick " + node + "Button(Clone)/Button\"\nframes 2\n");
+                + "type " + node + "InputField(Clone)#3/InputField\" 170\ntype " + node + "InputField(Clone)#4/InputField\" 40\nclick " + node + "Button(Clone)/Button\"\nframes 2\n");
 
             // Circular pattern of the selected cube, 3 in 360 degrees about the node.
             ClickDesignSpace(BoundsOf(cube).center);
             string pattern = Panels + "PatternPanel/Content(Clone)/";
             Run("click GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/PatternButton\nframes 1\nclick " + pattern + "Button(Clone)#2/Button\n");
-            ClickDesignSpace(new Vector3(150, 150, 40));
+            ClickDesignSpace(new Vector3(150, 170, 40));
             Run("key Enter\nframes 2\n");
 
             var centres = Object.FindObjectsOfType<Model>().Where(m => m != cube).Select(m => BoundsOf(m).center).OrderBy(c => c.x).ToList();
             Assert.Equal(2, centres.Count);
-            AssertNear(new Vector3(150 - 17.3205f, 140, 10), centres[0]);
-            AssertNear(new Vector3(150 + 17.3205f, 140, 10), centres[1]);
+            AssertNear(new Vector3(150 - 17.3205f, 180, 10), centres[0]);
+            AssertNear(new Vector3(150 + 17.3205f, 180, 10), centres[1]);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Core.Export;
 using Core.Rendering;
 using OCC.BRep;
@@ -19,7 +20,9 @@ namespace Core.geometry.CADGeom
         /// <summary>
         /// Triangulates the shape (linear deflection = tolerance) and gathers every face's
         /// triangles into one mesh, with each face's location applied and reversed faces turned
-        /// round so all triangles face outward. Faces without a triangulation are skipped.
+        /// round so all triangles face outward. Faces without a triangulation are skipped. Like
+        /// the importers' meshes, it is a triangle soup (three vertices a triangle) mirrored in Y
+        /// by MeshData.FlipY into the app's frame.
         /// </summary>
         public static MeshData GetMeshData(this TopoDS_Shape shape, float tolerance)
         {
@@ -28,6 +31,7 @@ namespace Core.geometry.CADGeom
 
             var meshData = new MeshData();
             var vertexCount = 0;
+            var nodes = new List<Vector3>();
             for (var explorer = new TopExp_Explorer(shape, TopAbs_ShapeEnum.TopAbs_FACE); explorer.More(); explorer.Next())
             {
                 var face = TopoDS.ToFace(explorer.Current());
@@ -37,10 +41,11 @@ namespace Core.geometry.CADGeom
 
                 var trsf = location.Transformation();
                 var nodeCount = triangulation.NbNodes();
+                nodes.Clear();
                 for (var i = 1; i <= nodeCount; i++)
                 {
                     var p = triangulation.Node(i);
-                    meshData.Put(new Vector3(
+                    nodes.Add(new Vector3(
                         (float)(trsf.Value(1, 1) * p.x + trsf.Value(1, 2) * p.y + trsf.Value(1, 3) * p.z + trsf.Value(1, 4)),
                         (float)(trsf.Value(2, 1) * p.x + trsf.Value(2, 2) * p.y + trsf.Value(2, 3) * p.z + trsf.Value(2, 4)),
                         (float)(trsf.Value(3, 1) * p.x + trsf.Value(3, 2) * p.y + trsf.Value(3, 3) * p.z + trsf.Value(3, 4))));
@@ -52,26 +57,37 @@ namespace Core.geometry.CADGeom
                 {
                     int n1 = 0, n2 = 0, n3 = 0;
                     triangulation.Triangle(i).Get(ref n1, ref n2, ref n3);
-                    meshData.Put(vertexCount + n1 - 1);
-                    meshData.Put(vertexCount + (reversed ? n3 : n2) - 1);
-                    meshData.Put(vertexCount + (reversed ? n2 : n3) - 1);
+                    foreach (var n in new[] { n1, reversed ? n3 : n2, reversed ? n2 : n3 })
+                    {
+                        meshData.Put(nodes[n - 1]);
+                        meshData.Put(vertexCount++);
+                    }
                 }
-
-                vertexCount += nodeCount;
             }
 
+            meshData.FlipY();
             return meshData;
         }
 
         /// <summary>
         /// Moves a shape given in its parent's frame into the reference's frame: placed by the
         /// parent's transform, then taken out of the reference's (rotation and position, as
-        /// CadTransformer does).
+        /// CadTransformer does). A model's mesh is its shape mirrored in Y, so both frames are
+        /// mirrored in Y too (as DesignerCadConverter mirrors a flowpath node's), and the shape
+        /// lands where its mesh's export would.
         /// </summary>
         public static TopoDS_Shape TransformShapeRelativeToReferenceAndParent(this TopoDS_Shape shape,
             TransformValues reference, TransformValues parent)
         {
-            return CadTransformer.InverseTransformShape(CadTransformer.TransformShape(shape, parent), reference);
+            return CadTransformer.InverseTransformShape(CadTransformer.TransformShape(shape, MirrorY(parent)), MirrorY(reference));
+        }
+
+        private static TransformValues MirrorY(TransformValues transformValues)
+        {
+            var position = transformValues.Position;
+            var rotation = transformValues.Rotation;
+            return new TransformValues(new Vector3(position.x, -position.y, position.z),
+                new Quaternion(rotation.x, -rotation.y, rotation.z, -rotation.w), transformValues.Scale);
         }
     }
 }
