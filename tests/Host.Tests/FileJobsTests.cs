@@ -236,7 +236,7 @@ namespace Host.Tests
         }
 
         [Fact]
-        public void ExportWritesTheSelectedCadModelAsStlBinaryStlAsciiObjAnd3mf()
+        public void ExportWritesTheSelectedCadModelAsStlBinaryStlAsciiObjAnd3mfAndDecimatesASphere()
         {
             const string primitive = "\"GUI/CorePanels/Primitive CreationPanel/Content(Clone)/";
             SaveAsAndImport(false);
@@ -269,6 +269,20 @@ namespace Host.Tests
                 string model = new StreamReader(zip.Entries.Single(e => e.FullName.EndsWith(".model")).Open()).ReadToEnd();
                 Assert.Equal(12, model.Split("<triangle ").Length - 1);
             }
+
+            // Decimate: a sphere primitive's export has fewer triangles, none of them lost off its bounds.
+            cube.IsSelected = false;
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
+                "pick " + primitive + "Dropdown(Clone)/Dropdown\" 1\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            IModel sphere = Models.Single(m => m != cube);
+            sphere.IsSelected = true;
+            Run("click GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\npick \"" + panel + "Dropdown(Clone)/Dropdown\" 0\n" +
+                "toggle \"" + panel + "Toggle(Clone)#2/Toggle\" on\nanswer " + Path.Combine(folder, "sphere.stl") + "\nclick \"" + panel + "Button(Clone)/Button\"\n");
+            var export = GameObject.Find(panel + "Button(Clone)/Button").GetComponent<UnityEngine.UI.Button>();
+            RunUntil(() => export.IsInteractable());
+            corners = StlCorners(file("sphere.stl"));
+            Assert.InRange(corners.Length / 3, 1, ((Component)sphere).GetComponent<MeshFilter>().mesh.triangles.Length / 3 - 1);
+            AssertExportedBounds(sphere, corners);
         }
 
         [Fact]
