@@ -12,6 +12,7 @@ namespace Core.geometry.Beams
     {
         private readonly List<Vector3> _vertices = new List<Vector3>();
         private readonly List<Beam> _beams = new List<Beam>();
+        private Matrix4x4 _worldToReference = Matrix4x4.identity;
 
         /// <summary>
         /// Replaces the vertices the beams' indices refer to.
@@ -28,9 +29,21 @@ namespace Core.geometry.Beams
         }
 
         /// <summary>
+        /// The reference the export writes its meshes relative to (null: world). Its frame is
+        /// read now, on the main thread.
+        /// </summary>
+        public BeamLattice RelativeTo(Transform reference)
+        {
+            _worldToReference = reference == null ? Matrix4x4.identity : reference.worldToLocalMatrix;
+            return this;
+        }
+
+        /// <summary>
         /// Adds a mesh object holding the vertices and beams (radius = half the thickness) to the
-        /// model and returns it, for the caller to add as a build item. Beams whose indices do not
-        /// name two different vertices are left out.
+        /// model and returns it, for the caller to add as a build item. The world vertices go
+        /// through the reference and are mirrored in Y, as the meshes go through
+        /// MeshTools.SwitchToReferenceTransformAndFlipY. Beams whose indices do not name two
+        /// different vertices are left out.
         /// </summary>
         public CMeshObject AddTo3MfModel(CModel model)
         {
@@ -38,7 +51,8 @@ namespace Core.geometry.Beams
             meshObject.SetName("BeamLattice");
             foreach (var vertex in _vertices)
             {
-                meshObject.AddVertex(new sPosition { Coordinates = new[] { vertex.x, vertex.y, vertex.z } });
+                var position = _worldToReference.MultiplyPoint3x4(vertex);
+                meshObject.AddVertex(new sPosition { Coordinates = new[] { position.x, -position.y, position.z } });
             }
 
             var lattice = meshObject.BeamLattice();

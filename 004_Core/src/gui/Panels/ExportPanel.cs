@@ -174,7 +174,7 @@ namespace Core.gui.Panels
 			foreach (IBeamData beamData in Selector.AllSelected.OfType<IModel>().SelectMany(m =>
 				m.ProblemComponents.OfType<IBeamData>()))
 			{
-				beamLattices.Add(beamData.GetBeamLattice());
+				beamLattices.Add(beamData.GetBeamLattice().RelativeTo(referenceTransform));
 			}
 
 			// Disabled during export so a second click cannot start overlapping exports; the early
