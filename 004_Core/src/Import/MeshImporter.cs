@@ -336,10 +336,10 @@ namespace Core.Import
                     return null;
                 }
 
-                // Every body is written under the source file name with a uniqueness suffix, and
-                // always exported as STL regardless of the source format, e.g. an OBJ with three
-                // bodies gives three STL-content files in the model folder.
-                string path2 = HelperMethods.GetUniqueFileName(Path.Combine(Constants.Constants.ModelSavePath, filename));
+                // Every body is written as STL under the source file name with a uniqueness
+                // suffix, whatever the source format, e.g. an OBJ with three bodies gives three
+                // .stl files in the model folder.
+                string path2 = HelperMethods.GetUniqueFileName(Path.Combine(Constants.Constants.ModelSavePath, Path.ChangeExtension(filename, ".stl")));
                 _exportHelper.DMesh3ToStlFile(path2, new List<DMesh3> { dMesh3 }, false);
                 
                 string newFileName = Path.GetFileNameWithoutExtension(new FileInfo(path2).Name);
