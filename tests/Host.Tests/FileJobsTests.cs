@@ -221,7 +221,11 @@ namespace Host.Tests
             SaveAsAndImport(false, Box());
             IModel box = Assert.Single(Models);
             box.IsSelected = true;
-            FileDialogAnswers.Enqueue(new[] { Stl("bigger", (Vector3.zero, new Vector3(5, 6, 7))) });
+            // A tetrahedron: fewer vertices than the box's mesh, on which the box's selection was highlighted.
+            string tetrahedron = Path.Combine(_dataFolder, "tetrahedron.stl");
+            File.WriteAllText(tetrahedron, "solid t\n" + string.Concat(new[] { "0 0 0|0 4 0|4 0 0", "0 0 0|4 0 0|0 0 4", "0 0 0|0 0 4|0 4 0", "4 0 0|0 4 0|0 0 4" }
+                .Select(f => " facet normal 0 0 0\n  outer loop\n" + string.Concat(f.Split('|').Select(v => "   vertex " + v + "\n")) + "  endloop\n endfacet\n")) + "endsolid t\n");
+            FileDialogAnswers.Enqueue(new[] { tetrahedron });
             // In a frame, as the program's own input runs; the menu's items share one name, so the device
             // cannot tell them apart by path and the item's button is pressed.
             InFrame(() =>
@@ -229,10 +233,19 @@ namespace Host.Tests
                 SceneContainer.Resolve<IRightClickManager>().HandleRightClick(new DesignSpaceClickArgs(new Ray(new Vector3(0, 0, -1000), Vector3.forward)), null);
                 Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Update Model").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
             });
-            RunUntil(() => Size(box).x > 4);
+            RunUntil(() => Size(box).x > 3);
             Assert.Same(box, Assert.Single(Models));
-            AssertSize(new Vector3(5, 6, 7), box);
-            Assert.True(File.Exists(Path.Combine(_dataFolder, "project", "ImportedModels", "bigger.stl")));
+            AssertSize(new Vector3(4, 4, 4), box);
+            Assert.Equal(12, ((Component)box).GetComponent<MeshFilter>().mesh.triangles.Length);
+            Assert.True(File.Exists(Path.Combine(_dataFolder, "project", "ImportedModels", "tetrahedron.stl")));
+
+            Run("key LeftCtrl+S\n");
+            Assert.Contains("tetrahedron.stl", File.ReadAllText(_project));
+            Run("click " + FileRibbon + "NewButton\nclick GUI/ModalDialog(Clone)/ButtonPanels/OKButton\nframes 2\n");
+            LoadCoreModule();
+            Run("answer " + _project + "\nclick " + FileRibbon + "OpenButton\nframes 2\n");
+            RunUntil(() => Models.Count == 1);
+            AssertSize(new Vector3(4, 4, 4), Assert.Single(Models));
         }
 
         [Fact]

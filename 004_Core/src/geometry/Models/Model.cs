@@ -948,6 +948,10 @@ namespace Core.geometry.Models
             // uses a raycast triangleIndex.
             Faces = MeshTools.MeshTools.MeshFaceProcessor.GetMeshFaces(mesh.triangles, mesh.vertices);
             ParameterChangedEvent?.Invoke(this);
+            // Selected faces are the old mesh's vertex indices, so a selection goes over to the
+            // whole new mesh.
+            if (_selectedFaces.Any())
+                _selectedFaces = new HashSet<int>(mesh.triangles);
             HighlightAsAppropriate();
             MeshLoaded = true;
         }
