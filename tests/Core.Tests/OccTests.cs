@@ -28,7 +28,8 @@ namespace Core.Tests
         [Fact]
         public void PrimitivesMeshToTheBoundsTheirParametersGive()
         {
-            AssertBounds(CadPrimitiveCreator.CreateCube(10, 20, 30), new Vector3(0, 0, 0), new Vector3(10, 20, 30));
+            // Meshes are mirrored in Y, as the importers' are.
+            AssertBounds(CadPrimitiveCreator.CreateCube(10, 20, 30), new Vector3(0, -20, 0), new Vector3(10, 0, 30));
             AssertBounds(CadPrimitiveCreator.CreateSphere(5), new Vector3(-5, -5, -5), new Vector3(5, 5, 5));
             AssertBounds(CadPrimitiveCreator.CreateCylinder(3, 8), new Vector3(-3, -3, 0), new Vector3(3, 3, 8));
         }
@@ -50,7 +51,8 @@ namespace Core.Tests
             var volume = TestProgram.Container.Resolve<Volume.Factory>().Create(new Volume.VolumeCreationParams(true));
             model.AddProblemComponent(volume);
             volume.IsSelected = true;
-            // A 10 mm void cube moved off the reference, so its shape is moved before the cut: 5x10x10 of it overlaps the box.
+            // A 10 mm void cube moved off the reference, so its shape is moved before the cut: 5x5x10 of it overlaps the box
+            // (the design space's Y is the files' -Y).
             Model cutter = modelStore.CreateFromCadShape(CadPrimitiveCreator.CreateCube(10, 10, 10), "cutter",
                 new TransformValues(new Vector3(5, 5, 5), Quaternion.identity, Vector3.one));
             var hole = TestProgram.Container.Resolve<Volume.Factory>().Create(new Volume.VolumeCreationParams(false));
@@ -75,7 +77,7 @@ namespace Core.Tests
             Assert.Equal(1, solids);
             var properties = new GProp_GProps();
             BRepGProp.VolumeProperties(shape, ref properties);
-            Assert.Equal(6000 - 500, properties.Mass(), 1);
+            Assert.Equal(6000 - 250, properties.Mass(), 1);
         }
 
         private static void AssertBounds(TopoDS_Shape shape, Vector3 min, Vector3 max)

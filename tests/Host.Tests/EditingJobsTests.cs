@@ -212,7 +212,7 @@ namespace Host.Tests
 
             RightClickMenu("Create a merged model");
             IModel merged = Models.Single(m => m.GetName().StartsWith("MergedModel"));
-            Assert.Equal(48, merged.GetComponent<MeshFilter>().sharedMesh.vertexCount);
+            Assert.Equal(72, merged.GetComponent<MeshFilter>().sharedMesh.vertexCount);
             Assert.Equal(new Vector3(30, 20, 20), merged.GetComponent<MeshFilter>().sharedMesh.bounds.size);
 
             // Remesh (a button of the scene) remeshes the selected model.
@@ -375,11 +375,11 @@ namespace Host.Tests
             Run("key LeftCtrl+Z\n");
             Assert.Equal(Quaternion.identity, t.rotation);
 
-            // Scale in local space: the cube turned a quarter about Z from the Transform panel, so
-            // its own Y runs along -X (where no global handle lies); the Y handle dragged half its
-            // length outwards adds a half.
+            // Scale in local space: the cube, clicked again (a release off it deselected it), turned a
+            // quarter about Z from the Transform panel, so its own Y runs along -X (where no global
+            // handle lies); the Y handle dragged half its length outwards adds a half.
             string rotateZ = "\"GUI/CorePanels/TransformPanel/Content(Clone)/InputField(Clone)#6/InputField\"";
-            Run("click GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/TransformButton\nframes 1\ntype " + rotateZ + " -90\nkey Enter\nframes 1\n"
+            Run("click at " + Mm(centre) + "\nclick GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/TransformButton\nframes 1\ntype " + rotateZ + " -90\nkey Enter\nframes 1\n"
                 + "click GUI/CorePanels/TransformPanel/CloseButton\nclick GUI/TopRibbonBar/TopRibbon/MicroRibbon/GlobalLocalButton\nkey R\n");
             Assert.True(Quaternion.Angle(Quaternion.Euler(0, 0, 90), t.rotation) < 0.1f);
             DragAt(corner + Vector3.left * length * 0.5f, corner + Vector3.left * length, 6);

@@ -101,6 +101,24 @@ namespace Host.Tests
             Assert.True((Size(model) - expected).magnitude < 1e-3f, "size " + Size(model) + ", expected " + expected);
         }
 
+        /// <summary>The corners of a binary STL's triangles, three a triangle.</summary>
+        private static Vector3[] StlCorners(string path)
+        {
+            byte[] bytes = File.ReadAllBytes(path);
+            return Enumerable.Range(0, (int)BitConverter.ToUInt32(bytes, 80) * 3).Select(i => 84 + i / 3 * 50 + 12 + i % 3 * 12)
+                .Select(at => new Vector3(BitConverter.ToSingle(bytes, at), BitConverter.ToSingle(bytes, at + 4), BitConverter.ToSingle(bytes, at + 8))).ToArray();
+        }
+
+        /// <summary>The corners span the model's world bounds mirrored in Y, as the export writes meshes.</summary>
+        private static void AssertExportedBounds(IModel model, Vector3[] corners)
+        {
+            Bounds world = ((Component)model).GetComponent<Renderer>().bounds;
+            var min = new Vector3(world.min.x, -world.max.y, world.min.z);
+            var max = new Vector3(world.max.x, -world.min.y, world.max.z);
+            Assert.True((corners.Aggregate(Vector3.Min) - min).magnitude < 1e-3f && (corners.Aggregate(Vector3.Max) - max).magnitude < 1e-3f,
+                "bounds " + corners.Aggregate(Vector3.Min) + ".." + corners.Aggregate(Vector3.Max) + ", expected " + min + ".." + max);
+        }
+
         /// <summary>Closes the welcome screen, saves the new project as a.prob, then imports the STL files.</summary>
         private void SaveAsAndImport(bool split, params string[] files)
         {
@@ -202,24 +220,41 @@ namespace Host.Tests
             SaveAsAndImport(false, Box());
             IModel box = Assert.Single(Models);
             box.IsSelected = true;
-            FileDialogAnswers.Enqueue(new[] { Stl("bigger", (Vector3.zero, new Vector3(5, 6, 7))) });
+            // A tetrahedron: fewer vertices than the box's mesh, on which the box's selection was highlighted.
+            string tetrahedron = Path.Combine(_dataFolder, "tetrahedron.stl");
+            File.WriteAllText(tetrahedron, "solid t\n" + string.Concat(new[] { "0 0 0|0 4 0|4 0 0", "0 0 0|4 0 0|0 0 4", "0 0 0|0 0 4|0 4 0", "4 0 0|0 4 0|0 0 4" }
+                .Select(f => " facet normal 0 0 0\n  outer loop\n" + string.Concat(f.Split('|').Select(v => "   vertex " + v + "\n")) + "  endloop\n endfacet\n")) + "endsolid t\n");
+            FileDialogAnswers.Enqueue(new[] { tetrahedron });
             Run("click at 0 0 500 right\n");
             Run("click \"" + CommandDevice.PathOf(Object.FindObjectsOfType<RightClickMenuItem>().Single(i => i.LabelText.text == "Update Model").transform) + "\"\n");
-            RunUntil(() => Size(box).x > 4);
+            RunUntil(() => Size(box).x > 3);
             Assert.Same(box, Assert.Single(Models));
-            AssertSize(new Vector3(5, 6, 7), box);
-            Assert.True(File.Exists(Path.Combine(_dataFolder, "project", "ImportedModels", "bigger.stl")));
+            AssertSize(new Vector3(4, 4, 4), box);
+            Assert.Equal(12, ((Component)box).GetComponent<MeshFilter>().mesh.triangles.Length);
+            Assert.True(File.Exists(Path.Combine(_dataFolder, "project", "ImportedModels", "tetrahedron.stl")));
+
+            Run("key LeftCtrl+S\n");
+            Assert.Contains("tetrahedron.stl", File.ReadAllText(_project));
+            Run("click " + FileRibbon + "NewButton\nclick GUI/ModalDialog(Clone)/ButtonPanels/OKButton\nframes 2\n");
+            LoadCoreModule();
+            Run("answer " + _project + "\nclick " + FileRibbon + "OpenButton\nframes 2\n");
+            RunUntil(() => Models.Count == 1);
+            AssertSize(new Vector3(4, 4, 4), Assert.Single(Models));
         }
 
         [Fact]
-        public void ExportWritesTheSelectedModelAsStlBinaryStlAsciiObjAnd3mf()
+        public void ExportWritesTheSelectedCadModelAsStlBinaryStlAsciiObjAnd3mfAndDecimatesASphere()
         {
-            SaveAsAndImport(false, Box());
-            Assert.Single(Models).IsSelected = true;
+            const string primitive = "\"GUI/CorePanels/Primitive CreationPanel/Content(Clone)/";
+            SaveAsAndImport(false);
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
+                "type " + primitive + "InputField(Clone)/InputField\" 30\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            IModel cube = Assert.Single(Models);
+            cube.IsSelected = true;
             const string panel = "GUI/CorePanels/ExportPanel/Content(Clone)/";
             string folder = Path.Combine(_dataFolder, "out");
             Directory.CreateDirectory(folder);
-            Run("click " + FileRibbon + "ExportButton\n");
+            Run("click GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\n");
             foreach ((int type, string name) in new[] { (0, "bin.stl"), (1, "ascii.stl"), (2, "box.obj"), (4, "box.3mf") })
             {
                 Run("pick \"" + panel + "Dropdown(Clone)/Dropdown\" " + type + "\nanswer " + Path.Combine(folder, name) +
@@ -229,6 +264,11 @@ namespace Host.Tests
             }
             Func<string, string> file = name => Directory.GetFiles(folder, name).Single();
             Assert.Equal(84 + 12 * 50, new FileInfo(file("bin*.stl")).Length);
+            Vector3[] corners = StlCorners(file("bin*.stl"));
+            // Its volume: the tetrahedra of its outward triangles with one corner add up to it.
+            Assert.Equal(30 * 20 * 20, Enumerable.Range(0, 12).Sum(t => (double)Vector3.Dot(corners[3 * t] - corners[0],
+                Vector3.Cross(corners[3 * t + 1] - corners[0], corners[3 * t + 2] - corners[0])) / 6), 1);
+            AssertExportedBounds(cube, corners);
             Assert.Equal(12, File.ReadAllText(file("ascii*.stl")).Split("facet normal").Length - 1);
             Assert.Equal(8, File.ReadAllLines(file("box*.obj")).Count(l => l.StartsWith("v ")));
             using (ZipArchive zip = ZipFile.OpenRead(file("box*.3mf")))
@@ -236,6 +276,20 @@ namespace Host.Tests
                 string model = new StreamReader(zip.Entries.Single(e => e.FullName.EndsWith(".model")).Open()).ReadToEnd();
                 Assert.Equal(12, model.Split("<triangle ").Length - 1);
             }
+
+            // Decimate: a sphere primitive's export has fewer triangles, none of them lost off its bounds.
+            cube.IsSelected = false;
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
+                "pick " + primitive + "Dropdown(Clone)/Dropdown\" 1\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            IModel sphere = Models.Single(m => m != cube);
+            sphere.IsSelected = true;
+            Run("click GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\npick \"" + panel + "Dropdown(Clone)/Dropdown\" 0\n" +
+                "toggle \"" + panel + "Toggle(Clone)#2/Toggle\" on\nanswer " + Path.Combine(folder, "sphere.stl") + "\nclick \"" + panel + "Button(Clone)/Button\"\n");
+            var export = GameObject.Find(panel + "Button(Clone)/Button").GetComponent<UnityEngine.UI.Button>();
+            RunUntil(() => export.IsInteractable());
+            corners = StlCorners(file("sphere.stl"));
+            Assert.InRange(corners.Length / 3, 1, ((Component)sphere).GetComponent<MeshFilter>().mesh.triangles.Length / 3 - 1);
+            AssertExportedBounds(sphere, corners);
         }
 
         [Fact]
