@@ -106,6 +106,19 @@ namespace Host.Tests
             Assert.Equal("Cube", cube.GetName());
             Run("key LeftCtrl+Y\n");
             Assert.Equal("Bracket", cube.GetName());
+
+            // A move with the Transform panel goes back and forth step by step too.
+            Vector3 start = cube.transform.position;
+            Run("key LeftCtrl+A\nclick GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/TransformButton\n" +
+                "type \"GUI/CorePanels/TransformPanel/Content(Clone)/InputField(Clone)/InputField\" 60\nkey Enter\nframes 1\n");
+            Assert.Equal(start + new Vector3(60, 0, 0), cube.transform.position);
+            Run("key LeftCtrl+Z\nframes 1\n");
+            Assert.Equal(start, cube.transform.position);
+            Run("key LeftCtrl+Y\nframes 1\n");
+            Assert.Equal(start + new Vector3(60, 0, 0), cube.transform.position);
+            Run("key LeftCtrl+Z\nframes 1\nkey LeftCtrl+Z\nframes 1\n");
+            Assert.Equal(start, cube.transform.position);
+            Assert.Equal("Cube", cube.GetName());
         }
 
         [Fact]

@@ -44,8 +44,9 @@ namespace Core.UndoRedo.commands
             var constrainable = _transformable as IConstrainable;
             if (constrainable != null) constrainable.ConstraintParameters = _constraintParametersNew;
 
-            // Deferred through a request, so the values are applied when the service processes it.
-            _transformService.AddRequest(new TransformRequest(_transformable, () => { RunTransformation(_newValues); }));
+            // Deferred through a request, so the values are applied when the service processes it;
+            // the request is not recorded again, as this command already is an undo step.
+            _transformService.AddRequest(new TransformRequest(_transformable, () => { RunTransformation(_newValues); }, false));
         }
 
         public void UnExecute()
@@ -55,7 +56,7 @@ namespace Core.UndoRedo.commands
             if (constrainable != null) constrainable.ConstraintParameters = _constraintParametersOld;
 
             _transformService.AddRequest(
-                new TransformRequest(_transformable, () => { RunTransformation(_oldValues); }));
+                new TransformRequest(_transformable, () => { RunTransformation(_oldValues); }, false));
         }
 
         public string GetName()
