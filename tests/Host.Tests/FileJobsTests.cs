@@ -6,6 +6,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using Core.geometry.Models;
+using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
 using Core.Tools.Selection;
@@ -147,10 +148,13 @@ namespace Host.Tests
             Assert.Equal("box", ((Component)box).name);
             AssertSize(new Vector3(2, 3, 4), box);
             Assert.True(File.Exists(Path.Combine(_dataFolder, "project", "ImportedModels", "box.stl")));
+            Run("key LeftCtrl+A\nkey LeftCtrl+G\ntype GUI/GroupWindow/Window/GroupName Parts\nclick GUI/GroupWindow/Window/OkButton\nframes 1\n");
+            Assert.NotNull(GameObject.Find("GUI/ProjectPanel/TreeView/Groups"));
 
             File.Delete(_project);
             Run("key LeftCtrl+S\n");
             Assert.Contains("box.stl", File.ReadAllText(_project));
+            Assert.Contains("GroupedObjectSerializable", File.ReadAllText(_project));
 
             Run("click " + FileRibbon + "NewButton\nclick GUI/ModalDialog(Clone)/ButtonPanels/OKButton\nframes 2\n");
             Assert.Empty(Models);
@@ -158,10 +162,13 @@ namespace Host.Tests
 
             LoadCoreModule();
             Run("answer " + _project + "\nclick " + FileRibbon + "OpenButton\nframes 2\n");
-            RunUntil(() => Models.Count == 1);
+            RunUntil(() => Models.Count == 1 && SceneContainer.Resolve<IGroupStore>().AllGroups.Any());
             box = Assert.Single(Models);
             Assert.Equal("box", ((Component)box).name);
             AssertSize(new Vector3(2, 3, 4), box);
+            IGroup group = Assert.Single(SceneContainer.Resolve<IGroupStore>().AllGroups);
+            Assert.Equal("Parts", group.GetName());
+            Assert.Equal(new[] { box }, group.Children);
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.SavingAndLoading;
+using Core.Stores;
 using Core.Tools;
 using Core.UndoRedo;
 using Core.UndoRedo.commands;
@@ -15,7 +16,7 @@ namespace Core.gui.Panels.ProjectPanel.Grouping
     /// Groups live as child transforms of this object, so the hierarchy under it is the list of
     /// groups.
     /// </summary>
-    public class GroupStore : MonoBehaviour, IGroupStore
+    public class GroupStore : MonoBehaviour, IGroupStore, IProjectStore
     {
         private Group.Factory _groupFactory;
 
