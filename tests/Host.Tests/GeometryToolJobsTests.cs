@@ -101,6 +101,8 @@ namespace Host.Tests
             string panel = Panels + "ShellPanel/Content(Clone)/";
             Run("type \"" + panel + "InputField(Clone)/InputField\" 5\nframes 1\n");
             Assert.Equal(5, shell.Offset.Millimeters, 3);
+            Run("toggle \"" + panel + "Toggle(Clone)/Toggle\" off\n");
+            Assert.False(shell.IsSolid);
             Run("click \"" + panel + "Button(Clone)/Button\"\nframes 2\n");
             Assert.DoesNotContain(shell, model.ProblemComponents);
             Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/UndoButton\nframes 2\n");

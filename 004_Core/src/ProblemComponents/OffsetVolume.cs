@@ -105,7 +105,7 @@ namespace Core.ProblemComponents
                 }
             };
             items.AddRange(l);
-            return l;
+            return items;
         }
 
         /// <summary>
