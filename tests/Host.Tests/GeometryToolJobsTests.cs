@@ -113,6 +113,34 @@ namespace Host.Tests
             Assert.True(model.IsSubMeshSelected());
             Run("click \"GUI/RibbonMenu/GeometryRibbon/Offset SolidButton\"\nframes 2\n");
             Assert.True(model.ProblemComponents.OfType<SubmeshOffsetVolume>().Single().IsSolid);
+
+            // Holding the button over a 10 x 10 x 5 cube inside the first one offers both in the hold window.
+            string primitive = "\"" + Panels + "Primitive CreationPanel/Content(Clone)/";
+            Run("click GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\ntype " + primitive + "InputField(Clone)/InputField\" 10\n"
+                + "type " + primitive + "InputField(Clone)#2/InputField\" 10\ntype " + primitive + "InputField(Clone)#3/InputField\" 5\n"
+                + "click " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            Model small = Object.FindObjectsOfType<Model>().Single(m => m != model);
+            Vector3 screen = Camera.main.WorldToScreenPoint(BoundsOf(small).center);
+            Mouse.current.QueuePosition(new Vector2(screen.x, screen.y));
+            Mouse.current.QueueButton(0, true);
+            for (int i = 0; i < 60; i++)
+            {
+                EngineLoop.RunFrame();
+            }
+            var entries = GameObject.Find("GUI/HoldSelectionWindow/Content").GetComponentsInChildren<Core.gui.HoldSelection.SelectionWindowItem>().Select(e => e.Item).ToList();
+            Mouse.current.QueueButton(0, false);
+            EngineLoop.RunFrame();
+            Assert.Contains(small, entries);
+            Assert.Contains(model, entries);
+
+            // A sphere of radii 10, 15 and 20 (a radius-5 sphere scaled 2, 3 and 4) is measured as shown: 4/3 pi 3000.
+            Run("click GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\npick " + primitive + "Dropdown(Clone)/Dropdown\" 1\n"
+                + "type " + primitive + "InputField(Clone)/InputField\" 10\ntype " + primitive + "InputField(Clone)#2/InputField\" 15\n"
+                + "type " + primitive + "InputField(Clone)#3/InputField\" 20\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            Model sphere = Object.FindObjectsOfType<Model>().Single(m => m != model && m != small);
+            ClickDesignSpace(BoundsOf(sphere).center);
+            string volume = Object.FindObjectsOfType<TMPro.TextMeshProUGUI>().Select(t => t.text).Single(t => t.StartsWith("Volume: "));
+            Assert.InRange(double.Parse(volume.Split(' ')[1], System.Globalization.CultureInfo.InvariantCulture), 12000, 12700);
         }
 
         [Fact]

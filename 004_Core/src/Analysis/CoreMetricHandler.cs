@@ -45,14 +45,17 @@ namespace Core.Analysis
             
             switch (models.Count)
             {
-                // Both values use the mesh of the first model's MeshFilter.
+                // Both values use the mesh of the first model's MeshFilter, placed as shown, so
+                // the model's scale counts.
                 case 1:
+                    var shownMesh = UnityEngine.Object.Instantiate(models[0].GetComponent<MeshFilter>().mesh);
+                    shownMesh.vertices = shownMesh.vertices.Select(models[0].transform.TransformPoint).ToArray();
                     // Volume
                     metricData.Add(new MetricData(
                             "Volume",
                             new Length(
                                 geometry.MeshTools.MeshTools.VolumeOfMesh(
-                                    models[0].GetComponent<MeshFilter>().mesh
+                                    shownMesh
                                     ),
                                 LengthUnit.Millimeter
                             )
@@ -65,7 +68,7 @@ namespace Core.Analysis
                             "Surface Area",
                             new Length(
                                 geometry.MeshTools.MeshTools.SurfaceAreaOfMesh(
-                                    models[0].GetComponent<MeshFilter>().mesh
+                                    shownMesh
                                     ),
                                 LengthUnit.Millimeter
                             )
