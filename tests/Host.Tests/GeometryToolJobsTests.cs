@@ -200,6 +200,21 @@ namespace Host.Tests
             ClickDesignSpace(new Vector3(105, 170, 10));
             Run("click " + align + "Button(Clone)#3/Button\nframes 2\n");
             AssertNear(new Vector3(20, 20, 30), BoundsOf(copy).size);
+
+            // Slice the cube by a face of another model, the -X face (x = 145) of a 10 x 100 x 20 slab beside it,
+            // flipped: the side towards -X stays.
+            string primitive = "\"" + Panels + "Primitive CreationPanel/Content(Clone)/";
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n"
+                + "type " + primitive + "InputField(Clone)/InputField\" 10\ntype " + primitive + "InputField(Clone)#2/InputField\" 100\n"
+                + "type " + primitive + "InputField(Clone)#3/InputField\" 20\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n"
+                + "click GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/SliceButton\nframes 1\nclick " + slicer + "Button(Clone)/Button\n");
+            ClickDesignSpace(new Vector3(145, 255, 10));
+            Run("click " + slicer + "Button(Clone)#2/Button\n");
+            ClickDesignSpace(BoundsOf(cube).center);
+            Run("toggle \"" + slicer + "Toggle(Clone)#2/Toggle\" on\nclick " + slicer + "Button(Clone)#3/Button\nframes 2\n");
+            AssertNear(new Vector3(10, 20, 20), BoundsOf(cube).size);
+            Run("key LeftCtrl+Z\nframes 1\n");
+            AssertNear(new Vector3(25, 20, 20), BoundsOf(cube).size);
         }
 
         [Fact]

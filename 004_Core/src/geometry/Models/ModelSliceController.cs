@@ -200,7 +200,8 @@ namespace Core.geometry.Models
 
         /// <summary>
         /// Builds a 1000-unit cube in model-local space with one face on the slice plane, placed on
-        /// the side the normal points to, so the Boolean cut removes that side.
+        /// the side the normal points to (reversed for a flipped slice and for the mirrored side, as
+        /// in the preview), so the Boolean cut removes that side.
         /// </summary>
         private TopoDS_Shape CreateBoxToCut(bool mirror,  IModel model)
         {
@@ -209,7 +210,7 @@ namespace Core.geometry.Models
             
             var plane = new gp_Ax2(
                 localPoint.CreatePoint(true),
-                (mirror ? -localNormal : localNormal).CreateDirection(true));
+                (mirror != _parameters.FlipPlane ? -localNormal : localNormal).CreateDirection(true));
 
             // Moves the corner back by 500 along X and Y so the plane point lies at the centre of
             // the cube face; a model reaching more than 500 units from that point is only partly
