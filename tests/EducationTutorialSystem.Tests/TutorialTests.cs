@@ -222,9 +222,14 @@ namespace Education.TutorialSystem.Tests
         }
 
         [Fact]
-        public void MenuLeavesTheLessonForTheLessonMenu()
+        public void MenuLeavesTheLessonForTheLessonMenuAndContinueResumesAtTheSavedStep()
         {
             LessonManager lesson = StartLesson();
+            CreateCube();
+            RunFramesUntil(() => !lesson.LessonSteps[0].gameObject.activeSelf);
+            Click(StepPanelButton("Next").transform);
+            // Once its project has loaded, the second step saves itself as the place to resume (index 1).
+            RunFramesUntil(() => TutorialDataManager.GetSavedData().CurrentStep == 1);
 
             Click(RibbonButton("Menu"));
 
@@ -232,6 +237,10 @@ namespace Education.TutorialSystem.Tests
             Assert.True(lesson == null);
             Assert.Null(Object.FindObjectOfType<LessonManager>());
             Assert.Equal("Continue Lesson...", ContinueLabel());
+
+            Click(_tutorialManager.transform.Find("Lesson-1/Continue"));
+            RunFramesUntil(() => Object.FindObjectOfType<LessonManager>()?.LessonSteps[1].gameObject.activeSelf == true);
+            Assert.Equal("Step 2", StepPanel.Panel.transform.Find("Title").GetComponent<Text>().text);
         }
 
         [Fact]

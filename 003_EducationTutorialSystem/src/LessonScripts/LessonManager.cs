@@ -188,17 +188,17 @@ namespace Education.TutorialSystem.LessonScripts
         public void JumpToStep(uint stepToJumpTo)
         {
             LessonOverviewWindow.SetActive(false);
-            // Step numbers are 1-based here, so 1 runs LessonSteps[0]. Passing 0 or a number above
-            // the step count throws.
-            LessonSteps[(int)stepToJumpTo - 1].RunStep();
+            // Takes the 0-based index that SaveCurrentLocation saves. A number at or above the step
+            // count throws.
+            LessonSteps[(int)stepToJumpTo].RunStep();
         }
 
         public void SaveCurrentLocation(LessonStep lessonStep)
         {
             TutorialDataManager.SetCurrentLesson(LessonNumber);
 
-            // The saved step is a 0-based index, unlike the 1-based number JumpToStep takes. A
-            // step that is not in this lesson leaves only the lesson number saved.
+            // The saved step is a 0-based index, as JumpToStep takes it. A step that is not in this
+            // lesson leaves only the lesson number saved.
             int index = LessonSteps.IndexOf(lessonStep);
             if (index < 0)
             {
