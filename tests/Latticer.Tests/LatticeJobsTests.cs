@@ -216,6 +216,8 @@ namespace Latticer.Tests
                 Select(lattice);
                 Press(kind.Create);
                 Type("X Position", "4");
+                // Text that is not a number leaves the last valid value.
+                Type("X Position", "abc");
                 Type("Y Position", "2");
                 Type("Z Position", "3");
                 Press("Create");
@@ -224,10 +226,16 @@ namespace Latticer.Tests
                 Assert.Same(lattice, modifier.Lattice);
                 Assert.Equal(new Vector3(4, 2, 3), modifier.transform.position);
                 Select(modifier);
+                float before = kind.Value(modifier);
                 Type(kind.Field, "0.75");
                 Assert.Equal(0.75f, kind.Value(modifier));
                 Undo();
-                Undo();
+                Assert.Equal(before, kind.Value(modifier));
+                // The modifier, the three typed coordinates, then the lattice.
+                for (int i = 0; i < 5; i++)
+                {
+                    Undo();
+                }
                 Assert.Empty(_model.ProblemComponents);
             }
         }

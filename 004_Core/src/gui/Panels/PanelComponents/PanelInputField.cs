@@ -17,7 +17,7 @@ namespace Core.gui.Panels.PanelComponents
 
         private readonly InputField _inputField;
         private readonly Text _units;
-        private bool _undoableOnEdit;
+        private bool _undoableOnEdit = true;
         private string _committedText = "";
         private float _min = float.MinValue;
         private float _max = float.MaxValue;
@@ -68,11 +68,11 @@ namespace Core.gui.Panels.PanelComponents
         }
 
         /// <summary>
-        /// The text as a number; 0 when it does not parse.
+        /// The text as a number; while it does not parse, the last committed number (0 if none).
         /// </summary>
         public float Value
         {
-            get => float.TryParse(_inputField.text, out var value) ? value : 0f;
+            get => float.TryParse(_inputField.text, out var value) || float.TryParse(_committedText, out value) ? value : 0f;
             set => Text = value.ToString();
         }
 
@@ -139,7 +139,8 @@ namespace Core.gui.Panels.PanelComponents
         }
 
         /// <summary>
-        /// When on, each finished edit that changed the text is recorded as an undo step.
+        /// When on (the default), each finished edit that changed the text is recorded as an undo
+        /// step.
         /// </summary>
         public void SetUndoableOnEdit(bool undoable)
         {
@@ -148,6 +149,8 @@ namespace Core.gui.Panels.PanelComponents
 
         private void HandleEndEdit(string text)
         {
+            // Text that is not a number leaves the last valid number in a field that held one.
+            if (!float.TryParse(text, out _) && float.TryParse(_committedText, out _)) _inputField.SetTextWithoutNotify(_committedText);
             if ((_min > float.MinValue || _max < float.MaxValue) && float.TryParse(text, out var number))
             {
                 var clamped = Mathf.Clamp(number, _min, _max);
