@@ -295,6 +295,7 @@ namespace Designer.Tests
             Assert.False(flowpath.IsPreview);
             Assert.Same(source, flowpath.Start.Node);
             Assert.True(flowpath.End.Node.transform.position == new Vector3(5, 25, 40));
+            Assert.NotNull(GameObject.Find("GUI/ProjectPanel/TreeView/Flowpaths"));
             Assert.Equal(2, Nodes.Length);
             Run("key LeftCtrl+Z\n");
             Assert.Empty(Flowpaths);

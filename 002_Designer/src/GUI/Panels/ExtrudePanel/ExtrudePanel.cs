@@ -213,6 +213,8 @@ namespace Designer.GUI.Panels.ExtrudePanel
 
             UndoRedoManager.Insert(commandGroup);
             _previewFlowpath.Clear();
+            // The flowpaths were left out of the tree while they were previews.
+            ProjectPanelManager.Instance.RefreshTreeView();
             OnClose();
         }
 
