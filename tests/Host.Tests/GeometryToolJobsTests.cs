@@ -92,6 +92,8 @@ namespace Host.Tests
             string panel = Panels + "ShellPanel/Content(Clone)/";
             Run("type \"" + panel + "InputField(Clone)/InputField\" 5\nframes 1\n");
             Assert.Equal(5, shell.Offset.Millimeters, 3);
+            Run("toggle \"" + panel + "Toggle(Clone)/Toggle\" off\n");
+            Assert.False(shell.IsSolid);
             Run("click \"" + panel + "Button(Clone)/Button\"\nframes 2\n");
             Assert.DoesNotContain(shell, model.ProblemComponents);
             Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/UndoButton\nframes 2\n");
@@ -102,6 +104,34 @@ namespace Host.Tests
             Assert.True(model.IsSubMeshSelected());
             Run("click \"GUI/RibbonMenu/GeometryRibbon/Offset SolidButton\"\nframes 2\n");
             Assert.True(model.ProblemComponents.OfType<SubmeshOffsetVolume>().Single().IsSolid);
+
+            // Holding the button over a 10 x 10 x 5 cube inside the first one offers both in the hold window; the pointer moved onto one selects it.
+            string primitive = "\"" + Panels + "Primitive CreationPanel/Content(Clone)/";
+            Run("click GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\ntype " + primitive + "InputField(Clone)/InputField\" 10\n"
+                + "type " + primitive + "InputField(Clone)#2/InputField\" 10\ntype " + primitive + "InputField(Clone)#3/InputField\" 5\n"
+                + "click " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            Model small = Object.FindObjectsOfType<Model>().Single(m => m != model);
+            Vector3 centre = BoundsOf(small).center;
+            Run(FormattableString.Invariant($"drag at {centre.x} {centre.y} {centre.z} to \"GUI/HoldSelectionWindow/Content/{small.name}selectionItem\" hold 60") + "\n");
+            var entries = GameObject.Find("GUI/HoldSelectionWindow/Content").GetComponentsInChildren<Core.gui.HoldSelection.SelectionWindowItem>().Select(e => e.Item).ToList();
+            Assert.True(small.IsSelected);
+            GameObject window = GameObject.Find("GUI/HoldSelectionWindow");
+            Run("click \"GUI/HoldSelectionWindow/Content/" + small.name + "selectionItem\"\n");
+            Assert.False(window.activeSelf);
+            Assert.Contains(small, entries);
+            Assert.Contains(model, entries);
+
+            // A sphere of radii 10, 15 and 20 (a radius-5 sphere scaled 2, 3 and 4) is measured as shown: 4/3 pi 3000.
+            Run("click GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\npick " + primitive + "Dropdown(Clone)/Dropdown\" 1\n"
+                + "type " + primitive + "InputField(Clone)/InputField\" 10\ntype " + primitive + "InputField(Clone)#2/InputField\" 15\n"
+                + "type " + primitive + "InputField(Clone)#3/InputField\" 20\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+            Model sphere = Object.FindObjectsOfType<Model>().Single(m => m != model && m != small);
+            // Clicked on its top, clear of the cubes; the first design-space click after the hold window only closes it.
+            ClickDesignSpace(BoundsOf(sphere).center + new Vector3(0, 0, 19));
+            ClickDesignSpace(BoundsOf(sphere).center + new Vector3(0, 0, 19));
+            Assert.True(sphere.IsSelected);
+            string volume = Object.FindObjectsOfType<TMPro.TextMeshProUGUI>().Select(t => t.text).Single(t => t.StartsWith("Volume: "));
+            Assert.InRange(double.Parse(volume.Split(' ')[1], System.Globalization.CultureInfo.InvariantCulture), 12000, 12700);
         }
 
         [Fact]
@@ -161,6 +191,21 @@ namespace Host.Tests
             ClickDesignSpace(new Vector3(105, 150, 10));
             Run("click " + align + "Button(Clone)#3/Button\nframes 2\n");
             AssertNear(new Vector3(20, 20, 30), BoundsOf(copy).size);
+
+            // Slice the cube by a face of another model, the -X face (x = 145) of a 10 x 100 x 20 slab through it,
+            // flipped: the side towards -X stays.
+            string primitive = "\"" + Panels + "Primitive CreationPanel/Content(Clone)/";
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n"
+                + "type " + primitive + "InputField(Clone)/InputField\" 10\ntype " + primitive + "InputField(Clone)#2/InputField\" 100\n"
+                + "type " + primitive + "InputField(Clone)#3/InputField\" 20\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n"
+                + "click GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/SliceButton\nframes 1\nclick " + slicer + "Button(Clone)/Button\n");
+            ClickDesignSpace(new Vector3(145, 120, 10));
+            Run("click " + slicer + "Button(Clone)#2/Button\n");
+            ClickDesignSpace(new Vector3(140, 140, 10));
+            Run("toggle \"" + slicer + "Toggle(Clone)#2/Toggle\" on\nclick " + slicer + "Button(Clone)#3/Button\nframes 2\n");
+            AssertNear(new Vector3(10, 20, 20), BoundsOf(cube).size);
+            Run("key LeftCtrl+Z\nframes 1\n");
+            AssertNear(new Vector3(25, 20, 20), BoundsOf(cube).size);
         }
 
         [Fact]
