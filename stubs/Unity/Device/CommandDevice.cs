@@ -463,7 +463,8 @@ namespace UnityEngine.StandIn
         private Dictionary<string, string> ShownTexts()
         {
             var texts = new Dictionary<string, string>();
-            foreach (GameObject gameObject in ActiveObjects())
+            // UI text is drawn only under a Canvas.
+            foreach (GameObject gameObject in ActiveObjects().Where(g => g.GetComponentInParent<Canvas>() != null))
             {
                 string text = TextOf(gameObject);
                 if (!string.IsNullOrWhiteSpace(text))
