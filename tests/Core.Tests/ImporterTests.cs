@@ -66,31 +66,6 @@ namespace Core.Tests
         }
 
         [Fact]
-        public void AMultiBodyFileSplitsIntoItsBodies()
-        {
-            Start();
-            List<IModel> bodies = TestProgram.Wait(_importer.ImportAndCreateModel(
-                new[] { Write("two.stl", StlBinary(Cube(0).Concat(Cube(20)).ToList())) }, true));
-            Assert.Equal(2, bodies.Count);
-            Assert.Equal(new[] { 0f, 20f }, bodies.Select(b => ((Model)b).GetComponent<MeshFilter>().mesh.bounds.min.x).OrderBy(x => x));
-
-            // Each body is written as STL and read back as STL, whatever the source format.
-            var corners = Corners.Concat(Corners.Select(c => c + new Vector3(20, 0, 0)));
-            string obj = Write("two.obj", Encoding.ASCII.GetBytes(string.Concat(corners.Select(c => Line("v", c)))
-                + string.Concat(new[] { 0, 8 }.SelectMany(o => Quads.Select(q => "f " + string.Join(" ", q.Select(i => i + o + 1)) + "\n")))));
-            foreach (string file in new[] { obj, ThreeMf("two.3mf", Cube(0).Concat(Cube(20)).ToList()) })
-            {
-                bodies = TestProgram.Wait(_importer.ImportAndCreateModel(new[] { file }, true));
-                Assert.Equal(new[] { 0f, 20f }, bodies.Select(b => ((Model)b).GetComponent<MeshFilter>().mesh.bounds.min.x).OrderBy(x => x));
-                Assert.All(bodies, b => Assert.Equal(new Vector3(10, 10, 10), ((Model)b).GetComponent<MeshFilter>().mesh.bounds.size));
-            }
-
-            TestProgram.Wait(_importer.ImportAndCreateModel(new[] { Step("two.step", 2) }, true));
-            Assert.Equal(8, _modelStore.Models.Count());
-            Assert.All(_modelStore.Models.Skip(6), m => Assert.Equal(12, ((Model)m).GetComponent<MeshFilter>().mesh.triangles.Length / 3));
-        }
-
-        [Fact]
         public void AFileNotOfItsFormatGivesTheImportError()
         {
             Start();

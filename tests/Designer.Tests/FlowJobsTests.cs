@@ -247,6 +247,7 @@ namespace Designer.Tests
             Press(Control<Button>("Helical FlowpathPanel", "Start node"));
             ClickDesignSpace(start.transform.position);
             Type("Helical FlowpathPanel", "Revolutions", "2");
+            Type("Helical FlowpathPanel", "Height", "12");
             Press("Helical FlowpathPanel", "Create");
 
             var helix = (IHelicalFlowpath)Assert.Single(Flowpaths);
@@ -254,6 +255,9 @@ namespace Designer.Tests
             Assert.Same(axis, helix.AxisNode);
             Assert.Same(start, helix.Start.Node);
             Assert.Equal(2f, helix.Revolutions);
+            Assert.Equal(12f, helix.Height, 3);
+            // The end node sits the height above the start along the axis.
+            Assert.Equal(12f, Vector3.Dot(axis.transform.forward, helix.End.Node.transform.position - start.transform.position), 2);
             Assert.True(helix.MeshFilter.sharedMesh.vertexCount > 0);
             Assert.Null(GameObject.Find("GUI/CorePanels/Helical FlowpathPanel"));
             Run("key LeftCtrl+Z\n");

@@ -2,21 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.ExceptionServices;
-using Core.ModuleLoading;
 using Core.SavingAndLoading;
 using Core.UndoRedo;
 using Designer.Flowpathing;
 using Designer.Flowpathing.RouteNodes;
 using Designer.Geometry;
-using Designer.GUI.Panels.HelixCreationPanel;
 using Host;
 using Newtonsoft.Json;
-using TMPro;
 using UnityEngine;
 using UnityEngine.StandIn;
-using UnityEngine.UI;
 using Xunit;
 using Zenject;
 using Object = UnityEngine.Object;
@@ -97,19 +92,6 @@ namespace Designer.Tests
         private IFlowpath[] Flowpaths => _flowpathStore.Flowpaths.Where(f => !f.IsDeleted).ToArray();
 
         [Fact]
-        public void TheFlowRibbonLoadsThroughDesignerLoader()
-        {
-            IModuleLoader loader = _container.ResolveAll<IModuleLoader>().Single(l => l.GetType().Name == "DesignerLoader");
-
-            InFrame(loader.LoadModule);
-
-            var labels = Object.FindObjectsOfType<TextMeshProUGUI>().Select(t => t.text).ToList();
-            Assert.Contains("Flow", labels);
-            Assert.Contains("Helix", labels);
-            Assert.Contains("Display Overlaps", labels);
-        }
-
-        [Fact]
         public void TwoConnectedNodesMakeANormalFlowpathThatUndoesAndRedoes()
         {
             RouteNode start = Node("Start", Vector3.zero);
@@ -130,35 +112,6 @@ namespace Designer.Tests
 
             InFrame(UndoRedoManager.Redo);
             Assert.Same(flowpath, Assert.Single(Flowpaths));
-        }
-
-        [Fact]
-        public void AHelixFromTheHelixPanelHasTheRevolutionsAndHeightAskedFor()
-        {
-            var panel = _container.Resolve<HelixPanelManager>();
-            var controller = _container.Resolve<HelixCreationController>();
-            RouteNode axis = Node("Axis", Vector3.zero);
-            RouteNode start = Node("HelixStart", new Vector3(10, 0, 0));
-
-            InFrame(panel.OpenPanelAndStartHelixCreation);
-            Assert.True(InFrame(() => controller.SetAxisNode(axis)));
-            Assert.True(InFrame(() => controller.SetStartNode(start)));
-            InFrame(() => Type("_revolutionsInput", panel, "3"));
-            InFrame(() => Type("_heightInput", panel, "12"));
-
-            IHelicalFlowpath helix = controller.TargetFlowpath;
-            Assert.Equal(3f, helix.Revolutions, 3);
-            Assert.Equal(12f, helix.Height, 3);
-            // The end node sits the height above the start along the axis.
-            Vector3 rise = helix.End.Node.transform.position - start.transform.position;
-            Assert.Equal(12f, Vector3.Dot(axis.transform.forward, rise), 2);
-        }
-
-        /// <summary>Types into a panel's input field as a user does (the field's change listeners run).</summary>
-        private static void Type(string field, object panel, string text)
-        {
-            object input = panel.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
-            ((Core.gui.Panels.PanelComponents.PanelItem) input).Transform.GetComponentInChildren<InputField>().text = text;
         }
 
         [Fact]

@@ -4,11 +4,11 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Text;
 using Core.geometry.Models;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
+using Core.Tools;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
@@ -130,32 +130,33 @@ namespace Host.Tests
                 "answer " + string.Join(" ", files) + "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
         }
 
-        /// <summary>An ASCII STL of boxes, each from its corner to corner + size.</summary>
-        private string Stl(string name, params (Vector3 corner, Vector3 size)[] boxes)
+        /// <summary>A file of boxes, each from its corner to corner + size: ASCII STL, OBJ or 3MF by the name's extension.</summary>
+        private string Write(string name, params (Vector3 corner, Vector3 size)[] boxes)
         {
             int[] t = { 0, 2, 1, 0, 3, 2, 4, 5, 6, 4, 6, 7, 0, 1, 5, 0, 5, 4, 1, 2, 6, 1, 6, 5, 2, 3, 7, 2, 7, 6, 3, 0, 4, 3, 4, 7 };
-            var text = new StringBuilder("solid " + name + "\n");
-            foreach ((Vector3 o, Vector3 s) in boxes)
+            Vector3[] c = boxes.SelectMany(b => new[] { b.corner, b.corner + new Vector3(b.size.x, 0, 0), b.corner + new Vector3(b.size.x, b.size.y, 0),
+                b.corner + new Vector3(0, b.size.y, 0), b.corner + new Vector3(0, 0, b.size.z), b.corner + new Vector3(b.size.x, 0, b.size.z),
+                b.corner + b.size, b.corner + new Vector3(0, b.size.y, b.size.z) }).ToArray();
+            int[] triangles = Enumerable.Range(0, boxes.Length).SelectMany(b => t.Select(i => 8 * b + i)).ToArray();
+            string path = Path.Combine(_dataFolder, name);
+            if (name.EndsWith(".3mf"))
             {
-                var c = new[] { o, o + new Vector3(s.x, 0, 0), o + new Vector3(s.x, s.y, 0), o + new Vector3(0, s.y, 0),
-                    o + new Vector3(0, 0, s.z), o + new Vector3(s.x, 0, s.z), o + s, o + new Vector3(0, s.y, s.z) };
-                for (int i = 0; i < t.Length; i += 3)
-                {
-                    text.Append(" facet normal 0 0 0\n  outer loop\n");
-                    for (int k = 0; k < 3; k++)
-                    {
-                        Vector3 v = c[t[i + k]];
-                        text.Append(FormattableString.Invariant($"   vertex {v.x} {v.y} {v.z}\n"));
-                    }
-                    text.Append("  endloop\n endfacet\n");
-                }
+                Lib3MF.CModel model = Lib3MF.Wrapper.CreateModel();
+                Lib3MF.CMeshObject mesh = model.AddMeshObject();
+                c.ToList().ForEach(v => mesh.AddVertex(new Lib3MF.sPosition { Coordinates = new[] { v.x, v.y, v.z } }));
+                triangles.Chunk(3).ToList().ForEach(f => mesh.AddTriangle(new Lib3MF.sTriangle { Indices = f.Select(i => (uint)i).ToArray() }));
+                model.AddBuildItem(mesh, new Lib3MF.sTransform { Fields = new[] { new[] { 1f, 0, 0 }, new[] { 0f, 1, 0 }, new[] { 0f, 0, 1 }, new[] { 0f, 0, 0 } } });
+                model.QueryWriter("3mf").WriteToFile(path);
+                return path;
             }
-            string path = Path.Combine(_dataFolder, name + ".stl");
-            File.WriteAllText(path, text.Append("endsolid " + name + "\n").ToString());
+            File.WriteAllText(path, name.EndsWith(".obj")
+                ? string.Concat(c.Select(v => FormattableString.Invariant($"v {v.x} {v.y} {v.z}\n"))) + string.Concat(triangles.Chunk(3).Select(f => $"f {f[0] + 1} {f[1] + 1} {f[2] + 1}\n"))
+                : "solid " + name + "\n" + string.Concat(triangles.Chunk(3).Select(f => " facet normal 0 0 0\n  outer loop\n" +
+                    string.Concat(f.Select(i => FormattableString.Invariant($"   vertex {c[i].x} {c[i].y} {c[i].z}\n"))) + "  endloop\n endfacet\n")) + "endsolid " + name + "\n");
             return path;
         }
 
-        private string Box() => Stl("box", (Vector3.zero, new Vector3(2, 3, 4)));
+        private string Box() => Write("box.stl", (Vector3.zero, new Vector3(2, 3, 4)));
 
         [Fact]
         public void SaveAsImportSaveNewThenOpenRebuildsTheModel()
@@ -191,8 +192,8 @@ namespace Host.Tests
         [Fact]
         public void ImportSplitsAMeshIntoItsBodiesAndRecoverySavesAMinuteLater()
         {
-            string two = Stl("two", (Vector3.zero, Vector3.one), (new Vector3(5, 0, 0), new Vector3(1, 2, 1)));
-            SaveAsAndImport(true, two);
+            var two = new[] { (Vector3.zero, Vector3.one), (new Vector3(5, 0, 0), new Vector3(1, 2, 1)) };
+            SaveAsAndImport(true, Write("two.stl", two));
             RunUntil(() => Models.Count == 2);
             Assert.Equal(2, Models.Count);
             Assert.Equal(new[] { 1f, 2f }, Models.Select(m => Mathf.Round(Size(m).y)).OrderBy(y => y));
@@ -202,6 +203,24 @@ namespace Host.Tests
             Assert.False(File.Exists(recovery));
             Run("frames 200\n");
             Assert.Equal(2, File.ReadAllText(recovery).Split("ModelSerializable").Length - 1);
+
+            // Each body is written as STL and read back as STL, whatever the source format; a STEP file's bodies are read as they are.
+            var step = new OCC.STEPControl.STEPControl_Writer();
+            foreach ((Vector3 corner, Vector3 size) in two)
+            {
+                step.Transfer(new OCC.BRepPrimAPI.BRepPrimAPI_MakeBox(new OCC.gp.gp_Pnt(corner.x, corner.y, corner.z), size.x, size.y, size.z).Shell(),
+                    OCC.STEPControl.STEPControl_StepModelType.STEPControl_AsIs);
+            }
+            step.Write(Path.Combine(_dataFolder, "two.step"));
+            foreach (string file in new[] { Write("two.obj", two), Write("two.3mf", two), Path.Combine(_dataFolder, "two.step") })
+            {
+                List<IModel> before = Models;
+                Run("click " + FileRibbon + "ImportButton\nanswer " + file + "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
+                RunUntil(() => Models.Count == before.Count + 2);
+                List<IModel> bodies = Models.Except(before).ToList();
+                Assert.Equal(new[] { 1f, 2f }, bodies.Select(m => Mathf.Round(Size(m).y)).OrderBy(y => y));
+                Assert.All(bodies, m => Assert.Equal(36, ((Component)m).GetComponent<MeshFilter>().mesh.triangles.Length));
+            }
         }
 
         [Fact]
@@ -344,33 +363,50 @@ namespace Host.Tests
         }
 
         [Fact]
-        public void ASolidPrimitiveExportedAsStepIsImportedBackAsACadModel()
+        public void ASolidPrimitiveLessAnOverlappingVoidExportedAsStepIsImportedBackAsACadModelOfTheVolumeLeft()
         {
             const string primitive = "\"GUI/CorePanels/Primitive CreationPanel/Content(Clone)/";
-            const string panel = "\"GUI/CorePanels/ExportPanel/Content(Clone)/";
-            string step = Path.Combine(_dataFolder, "cube.step");
+            const string transform = "\"GUI/CorePanels/TransformPanel/Content(Clone)/";
             SaveAsAndImport(false);
             Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
                 "type " + primitive + "InputField(Clone)/InputField\" 30\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
             IModel cube = Assert.Single(Models);
             cube.IsSelected = true;
-            Run("click GUI/RibbonMenu/GeometryRibbon/SolidButton\nframes 2\nclick GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\n" +
-                "pick " + panel + "Dropdown(Clone)/Dropdown\" 3\n");
-            // With STEP picked, the panel's Check Flowpaths button shares the Export button's name, so the device
-            // cannot tell them apart by path: the button labelled Export is pressed.
-            FileDialogAnswers.Enqueue(new[] { step });
-            InFrame(() => Object.FindObjectsOfType<UnityEngine.UI.Button>()
-                .Single(b => b.transform.parent.parent.name == "Content(Clone)" && b.transform.parent.parent.parent.name == "ExportPanel" &&
-                             b.GetComponentInChildren<UnityEngine.UI.Text>()?.text == "Export").onClick.Invoke());
-            RunUntil(() => File.Exists(step) && File.ReadAllText(step).Contains("END-ISO-10303-21;"));
-            Assert.Equal(6, File.ReadAllText(step).Split("ADVANCED_FACE").Length - 1);
+            Run("click GUI/RibbonMenu/GeometryRibbon/SolidButton\nframes 2\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
+                "type " + primitive + "InputField(Clone)/InputField\" 10\ntype " + primitive + "InputField(Clone)#2/InputField\" 10\n" +
+                "type " + primitive + "InputField(Clone)#3/InputField\" 10\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\nkey Escape\n");
+            // The 10 mm cube, moved 15 along X and 10 along Y, becomes a void over the 30 x 20 x 20 cube's corner: 5 x 5 x 10 of it overlaps.
+            IModel cutter = Models.Single(m => m != cube);
+            cutter.IsSelected = true;
+            Run("click GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/TransformButton\nframes 1\n" +
+                "type " + transform + "InputField(Clone)/InputField\" 15\ntype " + transform + "InputField(Clone)#2/InputField\" 10\nkey Enter\nframes 2\n" +
+                "click GUI/CorePanels/TransformPanel/CloseButton\nclick GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/VoidButton\nframes 2\n" +
+                "key Escape\nclick GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\npick \"GUI/CorePanels/ExportPanel/Content(Clone)/Dropdown(Clone)/Dropdown\" 3\n");
+            Func<string, string> export = name =>
+            {
+                // With STEP picked, the panel's Check Flowpaths button shares the Export button's name, so the device
+                // cannot tell them apart by path: the button labelled Export is pressed.
+                string step = Path.Combine(_dataFolder, name);
+                FileDialogAnswers.Enqueue(new[] { step });
+                InFrame(() => Object.FindObjectsOfType<UnityEngine.UI.Button>()
+                    .Single(b => b.transform.parent.parent.name == "Content(Clone)" && b.transform.parent.parent.parent.name == "ExportPanel" &&
+                                 b.GetComponentInChildren<UnityEngine.UI.Text>()?.text == "Export").onClick.Invoke());
+                RunUntil(() => File.Exists(step) && File.ReadAllText(step).Contains("END-ISO-10303-21;"));
+                return step;
+            };
+            cube.IsSelected = true;
+            Assert.Equal(6, File.ReadAllText(export("cube.step")).Split("ADVANCED_FACE").Length - 1);
 
-            cube.IsSelected = false;
-            Run("click GUI/RibbonMenu/FileRibbon/ImportButton\nanswer " + step +
+            // Ctrl+A selects both models and their volumes: the cube less the void is written.
+            Run("key LeftCtrl+A\n");
+            string cut = export("cut.step");
+            Assert.Equal(9, File.ReadAllText(cut).Split("ADVANCED_FACE").Length - 1);
+            Run("key Escape\nclick GUI/RibbonMenu/FileRibbon/ImportButton\nanswer " + cut +
                 "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
-            RunUntil(() => Models.Count == 2);
-            IModel imported = Models.Single(m => m != cube);
+            RunUntil(() => Models.Count == 3);
+            IModel imported = Models.Single(m => m != cube && m != cutter);
             AssertSize(Size(cube), imported);
+            Assert.Equal(30 * 20 * 20 - 250, ((Component)imported).GetComponent<MeshFilter>().mesh.VolumeOfMesh(), 1);
         }
 
         /// <summary>Passes every log on and copies the warnings, errors and exceptions to the test output.</summary>

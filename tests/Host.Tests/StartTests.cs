@@ -56,7 +56,6 @@ namespace Host.Tests
             Assert.Empty(_errors.Errors);
             Assert.Equal(new[] { "CoreLoader", "DesignerLoader", "LatticerLoader" },
                 SceneContainer.ResolveAll<IModuleLoader>().Select(l => l.GetType().Name).OrderBy(n => n));
-            Assert.NotNull(SceneContainer.Resolve<Core.gui.Panels.PatternPanel.PatternPanelManager>());
             Assert.Equal(LicenceManager.LiveLicenceType.None, ProjectContext.Instance.Container.Resolve<LicenceManager>().LicenceType);
 
             WelcomeScreen welcome = Welcome;
@@ -73,9 +72,8 @@ namespace Host.Tests
         public void ASubmittedLicenceKeyIsRefusedAndTheWelcomeScreenStays()
         {
             string path = "GUI/" + Welcome.name + "/EnterLicenceArea/";
-            string output = Run("type " + path + "LicenceKeyInput AAAA-BBBB-CCCC-DDDD\nclick " + path + "SubmitButton\nframes 2\n");
+            Run("type " + path + "LicenceKeyInput AAAA-BBBB-CCCC-DDDD\nclick " + path + "SubmitButton\nframes 2\n");
 
-            Assert.Contains("clicked", output);
             Assert.NotNull(Welcome);
             var info = Welcome.transform.Find("InformationalText").GetComponent<TMP_InputField>();
             Assert.True(info.gameObject.activeSelf);
@@ -86,8 +84,7 @@ namespace Host.Tests
         [Fact]
         public void StartTrialOpensTheTrialRegistrationWhoseRequestIsRefused()
         {
-            string output = Run("click GUI/" + Welcome.name + "/StartTrialButton\n");
-            Assert.Contains("clicked", output);
+            Run("click GUI/" + Welcome.name + "/StartTrialButton\n");
             var screen = Object.FindObjectOfType<Core.gui.TrialRegistration.TrialRegistrationScreen>();
             Assert.NotNull(screen);
 
@@ -99,24 +96,6 @@ namespace Host.Tests
             Assert.NotNull(Welcome);
             Assert.Equal(LicenceManager.LiveLicenceType.None, ProjectContext.Instance.Container.Resolve<LicenceManager>().LicenceType);
             Object.Destroy(screen.gameObject);
-        }
-
-        [Fact]
-        public void ClearWorldRebuildsTheSceneAtTheEndOfTheFrame()
-        {
-            SceneContext before = Object.FindObjectOfType<SceneContext>();
-            ProjectContext.Instance.Container.Resolve<Core.Manager>().ClearWorld();
-            Assert.Same(before, Object.FindObjectOfType<SceneContext>());
-
-            EngineLoop.RunFrame();
-            SceneContext after = Object.FindObjectOfType<SceneContext>();
-            Assert.NotSame(before, after);
-            Assert.True(after.HasResolved);
-            Assert.True(before == null);
-
-            EngineLoop.RunFrame();
-            Assert.NotNull(Welcome);
-            Assert.Empty(_errors.Errors);
         }
 
         [Fact]

@@ -257,6 +257,7 @@ namespace Latticer.Tests
         {
             var kinds = new (string Button, string Create, string Field, Func<LatticeModifier, float> Value)[]
             {
+                ("Surface Lattice", "Create Modifier", "Cell Size X", m => ((SurfaceLatticeModifier) m).CellSize.x),
                 ("Strut Lattice", "Create Modifier", "Strut Thickness", m => ((StrutLatticeModifier) m).StrutThickness),
                 ("Stochastic Strut", "Add Modifier", "Thickness", m => ((StochasticLatticeModifier) m).Thickness),
                 ("Planar Lattice", "Create Modifier", "Thickness", m => ((PlanarLatticeModifier) m).Thickness),
@@ -279,14 +280,41 @@ namespace Latticer.Tests
                 LatticeModifier modifier = Assert.Single(lattice.Modifiers);
                 Assert.Same(lattice, modifier.Lattice);
                 Assert.Equal(new Vector3(4, 2, 3), modifier.transform.position);
+                Undo();
+                Assert.Empty(lattice.Modifiers);
+                Assert.False(modifier.gameObject.activeSelf);
+                Run("key LeftCtrl+Y\n");
+                Assert.Same(modifier, Assert.Single(lattice.Modifiers));
+                Assert.True(modifier.gameObject.activeSelf);
+
                 Select(modifier);
                 float before = kind.Value(modifier);
                 Type(kind.Field, "0.75");
                 Assert.Equal(0.75f, kind.Value(modifier));
                 Undo();
                 Assert.Equal(before, kind.Value(modifier));
-                // The modifier, the three typed coordinates, then the lattice.
-                for (int i = 0; i < 5; i++)
+
+                // Renamed in the node panel that Reposition opens, then deleted with the Delete key; each undoes and redoes.
+                string name = modifier.name;
+                Press("Reposition");
+                Type("Name", "Dense corner");
+                Press("Set");
+                Assert.Equal("Dense corner", modifier.name);
+                Undo();
+                Assert.Equal(name, modifier.name);
+                Run("key LeftCtrl+Y\n");
+                Assert.Equal("Dense corner", modifier.name);
+                Select(modifier);
+                Run("key Delete\n");
+                Assert.Empty(lattice.Modifiers);
+                Assert.False(modifier.gameObject.activeSelf);
+                Undo();
+                Assert.Same(modifier, Assert.Single(lattice.Modifiers));
+                Assert.True(modifier.gameObject.activeSelf);
+                Run("key LeftCtrl+Y\n");
+                Assert.Empty(lattice.Modifiers);
+                // The deletion, the renaming and its typed name, the modifier, the three typed coordinates, then the lattice.
+                for (int i = 0; i < 8; i++)
                 {
                     Undo();
                 }

@@ -2,19 +2,15 @@ using System;
 using System.IO;
 using System.Linq;
 using Core.geometry.Models;
-using Core.geometry.Nodes;
 using Core.ModuleLoading;
 using Core.ProblemComponents;
 using Core.Tools.Selection;
 using Core.UndoRedo;
 using Host;
 using Latticer.Geometry;
-using Latticer.Geometry.LatticeModifiers;
-using Latticer.Geometry.LatticeModifiers.ModifierCreators;
 using Latticer.GUI;
 using Latticer.ModuleLoader;
 using Latticer.ProblemComponents;
-using Latticer.UndoRedo.Nodes;
 using UnityEngine;
 using Xunit;
 using Zenject;
@@ -102,50 +98,6 @@ namespace Latticer.Tests
             Assert.Equal("Tetra", read.Name);
             Assert.Equal(new[] { Vector3.zero, Vector3.right, Vector3.up, Vector3.forward }, read.NodalPositions);
             Assert.Equal(cell.BarConnectivities, read.BarConnectivities);
-        }
-
-        [Fact]
-        public void ALatticeModifierIsCreatedEditedAndDeletedThroughItsCommandsAndUndoneAndRedone()
-        {
-            var lattice = (SurfaceLattice) Assert.Single(_container.Resolve<LatticeComponentApplicator>()
-                .CreateComponentOnSelectedModels(typeof(SurfaceLattice), typeof(Volume)));
-            Selector.UnselectAll();
-            lattice.IsSelected = true;
-
-            // Created through the node creation panel's creator, at the point typed into its fields.
-            var creator = _container.Resolve<SurfaceLatticeModifierCreatorAndEditor>();
-            creator.BuildUi(_container.Resolve<NodeCreationPanel>());
-            creator.UpdateUi(new Vector3(4, 2, 2), Vector3.forward);
-            creator.Create();
-            creator.DestroyUi();
-            LatticeModifier modifier = Assert.Single(lattice.Modifiers);
-            Assert.Same(lattice, modifier.Lattice);
-            Assert.Equal(new Vector3(4, 2, 2), modifier.transform.position);
-
-            UndoRedoManager.Undo();
-            Assert.Empty(lattice.Modifiers);
-            Assert.False(modifier.gameObject.activeSelf);
-            UndoRedoManager.Redo();
-            Assert.Same(modifier, Assert.Single(lattice.Modifiers));
-            Assert.True(modifier.gameObject.activeSelf);
-
-            string name = modifier.name;
-            var edit = new EditLatticeModifierCommand(modifier, "Dense corner");
-            edit.Execute();
-            UndoRedoManager.Insert(edit);
-            UndoRedoManager.Undo();
-            Assert.Equal(name, modifier.name);
-            UndoRedoManager.Redo();
-            Assert.Equal("Dense corner", modifier.name);
-
-            UndoRedoManager.Insert(modifier.HandleDeletion());
-            Assert.Empty(lattice.Modifiers);
-            Assert.False(modifier.gameObject.activeSelf);
-            UndoRedoManager.Undo();
-            Assert.Same(modifier, Assert.Single(lattice.Modifiers));
-            Assert.True(modifier.gameObject.activeSelf);
-            UndoRedoManager.Redo();
-            Assert.Empty(lattice.Modifiers);
         }
     }
 }
