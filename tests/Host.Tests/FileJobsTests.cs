@@ -375,12 +375,12 @@ namespace Host.Tests
             Run("click GUI/RibbonMenu/GeometryRibbon/SolidButton\nframes 2\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
                 "type " + primitive + "InputField(Clone)/InputField\" 10\ntype " + primitive + "InputField(Clone)#2/InputField\" 10\n" +
                 "type " + primitive + "InputField(Clone)#3/InputField\" 10\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\nkey Escape\n");
-            // The 10 mm cube, moved 15 along X and 10 along Y, becomes a void over the 30 x 20 x 20 cube's corner: 5 x 5 x 10 of it overlaps.
+            // The 10 mm cube, moved 15 along X and 10 along Y, is a solid over the 30 x 20 x 20 cube's corner: 5 x 5 x 10 of it overlaps.
             IModel cutter = Models.Single(m => m != cube);
             cutter.IsSelected = true;
             Run("click GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/TransformButton\nframes 1\n" +
                 "type " + transform + "InputField(Clone)/InputField\" 15\ntype " + transform + "InputField(Clone)#2/InputField\" 10\nkey Enter\nframes 2\n" +
-                "click GUI/CorePanels/TransformPanel/CloseButton\nclick GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/VoidButton\nframes 2\n" +
+                "click GUI/CorePanels/TransformPanel/CloseButton\nclick GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/SolidButton\nframes 2\n" +
                 "key Escape\nclick GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\npick \"GUI/CorePanels/ExportPanel/Content(Clone)/Dropdown(Clone)/Dropdown\" 3\n");
             Func<string, string> export = name =>
             {
@@ -394,6 +394,15 @@ namespace Host.Tests
                 RunUntil(() => File.Exists(step) && File.ReadAllText(step).Contains("END-ISO-10303-21;"));
                 return step;
             };
+            // Two overlapping solids are fused into one.
+            Run("key LeftCtrl+A\n");
+            Assert.Equal(1, File.ReadAllText(export("fused.step")).Split("MANIFOLD_SOLID_BREP").Length - 1);
+
+            // Made a void, the 10 mm cube cuts the other.
+            Run("key Escape\n");
+            cutter.IsSelected = true;
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/VoidButton\nframes 2\nkey Escape\n" +
+                "click GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\npick \"GUI/CorePanels/ExportPanel/Content(Clone)/Dropdown(Clone)/Dropdown\" 3\n");
             cube.IsSelected = true;
             Assert.Equal(6, File.ReadAllText(export("cube.step")).Split("ADVANCED_FACE").Length - 1);
 

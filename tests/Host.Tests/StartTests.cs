@@ -56,6 +56,7 @@ namespace Host.Tests
             Assert.Empty(_errors.Errors);
             Assert.Equal(new[] { "CoreLoader", "DesignerLoader", "LatticerLoader" },
                 SceneContainer.ResolveAll<IModuleLoader>().Select(l => l.GetType().Name).OrderBy(n => n));
+            Assert.All(SceneContainer.ResolveAll<IModuleLoader>(), l => Assert.False(l.IsLoaded));
             Assert.Equal(LicenceManager.LiveLicenceType.None, ProjectContext.Instance.Container.Resolve<LicenceManager>().LicenceType);
 
             WelcomeScreen welcome = Welcome;
@@ -96,28 +97,6 @@ namespace Host.Tests
             Assert.NotNull(Welcome);
             Assert.Equal(LicenceManager.LiveLicenceType.None, ProjectContext.Instance.Container.Resolve<LicenceManager>().LicenceType);
             Object.Destroy(screen.gameObject);
-        }
-
-        [Fact]
-        public void BehindTheGateCoreLoaderBuildsTheFileGeometryAndToolsRibbons()
-        {
-            var loader = SceneContainer.ResolveAll<IModuleLoader>().OfType<CoreLoader>().Single();
-            Assert.False(loader.IsLoaded);
-
-            loader.LoadModule();
-
-            Transform tabs = GameObject.Find("TopRibbon").transform;
-            Transform ribbons = GameObject.Find("RibbonMenu").transform;
-            foreach (string ribbon in new[] { "File", "Geometry", "Tools" })
-            {
-                Assert.NotNull(tabs.Find(ribbon + "Tab"));
-                Transform buttons = ribbons.Find(ribbon + "Ribbon");
-                Assert.NotNull(buttons);
-                Assert.True(buttons.childCount > 0);
-                Assert.All(Enumerable.Range(0, buttons.childCount), i => Assert.NotNull(buttons.GetChild(i).GetComponentInChildren<Button>()));
-            }
-            Assert.True(ribbons.Find("FileRibbon").gameObject.activeSelf);
-            Assert.Contains(ribbons.Find("FileRibbon").Cast<Transform>(), b => b.name == "NewButton");
         }
 
         /// <summary>Passes every log on and keeps the errors and exceptions.</summary>

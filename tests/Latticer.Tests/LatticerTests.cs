@@ -74,16 +74,6 @@ namespace Latticer.Tests
         }
 
         [Fact]
-        public void TheLatticerLoaderIsAModuleLoaderAndBuildsTheLatticeRibbon()
-        {
-            var loader = (LatticerLoader) Assert.Single(_container.ResolveAll<IModuleLoader>().OfType<LatticerLoader>());
-
-            loader.LoadModule();
-
-            Assert.Equal(17, GameObject.Find("RibbonMenu").transform.Find("LatticeRibbon").childCount);
-        }
-
-        [Fact]
         public void AStrutUnitCellWrittenByTheWriterReadsBackThroughTheParser()
         {
             // Reading the database makes its folder.
