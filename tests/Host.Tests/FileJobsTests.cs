@@ -26,6 +26,7 @@ namespace Host.Tests
     public class FileJobsTests : IDisposable
     {
         private const string FileRibbon = "GUI/RibbonMenu/FileRibbon/";
+        private const string Primitive = "\"GUI/CorePanels/Primitive CreationPanel/Content(Clone)/";
         private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "file-jobs-" + Guid.NewGuid().ToString("N"));
         private readonly string _project;
         private readonly ITestOutputHelper _log;
@@ -128,6 +129,17 @@ namespace Host.Tests
                 "click " + FileRibbon + "ImportButton\n" +
                 "toggle \"GUI/CorePanels/ImportPanel/Content(Clone)/Toggle(Clone)/Toggle\" " + (split ? "on" : "off") + "\n" +
                 "answer " + string.Join(" ", files) + "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
+        }
+
+        /// <summary>Saves the project, then makes a 30 x 20 x 20 cube through Geometry › Primitive and selects it.</summary>
+        private IModel SaveAsAndMakeACubeSelected()
+        {
+            SaveAsAndImport(false);
+            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
+                "type " + Primitive + "InputField(Clone)/InputField\" 30\nclick " + Primitive + "Button(Clone)/Button\"\nframes 2\n");
+            IModel cube = Assert.Single(Models);
+            cube.IsSelected = true;
+            return cube;
         }
 
         /// <summary>A file of boxes, each from its corner to corner + size: ASCII STL, OBJ or 3MF by the name's extension.</summary>
@@ -271,12 +283,7 @@ namespace Host.Tests
         [Fact]
         public void ExportWritesTheSelectedCadModelAsStlBinaryStlAsciiObjAnd3mfAndDecimatesASphere()
         {
-            const string primitive = "\"GUI/CorePanels/Primitive CreationPanel/Content(Clone)/";
-            SaveAsAndImport(false);
-            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
-                "type " + primitive + "InputField(Clone)/InputField\" 30\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
-            IModel cube = Assert.Single(Models);
-            cube.IsSelected = true;
+            IModel cube = SaveAsAndMakeACubeSelected();
             const string panel = "GUI/CorePanels/ExportPanel/Content(Clone)/";
             string folder = Path.Combine(_dataFolder, "out");
             Directory.CreateDirectory(folder);
@@ -306,7 +313,7 @@ namespace Host.Tests
             // Decimate: a sphere primitive's export has fewer triangles, none of them lost off its bounds.
             cube.IsSelected = false;
             Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
-                "pick " + primitive + "Dropdown(Clone)/Dropdown\" 1\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
+                "pick " + Primitive + "Dropdown(Clone)/Dropdown\" 1\nclick " + Primitive + "Button(Clone)/Button\"\nframes 2\n");
             IModel sphere = Models.Single(m => m != cube);
             sphere.IsSelected = true;
             Run("click GUI/TopRibbonBar/TopRibbon/FileTab\nclick " + FileRibbon + "ExportButton\npick \"" + panel + "Dropdown(Clone)/Dropdown\" 0\n" +
@@ -365,16 +372,11 @@ namespace Host.Tests
         [Fact]
         public void ASolidPrimitiveLessAnOverlappingVoidExportedAsStepIsImportedBackAsACadModelOfTheVolumeLeft()
         {
-            const string primitive = "\"GUI/CorePanels/Primitive CreationPanel/Content(Clone)/";
             const string transform = "\"GUI/CorePanels/TransformPanel/Content(Clone)/";
-            SaveAsAndImport(false);
-            Run("click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
-                "type " + primitive + "InputField(Clone)/InputField\" 30\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\n");
-            IModel cube = Assert.Single(Models);
-            cube.IsSelected = true;
+            IModel cube = SaveAsAndMakeACubeSelected();
             Run("click GUI/RibbonMenu/GeometryRibbon/SolidButton\nframes 2\nclick GUI/RibbonMenu/GeometryRibbon/PrimitiveButton\n" +
-                "type " + primitive + "InputField(Clone)/InputField\" 10\ntype " + primitive + "InputField(Clone)#2/InputField\" 10\n" +
-                "type " + primitive + "InputField(Clone)#3/InputField\" 10\nclick " + primitive + "Button(Clone)/Button\"\nframes 2\nkey Escape\n");
+                "type " + Primitive + "InputField(Clone)/InputField\" 10\ntype " + Primitive + "InputField(Clone)#2/InputField\" 10\n" +
+                "type " + Primitive + "InputField(Clone)#3/InputField\" 10\nclick " + Primitive + "Button(Clone)/Button\"\nframes 2\nkey Escape\n");
             // The 10 mm cube, moved 15 along X and 10 along Y, is a solid over the 30 x 20 x 20 cube's corner: 5 x 5 x 10 of it overlaps.
             IModel cutter = Models.Single(m => m != cube);
             cutter.IsSelected = true;
