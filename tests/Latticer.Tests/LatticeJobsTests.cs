@@ -330,14 +330,18 @@ namespace Latticer.Tests
             Select(lattice);
             Press("Customise Origin");
             Assert.True(lattice.Origin.IsSelected);
-            Type("X Position", "3");
             Run("pick \"GUI/CorePanels/Edit CoordinatePanel/Content(Clone)/Dropdown(Clone)/Dropdown\" 1\n");
+            float centred = Generate().Volume;
+            Type("X Position", "3");
 
             Assert.Equal(3f, lattice.Origin.transform.position.x);
             Assert.Equal(LatticeOrigin.CoordinateSystem.Cylindrical, lattice.Origin.CoordinateType);
             Press("Edit Lattice Parameters");
             Assert.True(lattice.IsSelected);
-            Assert.InRange(Generate().Volume, 100f, 1600f);
+            // The next Generate uses the moved origin.
+            float moved = Generate().Volume;
+            Assert.InRange(moved, 100f, 1600f);
+            Assert.NotEqual(centred, moved);
         }
 
         [Fact]

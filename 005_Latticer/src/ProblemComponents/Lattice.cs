@@ -34,6 +34,8 @@ namespace Latticer.ProblemComponents
             Selector.UnregisterSelectable(VolumeToLattice);
             VolumeToLattice.SelectionChanged += volume => volume.IsSelected = false;
             Inverse = creationParams.Inverse;
+            // A moved, turned or curved origin changes the lattice, so the next solve rebuilds it.
+            if (Origin != null) Origin.ParameterChangedEvent += o => IsDirty = true;
         }
 
         protected LatticerComponentCreator LatticerComponentCreator { get; }
