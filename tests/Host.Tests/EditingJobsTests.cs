@@ -11,6 +11,7 @@ using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
 using Core.ModuleLoading;
 using Core.RuntimeGizmo;
+using Core.Tools;
 using TMPro;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -239,22 +240,34 @@ namespace Host.Tests
         [Fact]
         public void GenerateSolvesTheSolidIntoAVolumeAndResetRemovesIt()
         {
-            Run("key LeftCtrl+A\nclick GUI/RibbonMenu/GeometryRibbon/SolidButton\nframes 2\nclick GUI/RibbonMenu/GenerateRibbon/RibbonGenerateButton\n");
+            // The cube is scaled x2 along X with the Transform panel first.
+            Run("key LeftCtrl+A\nclick GUI/TopRibbonBar/TopRibbon/ToolsTab\nclick GUI/RibbonMenu/ToolsRibbon/TransformButton\n" +
+                "type \"GUI/CorePanels/TransformPanel/Content(Clone)/InputField(Clone)#7/InputField\" 2\nkey Enter\nframes 1\nclick GUI/CorePanels/TransformPanel/CloseButton\n" +
+                "click GUI/TopRibbonBar/TopRibbon/GeometryTab\nclick GUI/RibbonMenu/GeometryRibbon/SolidButton\nframes 2\n");
             var solver = SceneContainer.Resolve<ImplicitSolver>();
             var generate = GameObject.Find("RibbonGenerateButton").GetComponent<Button>();
-            for (int i = 0; i < 3000 && (solver.SolveGo == null || !generate.interactable); i++)
+            Action solve = () =>
             {
-                EngineLoop.RunFrame();
-                Thread.Sleep(10);
-            }
+                Run("click GUI/RibbonMenu/GenerateRibbon/RibbonGenerateButton\n");
+                RunUntil(() => solver.SolveGo != null && generate.interactable);
+            };
+            // The Generate panel's Metrics tab: surface area and volume.
+            Func<string[]> metrics = () => GameObject.Find("GUI/CorePanels/GeneratePanel/Content(Clone)").GetComponentsInChildren<InputField>().Select(f => f.text).ToArray();
+            solve();
+            Run("click GUI/RibbonMenu/GenerateRibbon/RibbonGenerateSettingsButton\n");
+            Press("Metrics");
+            Run("click GUI/RibbonMenu/GenerateRibbon/RibbonResetButton\n");
+            Assert.Equal(new[] { "0.00", "0.00" }, metrics());
+            solve();
+            string[] shown = metrics();
 
             Bounds volume = WorldBounds(solver.SolveGo);
             Assert.Equal(WorldBounds(Models.Single()).center, volume.center);
-            Assert.Equal(30f, volume.size.x, 0);
+            Assert.Equal(60f, volume.size.x, 0);
             Assert.Equal(20f, volume.size.z, 0);
 
             string stl = Path.Combine(_project, "volume.stl");
-            Run("click GUI/RibbonMenu/GenerateRibbon/RibbonGenerateSettingsButton\nanswer " + stl + "\n");
+            Run("answer " + stl + "\n");
             Press("Export");
             Press("Export volume to file");
             for (int i = 0; i < 1000 && !(File.Exists(stl) && new FileInfo(stl).Length > 1000); i++)
@@ -270,6 +283,10 @@ namespace Host.Tests
                 Thread.Sleep(10);
             }
             Assert.Equal(volume.size, WorldBounds(Models.Last()).size);
+            // The metrics are those of the part made (and written as STL), not of the unscaled cube.
+            Mesh made = ((Component)Models.Last()).GetComponent<MeshFilter>().mesh;
+            Assert.Equal(made.SurfaceAreaOfMesh(), float.Parse(shown[0]), 10.0);
+            Assert.Equal(made.VolumeOfMesh(), float.Parse(shown[1]), 10.0);
 
             Press("General");
             Press("Smooth");

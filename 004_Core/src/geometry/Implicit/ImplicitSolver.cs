@@ -187,10 +187,15 @@ namespace Core.geometry.Implicit
             }
             else
             {
-                // Both metrics are read from the display mesh, so they reflect whatever
-                // UpdateDisplay last produced.
-                Volume = iv.Display.VolumeOfMesh();
-                SurfaceArea = iv.Display.SurfaceAreaOfMesh();
+                // Both metrics are read from the display mesh as it is shown: its vertices are in
+                // the reference model's local space (UpdateGoFromImplicitVolume), so they are scaled
+                // back by the reference's scale (its position and rotation change neither metric).
+                var scale = _modelStore.GetReferenceTransform().localScale;
+                var shown = new Mesh {indexFormat = iv.Display.indexFormat,
+                    vertices = iv.Display.vertices.Select(v => Vector3.Scale(v, scale)).ToArray(), triangles = iv.Display.triangles};
+                Volume = shown.VolumeOfMesh();
+                SurfaceArea = shown.SurfaceAreaOfMesh();
+                UnityEngine.Object.DestroyImmediate(shown);
             }
         }
 
@@ -200,6 +205,7 @@ namespace Core.geometry.Implicit
             {
                 SolveVolume.Dispose();
                 SolveVolume = null;
+                CalculateGeneratedMetrics(null);
             }
 
             // Only the mesh is destroyed; the SolveGo object stays. UpdateSolveGo creates a new
