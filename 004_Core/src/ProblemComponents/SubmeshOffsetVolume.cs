@@ -123,8 +123,8 @@ namespace Core.ProblemComponents
         public override void UnHighlightMesh()
         {
             base.UnHighlightMesh();
-            // The arrow only exists once HighlightMesh has run.
-            if (_selectionArrow != null) _selectionArrow.GetComponentInChildren<MeshRenderer>().enabled = false;
+            // Assumes HighlightMesh ran first, since the arrow only exists after that.
+            _selectionArrow.GetComponentInChildren<MeshRenderer>().enabled = false;
         }
 
         private Material ArrowMaterial => !IsSolid ? (Material) Resources.Load("Core/Materials/YAxis") : (Material) Resources.Load("Core/Materials/XAxis");

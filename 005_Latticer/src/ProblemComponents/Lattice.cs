@@ -22,6 +22,8 @@ namespace Latticer.ProblemComponents
     /// </summary>
     public abstract class Lattice : Volume
     {
+        private bool _volumeHighlighted;
+
         protected Lattice(LatticerComponentCreator latticerComponentCreator, NodeCreationPanel nodeCreationPanel,
             LatticeCreationParameters creationParams) : base(creationParams)
         {
@@ -122,11 +124,16 @@ namespace Latticer.ProblemComponents
         public override void HighlightMesh()
         {
             VolumeToLattice.HighlightMesh();
+            _volumeHighlighted = true;
         }
 
+        /// <summary>
+        /// The volume to lattice is unhighlighted only once it has been highlighted: an offset
+        /// surface's arrow exists only after that.
+        /// </summary>
         public override void UnHighlightMesh()
         {
-            VolumeToLattice.UnHighlightMesh();
+            if (_volumeHighlighted) VolumeToLattice.UnHighlightMesh();
         }
 
         /// <summary>
