@@ -203,6 +203,14 @@ namespace Host.Tests
             Assert.Equal("Parts", group.GetName());
             Assert.Equal(new[] { cube }, group.Children);
 
+            // Deleted from its right-click menu in the project tree, the group leaves the tree at once and comes back on Ctrl+Z.
+            const string parts = "GUI/ProjectPanel/TreeView/Groups/Parts";
+            Run("click GUI/ProjectPanel/TreeView/Groups/Expander\nclick " + parts + " right\n");
+            Run("click " + MenuItem("Delete Group") + "\n");
+            Assert.Null(GameObject.Find(parts));
+            Run("key LeftCtrl+Z\nclick GUI/ProjectPanel/TreeView/Groups/Expander\n");
+            Assert.NotNull(GameObject.Find(parts));
+
             Run("key LeftCtrl+A\n");
             RightClickMenu("Set Colour");
             const string picker = "\"GUI/CorePanels/Colour PickerPanel/Content(Clone)/";

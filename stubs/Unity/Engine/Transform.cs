@@ -146,6 +146,7 @@ namespace UnityEngine
             Vector3 pos = position, scale = lossyScale;
             Quaternion rot = rotation;
             SceneManagement.SceneData scene = _gameObject.RootScene;
+            Transform old = _parent;
             if (_parent != null)
             {
                 _parent._children.Remove(this);
@@ -172,6 +173,21 @@ namespace UnityEngine
             }
             hasChanged = true;
             Lifecycle.Refresh(_gameObject);
+            ChildrenChanged(old);
+            ChildrenChanged(p);
+        }
+
+        /// <summary>Sends OnTransformChildrenChanged to the woken behaviours on the transform, as Unity does when its children change.</summary>
+        private static void ChildrenChanged(Transform t)
+        {
+            if (t == null)
+            {
+                return;
+            }
+            foreach (MonoBehaviour m in t._gameObject._components.OfType<MonoBehaviour>().Where(m => m._awoken && !m._destroyed).ToArray())
+            {
+                Lifecycle.Send(m, "OnTransformChildrenChanged");
+            }
         }
 
         private static float Div(float a, float b) => b == 0f ? a : a / b;
