@@ -348,17 +348,20 @@ namespace Latticer.Tests
             Select(lattice);
             Press("Select Unit Cell");
             Press("Add");
-            Type("Name", "Tetra");
-            Type("Vertex Positions", "0 0 0\n1 0 0\n0 1 0\n0 0 1");
-            Type("Strut Connectivities", "0 1\n0 2\n0 3\n1 2");
+            Type("Name", "Diagonal");
+            // Typed through the device, whose "type" takes \n as a new line: two vertices and the strut between them.
+            Func<string, string> field = label => "\"" + CommandDevice.PathOf(Object.FindObjectsOfType<InputField>().Single(f => f.gameObject.activeInHierarchy
+                && f.transform.parent.Find("Label") != null && TextOf(f.transform.parent.Find("Label")) == label).transform) + "\"";
+            Run("type " + field("Vertex Positions") + " 0 0 0\\n1 1 1\ntype " + field("Strut Connectivities") + " 0 1\n");
             Press("Save");
 
-            Assert.True(File.Exists(Application.persistentDataPath + StrutUnitCellDatabase.UnitCellsLocation + "Tetra.UnitCell"));
+            Assert.True(File.Exists(Application.persistentDataPath + StrutUnitCellDatabase.UnitCellsLocation + "Diagonal.UnitCell"));
             Press("Manage");
             Press("Select");
-            Assert.Equal("Tetra", lattice.CustomStrutUnitCell.Name);
+            Assert.Equal("Diagonal", lattice.CustomStrutUnitCell.Name);
             Assert.True(lattice.IsSelected);
-            Assert.Equal(4, lattice.CustomStrutUnitCell.BarConnectivities.Count());
+            Assert.Equal(1, lattice.CustomStrutUnitCell.BarConnectivities.Count());
+            Assert.True(Generate().Volume > 0);
         }
     }
 }

@@ -318,6 +318,7 @@ namespace UnityEngine.StandIn
             {
                 text = text.Substring(1, text.Length - 2);
             }
+            text = text.Replace("\\n", "\n");
             var inputField = target.GetComponent<InputField>();
             var tmpInputField = target.GetComponent<TMP_InputField>();
             Selectable field = inputField != null ? inputField : tmpInputField;
