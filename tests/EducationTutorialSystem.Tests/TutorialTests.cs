@@ -5,11 +5,10 @@ using System.Linq;
 using System.Threading;
 using Core;
 using Core.geometry.Models;
+using Core.geometry.Nodes;
 using Core.gui.Panels;
 using Core.gui.Panels.PrimitiveCreation;
 using Core.gui.WelcomeScreen;
-using Designer.Flowpathing;
-using Designer.Flowpathing.RouteNodes;
 using Education.TutorialSystem.Gui;
 using Education.TutorialSystem.LessonConditions.ModelConditions;
 using Education.TutorialSystem.LessonScripts;
@@ -17,6 +16,7 @@ using Education.TutorialSystem.UIElements;
 using Host;
 using TMPro;
 using UnityEngine;
+using UnityEngine.StandIn;
 using UnityEngine.UI;
 using Xunit;
 using Zenject;
@@ -188,9 +188,12 @@ namespace Education.TutorialSystem.Tests
             }
             Assert.True(second.gameObject.activeSelf);
 
-            _main.Resolve<FlowDesigner>().CreateRouteNode(
-                new RouteNode.RouteNodeCreationParams("Node", new Vector3(0, 0, 20), Quaternion.identity, cube));
+            // Flow tab › Node, then a click on the cube's top face in the start view and Create put the node there.
+            Vector3 top = cube.GetBounds(Space.World).center + new Vector3(0, 0, 10);
+            new CommandDevice(new StringReader(FormattableString.Invariant($"click GUI/TopRibbonBar/TopRibbon/FlowTab\nclick GUI/RibbonMenu/FlowRibbon/NodeButton\nclick at {top.x} {top.y} {top.z}\n")
+                + "click \"GUI/CorePanels/Node CreationPanel/Content(Clone)/Button(Clone)/Button\"\n"), TextWriter.Null).Run();
             RunFramesUntil(() => !second.gameObject.activeSelf);
+            Assert.True((_main.Resolve<NodeStore>().Nodes.Single().transform.position - top).magnitude < 0.1f);
             Transform finished = lesson.LessonGUI.Find("Finished");
             Assert.True(finished.gameObject.activeSelf);
 

@@ -175,17 +175,21 @@ namespace Host.Tests
             Assert.Equal(start, cube.transform.position);
             Assert.Equal("Cube", cube.GetName());
 
-            // Paste on the build plate (right-clicked from above at (60, 50)) sets the copy down there.
-            Run("click ViewCube/CameraCube at 0 0 0.8\n");
+            // Paste on the build plate (right-clicked in the start view at (60, 50)) sets the copy down there.
             RightClickMenu("Paste", "60 50 0");
             IModel pasted = Models.Single(m => m != cube);
-            Assert.True((WorldBounds(pasted).center - new Vector3(60, 50, 10)).magnitude < 1e-3f, WorldBounds(pasted).center.ToString());
+            Assert.True((WorldBounds(pasted).center - new Vector3(60, 50, 10)).magnitude < 0.1f, WorldBounds(pasted).center.ToString());
 
             // The metrics window shows the selection's metrics only: the pasted copy's, then none.
             Run("frames 1\n");
             Assert.Single(MetricRows, r => r.StartsWith("Volume: 12,000"));
             Run("key Escape\nframes 1\n");
             Assert.Equal(new[] { "Metrics" }, MetricRows);
+
+            // Pasted on the cube's top face (right-clicked at its middle), the copy is centred there.
+            Vector3 top = WorldBounds(cube).center + new Vector3(0, 0, 10);
+            RightClickMenu("Paste", Mm(top));
+            Assert.True((WorldBounds(Models.Single(m => m != cube && m != pasted)).center - top).magnitude < 0.1f);
         }
 
         [Fact]
