@@ -228,12 +228,17 @@ namespace Host.Tests
             Assert.Equal(72, merged.GetComponent<MeshFilter>().sharedMesh.vertexCount);
             Assert.Equal(new Vector3(30, 20, 20), merged.GetComponent<MeshFilter>().sharedMesh.bounds.size);
 
-            // Remesh (a button of the scene) remeshes the selected model.
+            // Remesh (a button of the scene) remeshes the selected model; a click and the tree then select it, with the volume of its two cubes.
             Run("key Escape\n");
             merged.IsSelected = true;
             int triangles = merged.GetComponent<MeshFilter>().mesh.triangles.Length;
             Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/RemeshButton\n");
             Assert.NotEqual(triangles, merged.GetComponent<MeshFilter>().mesh.triangles.Length);
+            Run("key Escape\nclick at " + Mm(WorldBounds(merged).center) + "\nframes 1\n");
+            Assert.True(merged.IsSelected);
+            Assert.Single(MetricRows, r => r.StartsWith("Volume: 24,000"));
+            Run("key Escape\nclick GUI/ProjectPanel/TreeView/Models/Expander\nclick GUI/ProjectPanel/TreeView/Models/MergedModel\n");
+            Assert.True(merged.IsSelected);
         }
 
         [Fact]

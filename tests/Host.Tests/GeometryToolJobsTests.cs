@@ -94,6 +94,11 @@ namespace Host.Tests
             Assert.Equal(5, shell.Offset.Millimeters, 3);
             Run("toggle \"" + panel + "Toggle(Clone)/Toggle\" off\n");
             Assert.False(shell.IsSolid);
+            Run("key LeftCtrl+Z\n");
+            Assert.True(shell.IsSolid);
+            Assert.Contains(shell, model.ProblemComponents);
+            Run("key LeftCtrl+Y\n");
+            Assert.False(shell.IsSolid);
             Run("click \"" + panel + "Button(Clone)/Button\"\nframes 2\n");
             Assert.DoesNotContain(shell, model.ProblemComponents);
             Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/UndoButton\nframes 2\n");

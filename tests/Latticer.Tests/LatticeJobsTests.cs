@@ -293,6 +293,16 @@ namespace Latticer.Tests
                 Assert.Equal(0.75f, kind.Value(modifier));
                 Undo();
                 Assert.Equal(before, kind.Value(modifier));
+                if (modifier is SurfaceLatticeModifier surface)
+                {
+                    // A slide of Density is one undo step: Ctrl+Z puts 0.5 back and keeps the modifier.
+                    Slider density = Object.FindObjectsOfType<Slider>().Single(d => d.gameObject.activeInHierarchy && TextOf(d.transform.parent.Find("Label")) == "Density");
+                    Run("slide \"" + CommandDevice.PathOf(density.transform) + "\" 0.2\n");
+                    Assert.Equal(0.2f, surface.Density);
+                    Run("key LeftCtrl+Z\n");
+                    Assert.Equal(0.5f, surface.Density);
+                    Assert.Same(modifier, Assert.Single(lattice.Modifiers));
+                }
 
                 // Renamed in the node panel that Reposition opens, then deleted with the Delete key; each undoes and redoes.
                 string name = modifier.name;

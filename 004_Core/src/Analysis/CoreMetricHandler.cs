@@ -74,6 +74,7 @@ namespace Core.Analysis
                             )
                         )      
                     );
+                    UnityEngine.Object.Destroy(shownMesh);
                     
                     break;
 

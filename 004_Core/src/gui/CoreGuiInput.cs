@@ -174,7 +174,10 @@ namespace Core.gui
             var remesher = new RemesherPro(
                 Converter.UnityMeshToDMesh3(((Model) selected).GetComponent<MeshFilter>().mesh));
             remesher.BasicRemeshPass();
-            ((Model) selected).GetComponent<MeshFilter>().mesh = Converter.DMesh3ToUnityMesh(remesher.Mesh);
+            var mesh = Converter.DMesh3ToUnityMesh(remesher.Mesh);
+            // The new mesh has no vertex colours, which the model's highlighting paints.
+            mesh.colors = Enumerable.Repeat(Constants.Constants.DefaultModelColor, mesh.vertexCount).ToArray();
+            ((Model) selected).SetMesh(mesh);
         }
 
 

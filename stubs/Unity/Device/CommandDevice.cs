@@ -378,6 +378,8 @@ namespace UnityEngine.StandIn
             GameObject target = Find(Token(arguments, out string rest));
             var slider = Get<Slider>(target);
             slider.value = float.Parse(rest, CultureInfo.InvariantCulture);
+            // The slide ends with the button going up on the slider, where the engine sends it.
+            Execute<IPointerUpHandler>(target, h => h.OnPointerUp(new PointerEventData(EventSystem.current)));
             Print("slid " + PathOf(target.transform) + " to " + slider.value.ToString(CultureInfo.InvariantCulture));
             _frames.Enqueue(null);
         }

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using Core.UndoRedo;
+using Core.UndoRedo.commands.ui;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 namespace Core.gui.Panels.PanelComponents
@@ -8,7 +11,8 @@ namespace Core.gui.Panels.PanelComponents
     /// <summary>
     /// A labelled slider with an input field beside it showing its value. Moving the slider updates
     /// the field; typed text moves the slider (clamped) without firing the slider callbacks and is
-    /// passed on to the input field callbacks as typed. Values written by code fire nothing.
+    /// passed on to the input field callbacks as typed. Values written by code fire nothing. Each
+    /// slide (released on the slider) or finished edit that changed the value is an undo step.
     /// </summary>
     public class PanelSlider : PanelItem
     {
@@ -17,6 +21,7 @@ namespace Core.gui.Panels.PanelComponents
         private readonly List<UnityAction<float>> _sliderCallbacks = new List<UnityAction<float>>();
         private readonly List<UnityAction<string>> _inputFieldCallbacks = new List<UnityAction<string>>();
         private float _requestedValue;
+        private float _committedValue;
         private bool _suppressCallbacks;
 
         public PanelSlider(string label, Transform contentArea = null)
@@ -27,6 +32,10 @@ namespace Core.gui.Panels.PanelComponents
             Label = label;
             _slider.onValueChanged.AddListener(HandleSliderChanged);
             _inputField.onValueChanged.AddListener(HandleInputChanged);
+            _inputField.onEndEdit.AddListener(_ => HandleEndChange());
+            var slideEnd = new EventTrigger.Entry { eventID = EventTriggerType.PointerUp };
+            slideEnd.callback.AddListener(_ => HandleEndChange());
+            _slider.gameObject.AddComponent<EventTrigger>().triggers.Add(slideEnd);
             ShowValue();
         }
 
@@ -59,6 +68,7 @@ namespace Core.gui.Panels.PanelComponents
             {
                 _requestedValue = value;
                 _slider.SetValueWithoutNotify(value);
+                _committedValue = _slider.value;
                 ShowValue();
             }
         }
@@ -95,6 +105,7 @@ namespace Core.gui.Panels.PanelComponents
             _suppressCallbacks = true;
             change();
             _slider.SetValueWithoutNotify(_requestedValue);
+            _committedValue = _slider.value;
             _suppressCallbacks = false;
             ShowValue();
         }
@@ -120,6 +131,13 @@ namespace Core.gui.Panels.PanelComponents
                 _slider.SetValueWithoutNotify(value);
             }
             foreach (var callback in _inputFieldCallbacks) callback.Invoke(text);
+        }
+
+        private void HandleEndChange()
+        {
+            if (_slider.value == _committedValue) return;
+            UndoRedoManager.Insert(new SliderChangeCommand(_slider, _committedValue));
+            _committedValue = _slider.value;
         }
     }
 }
