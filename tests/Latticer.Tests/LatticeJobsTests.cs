@@ -84,9 +84,7 @@ namespace Latticer.Tests
         {
             InputField field = Object.FindObjectsOfType<InputField>().Single(f => f.gameObject.activeInHierarchy
                 && f.transform.parent.Find("Label") != null && TextOf(f.transform.parent.Find("Label")) == label);
-            field.text = text;
-            field.onEndEdit.Invoke(text);
-            EngineLoop.RunFrame();
+            Run("type \"" + CommandDevice.PathOf(field.transform) + "\" " + text + "\n");
         }
 
         private static void Select(ISelectable item)
@@ -293,6 +291,10 @@ namespace Latticer.Tests
                 Assert.Equal(0.75f, kind.Value(modifier));
                 Undo();
                 Assert.Equal(before, kind.Value(modifier));
+                // The next edit starts from the text the undo put back.
+                Type(kind.Field, "0.6");
+                Undo();
+                Assert.Equal(before, kind.Value(modifier));
                 if (modifier is SurfaceLatticeModifier surface)
                 {
                     // A slide of Density is one undo step: Ctrl+Z puts 0.5 back and keeps the modifier.
@@ -301,19 +303,21 @@ namespace Latticer.Tests
                     Assert.Equal(0.2f, surface.Density);
                     Run("key LeftCtrl+Z\n");
                     Assert.Equal(0.5f, surface.Density);
+                    Run("slide \"" + CommandDevice.PathOf(density.transform) + "\" 0.3\nkey LeftCtrl+Z\n");
+                    Assert.Equal(0.5f, surface.Density);
                     Assert.Same(modifier, Assert.Single(lattice.Modifiers));
                 }
 
                 // Renamed in the node panel that Reposition opens, then deleted with the Delete key; each undoes and redoes.
                 string name = modifier.name;
                 Press("Reposition");
-                Type("Name", "Dense corner");
+                Type("Name", "DenseCorner");
                 Press("Set");
-                Assert.Equal("Dense corner", modifier.name);
+                Assert.Equal("DenseCorner", modifier.name);
                 Undo();
                 Assert.Equal(name, modifier.name);
                 Run("key LeftCtrl+Y\n");
-                Assert.Equal("Dense corner", modifier.name);
+                Assert.Equal("DenseCorner", modifier.name);
                 Select(modifier);
                 Run("key Delete\n");
                 Assert.Empty(lattice.Modifiers);

@@ -378,8 +378,9 @@ namespace UnityEngine.StandIn
         {
             GameObject target = Find(Token(arguments, out string rest));
             var slider = Get<Slider>(target);
+            // A slide starts with the button going down on the slider and ends with it going up there.
+            Execute<IPointerDownHandler>(target, h => h.OnPointerDown(new PointerEventData(EventSystem.current)));
             slider.value = float.Parse(rest, CultureInfo.InvariantCulture);
-            // The slide ends with the button going up on the slider, where the engine sends it.
             Execute<IPointerUpHandler>(target, h => h.OnPointerUp(new PointerEventData(EventSystem.current)));
             Print("slid " + PathOf(target.transform) + " to " + slider.value.ToString(CultureInfo.InvariantCulture));
             _frames.Enqueue(null);

@@ -30,6 +30,8 @@ namespace Core.gui.Panels.PanelComponents
             _units.text = "";
             Label = label;
             _inputField.onEndEdit.AddListener(HandleEndEdit);
+            // Text set while the field is not being edited (an undo or redo) is the one the next edit starts from.
+            _inputField.onValueChanged.AddListener(text => { if (!_inputField.isFocused) _committedText = text; });
         }
 
         /// <summary>
@@ -149,18 +151,20 @@ namespace Core.gui.Panels.PanelComponents
 
         private void HandleEndEdit(string text)
         {
+            // Read first: the clamped text set below counts as committed at once.
+            var committed = _committedText;
             // Text that is not a number leaves the last valid number in a field that held one.
-            if (!float.TryParse(text, out _) && float.TryParse(_committedText, out _)) _inputField.SetTextWithoutNotify(_committedText);
+            if (!float.TryParse(text, out _) && float.TryParse(committed, out _)) _inputField.SetTextWithoutNotify(committed);
             if ((_min > float.MinValue || _max < float.MaxValue) && float.TryParse(text, out var number))
             {
                 var clamped = Mathf.Clamp(number, _min, _max);
                 if (clamped != number) _inputField.text = clamped.ToString();
             }
 
-            if (_inputField.text == _committedText) return;
+            if (_inputField.text == committed) return;
             if (_undoableOnEdit)
             {
-                UndoRedoManager.Insert(new TextChangeCommand(_inputField, _committedText, _inputField.text));
+                UndoRedoManager.Insert(new TextChangeCommand(_inputField, committed, _inputField.text));
             }
             _committedText = _inputField.text;
         }

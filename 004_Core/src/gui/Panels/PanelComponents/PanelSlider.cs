@@ -22,6 +22,7 @@ namespace Core.gui.Panels.PanelComponents
         private readonly List<UnityAction<string>> _inputFieldCallbacks = new List<UnityAction<string>>();
         private float _requestedValue;
         private float _committedValue;
+        private bool _sliding;
         private bool _suppressCallbacks;
 
         public PanelSlider(string label, Transform contentArea = null)
@@ -33,9 +34,11 @@ namespace Core.gui.Panels.PanelComponents
             _slider.onValueChanged.AddListener(HandleSliderChanged);
             _inputField.onValueChanged.AddListener(HandleInputChanged);
             _inputField.onEndEdit.AddListener(_ => HandleEndChange());
+            var slideStart = new EventTrigger.Entry { eventID = EventTriggerType.PointerDown };
+            slideStart.callback.AddListener(_ => _sliding = true);
             var slideEnd = new EventTrigger.Entry { eventID = EventTriggerType.PointerUp };
             slideEnd.callback.AddListener(_ => HandleEndChange());
-            _slider.gameObject.AddComponent<EventTrigger>().triggers.Add(slideEnd);
+            _slider.gameObject.AddComponent<EventTrigger>().triggers.AddRange(new[] { slideStart, slideEnd });
             ShowValue();
         }
 
@@ -118,6 +121,8 @@ namespace Core.gui.Panels.PanelComponents
         private void HandleSliderChanged(float value)
         {
             ShowValue();
+            // A value set while no slide is under way (an undo or redo) is the one the next step starts from.
+            if (!_sliding) _committedValue = value;
             if (_suppressCallbacks) return;
             _requestedValue = value;
             foreach (var callback in _sliderCallbacks) callback.Invoke(value);
@@ -135,6 +140,7 @@ namespace Core.gui.Panels.PanelComponents
 
         private void HandleEndChange()
         {
+            _sliding = false;
             if (_slider.value == _committedValue) return;
             UndoRedoManager.Insert(new SliderChangeCommand(_slider, _committedValue));
             _committedValue = _slider.value;
