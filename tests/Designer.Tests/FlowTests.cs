@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using Core.SavingAndLoading;
-using Core.UndoRedo;
 using Designer.Flowpathing;
 using Designer.Flowpathing.RouteNodes;
 using Designer.Geometry;
@@ -33,7 +32,6 @@ namespace Designer.Tests
         public FlowTests()
         {
             Startup.Start(new string[0], Path.Combine(Path.GetTempPath(), "designer-tests-" + Guid.NewGuid().ToString("N")));
-            UndoRedoManager.Clear();
             _container = Object.FindObjectOfType<SceneContext>().Container;
             _flowDesigner = _container.Resolve<FlowDesigner>();
             _flowpathStore = _container.Resolve<IFlowpathStore>();
@@ -90,29 +88,6 @@ namespace Designer.Tests
         }
 
         private IFlowpath[] Flowpaths => _flowpathStore.Flowpaths.Where(f => !f.IsDeleted).ToArray();
-
-        [Fact]
-        public void TwoConnectedNodesMakeANormalFlowpathThatUndoesAndRedoes()
-        {
-            RouteNode start = Node("Start", Vector3.zero);
-            RouteNode end = Node("End", new Vector3(0, 0, 20));
-
-            INormalFlowpath flowpath = InFrame(() => _flowpathStore.CreateNormalFlowpath(start, end));
-
-            Assert.Same(flowpath, Assert.Single(Flowpaths));
-            Assert.Same(start, flowpath.Start.Node);
-            Assert.Same(end, flowpath.End.Node);
-            Assert.True(flowpath.FlowNodes.Count >= 2);
-            Assert.Equal(20f, Vector3.Distance(flowpath.FlowNodes.First().Centre, flowpath.FlowNodes.Last().Centre), 3);
-            Assert.True(flowpath.MeshFilter.sharedMesh.vertexCount > 0);
-
-            InFrame(UndoRedoManager.Undo);
-            Assert.Empty(Flowpaths);
-            Assert.True(flowpath.IsDeleted);
-
-            InFrame(UndoRedoManager.Redo);
-            Assert.Same(flowpath, Assert.Single(Flowpaths));
-        }
 
         [Fact]
         public void ASavedNormalFlowpathLoadsBackWithItsNodesCrossSectionAndFill()

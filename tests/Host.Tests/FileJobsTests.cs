@@ -323,6 +323,11 @@ namespace Host.Tests
             corners = StlCorners(file("sphere.stl"));
             Assert.InRange(corners.Length / 3, 1, ((Component)sphere).GetComponent<MeshFilter>().mesh.triangles.Length / 3 - 1);
             AssertExportedBounds(sphere, corners);
+
+            // Imported back, the binary STL is the cube again.
+            Run("click " + FileRibbon + "ImportButton\nanswer " + file("bin*.stl") + "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
+            RunUntil(() => Models.Count == 3);
+            Assert.Equal(30 * 20 * 20, ((Component)Models.Single(m => m != cube && m != sphere)).GetComponent<MeshFilter>().mesh.VolumeOfMesh(), 1);
         }
 
         [Fact]
@@ -396,9 +401,19 @@ namespace Host.Tests
                 RunUntil(() => File.Exists(step) && File.ReadAllText(step).Contains("END-ISO-10303-21;"));
                 return step;
             };
-            // Two overlapping solids are fused into one.
+            Func<string, IModel> import = step =>
+            {
+                Run("key Escape\nclick GUI/RibbonMenu/FileRibbon/ImportButton\nanswer " + step +
+                    "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
+                RunUntil(() => Models.Count == 3);
+                return Models.Single(m => m != cube && m != cutter);
+            };
+            // Two overlapping solids are fused into one: both cubes less the 250 mm3 they share.
             Run("key LeftCtrl+A\n");
-            Assert.Equal(1, File.ReadAllText(export("fused.step")).Split("MANIFOLD_SOLID_BREP").Length - 1);
+            IModel fused = import(export("fused.step"));
+            Assert.Equal(30 * 20 * 20 + 1000 - 250, ((Component)fused).GetComponent<MeshFilter>().mesh.VolumeOfMesh(), 1);
+            fused.IsSelected = true;
+            Run("key Delete\n");
 
             // Made a void, the 10 mm cube cuts the other.
             Run("key Escape\n");
@@ -412,10 +427,7 @@ namespace Host.Tests
             Run("key LeftCtrl+A\n");
             string cut = export("cut.step");
             Assert.Equal(9, File.ReadAllText(cut).Split("ADVANCED_FACE").Length - 1);
-            Run("key Escape\nclick GUI/RibbonMenu/FileRibbon/ImportButton\nanswer " + cut +
-                "\nclick \"GUI/CorePanels/ImportPanel/Content(Clone)/Button(Clone)/Button\"\nframes 3\n");
-            RunUntil(() => Models.Count == 3);
-            IModel imported = Models.Single(m => m != cube && m != cutter);
+            IModel imported = import(cut);
             AssertSize(Size(cube), imported);
             Assert.Equal(30 * 20 * 20 - 250, ((Component)imported).GetComponent<MeshFilter>().mesh.VolumeOfMesh(), 1);
         }

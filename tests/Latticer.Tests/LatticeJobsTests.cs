@@ -139,7 +139,7 @@ namespace Latticer.Tests
             {
                 Select(_model);
                 Ribbon(kind);
-                Assert.Single(_model.ProblemComponents.OfType<Lattice>());
+                Lattice lattice = Assert.Single(_model.ProblemComponents.OfType<Lattice>());
                 ImplicitSolver solver = Generate();
                 Assert.Equal(new Vector3(10, 5, 5), Bounds(solver).center);
                 Assert.Equal(20f, Bounds(solver).size.x, 0);
@@ -147,6 +147,7 @@ namespace Latticer.Tests
                 Run("click GUI/RibbonMenu/GenerateRibbon/RibbonResetButton\n");
                 Undo();
                 Assert.Empty(_model.ProblemComponents);
+                Assert.False(lattice.Origin.gameObject.activeSelf);
             }
         }
 
