@@ -241,16 +241,17 @@ namespace Host.Tests
             Assert.Equal(72, merged.GetComponent<MeshFilter>().sharedMesh.vertexCount);
             Assert.Equal(new Vector3(30, 20, 20), merged.GetComponent<MeshFilter>().sharedMesh.bounds.size);
 
-            // Remesh (a button of the scene) remeshes the selected model; a click and the tree then select it, with the volume of its two cubes.
-            Run("key Escape\n");
-            merged.IsSelected = true;
+            // The cubes are hidden from the tree; Remesh (a button of the scene) remeshes the merged model, which a click and the tree then select, with the volume of its two cubes.
+            Run("key Escape\nclick GUI/ProjectPanel/TreeView/Models/Expander\n");
+            foreach (IModel cube in Models.Where(m => m != merged)) Run("click \"GUI/ProjectPanel/TreeView/Models/" + cube.GetName() + "\"\nkey H\n");
+            Run("click GUI/ProjectPanel/TreeView/Models/MergedModel\n");
             int triangles = merged.GetComponent<MeshFilter>().mesh.triangles.Length;
             Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/RemeshButton\n");
             Assert.NotEqual(triangles, merged.GetComponent<MeshFilter>().mesh.triangles.Length);
             Run("key Escape\nclick at " + Mm(WorldBounds(merged).center) + "\nframes 1\n");
             Assert.True(merged.IsSelected);
             Assert.Single(MetricRows, r => r.StartsWith("Volume: 24,000"));
-            Run("key Escape\nclick GUI/ProjectPanel/TreeView/Models/Expander\nclick GUI/ProjectPanel/TreeView/Models/MergedModel\n");
+            Run("key Escape\nclick GUI/ProjectPanel/TreeView/Models/MergedModel\n");
             Assert.True(merged.IsSelected);
         }
 
