@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Security;
@@ -76,21 +77,21 @@ namespace Designer.Export
             foreach (Flowpath flow in flows.Where(i => i.FillType == SplineGeometry.Fill.Solid)) {
                 // Each block starts with a header row of tag and start thickness, followed by that
                 // flowpath's centre points and profile rows.
-                text_writer.WriteLine("StockOuter," + flow.Start.ResultantThickness.ToString());
+                text_writer.WriteLine("StockOuter," + flow.Start.ResultantThickness.ToString(CultureInfo.InvariantCulture));
                 WriteFlowpath(text_writer, flow);
             }
 
             // write inner shell of flowpaths to csv
             foreach (Flowpath flow in flows.Where(i => i.FillType == SplineGeometry.Fill.Void))
             {
-                text_writer.WriteLine("StockInner," + flow.Start.ResultantThickness.ToString());
+                text_writer.WriteLine("StockInner," + flow.Start.ResultantThickness.ToString(CultureInfo.InvariantCulture));
                 WriteFlowpath(text_writer, flow);
             }
 
             // write new flowpaths to csv
             foreach (Flowpath flow in flows.Where(i => i.FillType == SplineGeometry.Fill.Flowpath))
             {
-                text_writer.WriteLine("NewFlowpath," + flow.Start.ResultantThickness.ToString());
+                text_writer.WriteLine("NewFlowpath," + flow.Start.ResultantThickness.ToString(CultureInfo.InvariantCulture));
                 WriteFlowpath(text_writer, flow);
             }
             // Flush before Close so buffered rows reach the file before the writer is released.
@@ -105,8 +106,8 @@ namespace Designer.Export
             // at t 0 and t 1) describe the whole path; otherwise every node gets a profile.
             if (flow.Start.CrossSectionType == FlowpathEndParameters.NodeCrossSectionType.Circular && flow.End.CrossSectionType == FlowpathEndParameters.NodeCrossSectionType.Circular && flow.Compensation.IsCompensating is false)
             {
-                writer.WriteLine("Profile," + flow.Start.ResultantCrossSectionX.ToString("0.000") + ",0");
-                writer.WriteLine("Profile," + flow.End.ResultantCrossSectionX.ToString("0.000") + ",1");
+                writer.WriteLine("Profile," + flow.Start.ResultantCrossSectionX.ToString("0.000", CultureInfo.InvariantCulture) + ",0");
+                writer.WriteLine("Profile," + flow.End.ResultantCrossSectionX.ToString("0.000", CultureInfo.InvariantCulture) + ",1");
             }
             else
             {
@@ -120,7 +121,7 @@ namespace Designer.Export
                     // than equality with 1.
                     if ((Mathf.Approximately(t, 0f) && flow.Start.CrossSectionType == FlowpathEndParameters.NodeCrossSectionType.Circular)
                         || t > 0.999f && flow.End.CrossSectionType == FlowpathEndParameters.NodeCrossSectionType.Circular)
-                        writer.WriteLine("Profile," + node.CrossSectionX.ToString("0.000") + "," + t.ToString("0.000"));
+                        writer.WriteLine("Profile," + node.CrossSectionX.ToString("0.000", CultureInfo.InvariantCulture) + "," + t.ToString("0.000", CultureInfo.InvariantCulture));
                     else
                         WriteProfile(writer, node);
                     t += tStep;
@@ -131,7 +132,7 @@ namespace Designer.Export
         private static void WriteSpline(TextWriter sw, IEnumerable<IFlowpathNode> nodes)
         {
             foreach (IFlowpathNode node in nodes) {
-                sw.WriteLine(node.Centre.x.ToString("0.000") + "," + node.Centre.y.ToString("0.000") + "," + node.Centre.z.ToString("0.000"));
+                sw.WriteLine(node.Centre.x.ToString("0.000", CultureInfo.InvariantCulture) + "," + node.Centre.y.ToString("0.000", CultureInfo.InvariantCulture) + "," + node.Centre.z.ToString("0.000", CultureInfo.InvariantCulture));
             }
         }
 
@@ -139,7 +140,7 @@ namespace Designer.Export
         {
             // A leading 0 marks a point-list profile, as opposed to the single-diameter rows
             // written for circular ends.
-            sw.WriteLine("Profile,0," + node.T.ToString("0.000"));
+            sw.WriteLine("Profile,0," + node.T.ToString("0.000", CultureInfo.InvariantCulture));
             foreach (Vector3 p in node.InnerCrossSection.Points)
             {
                 TransformValues crossSectionTransformationOrder = new TransformValues(
@@ -159,8 +160,8 @@ namespace Designer.Export
                     transformedP = FlowpathNode.PositionHelper.InverseTransformPoint(p);
                 }
                 sw.WriteLine(
-                    transformedP.x.ToString("0.000") + "," + transformedP.y.ToString("0.000") + "," +
-                    transformedP.z.ToString("0.000"));
+                    transformedP.x.ToString("0.000", CultureInfo.InvariantCulture) + "," + transformedP.y.ToString("0.000", CultureInfo.InvariantCulture) + "," +
+                    transformedP.z.ToString("0.000", CultureInfo.InvariantCulture));
             }
         }
     }
