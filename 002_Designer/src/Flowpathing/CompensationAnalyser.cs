@@ -105,6 +105,10 @@ namespace Designer.Flowpathing
                 // Clears the list of overhanging indices/points to know where to compensate
                 OverhangingPoints.Clear();
                 OverhangingIndices.Clear();
+                _topOverhangingSectionPoints.Clear();
+                _topOverhangingSectionIndices.Clear();
+                _bottomOverhangingSectionPoints.Clear();
+                _bottomOverhangingSectionIndices.Clear();
 
                 // Sets the direction of x,y axes
                 SetAxisDirection(nodes[index], false);
@@ -158,10 +162,6 @@ namespace Designer.Flowpathing
                             OverhangingIndices.Add(p);
                         }
 
-                    // If there are no overhanging points to compensate, move onto the next node to analyse
-                    if (OverhangingPoints.Count == 0)
-                        continue;
-
                     // Split overhanging sections into sections
                     // This EXCLUDES the entry and exit sections of the node because they have open ends
                     if (OverhangingPoints.Count > 0)
@@ -173,8 +173,8 @@ namespace Designer.Flowpathing
                 if ((topInner && inner) || (topOuter && !inner))
                 {
                     SetAxisDirection(nodes[index], false);
-                    // The section lists persist from the last node that had overhanging points. A
-                    // node with none on one side can still reuse stale sections here.
+                    // The section lists are cleared for each node, so only this node's sections
+                    // are applied here.
                     for (int sec = 0; sec < _topOverhangingSectionPoints.Count; sec++)
                         if (_topOverhangingSectionPoints[sec].Count >= 3)
                             CompensateCrossSection(nodes[index], _topOverhangingSectionPoints[sec],
