@@ -562,9 +562,9 @@ namespace Designer.Flowpathing
         void CheckIntersections()
         {
 
-            // _collidingWith is cleared before it is read, so the loop below never sees the
-            // previous colliders and only the new colliders are queued for a re-check.
-            _collidingWith = new List<IFlowpath>();
+            // _collidingWith still holds the previous colliders here, so the loop below queues
+            // both the previous and the new colliders for a re-check.
+            _collidingWith = _collidingWith ?? new List<IFlowpath>();
             // A cheap bounds overlap test filters candidates before the per-node check.
             List<IFlowpath> changedFlowpaths = TheFlowpathStore.Flowpaths.Where(rs => rs != null && rs != this && MeshFilter.mesh.bounds.Intersects(rs.MeshFilter.mesh.bounds) && CheckCollision(rs)).ToList();
 
