@@ -227,13 +227,13 @@ namespace Designer.Flowpathing
             // start node rather than at the axis origin.
             var startPointOffset = Vector3.Dot(axisUp, hs.Start.Node.transform.position - axisTransform.position) * axisUp;
 
-            // Flipping negates t after the radius and rise are computed, so only the angle and the
-            // section-size interpolation below run in reverse.
-            if (hs.Start.Flip) t *= -1f;
+            // Flipping negates t for the angle only, so the helix turns the other way while the
+            // section sizes, thickness and fillets still interpolate from start to end.
+            var angleT = hs.Start.Flip ? -t : t;
 
             // This gives one full turn per revolution: with 2 revolutions at t = 0.25, the angle
             // is π plus the start offset.
-            var angle = 2f * Mathf.PI * hs.Revolutions * t + hs.StartAngleOffset;
+            var angle = 2f * Mathf.PI * hs.Revolutions * angleT + hs.StartAngleOffset;
             Centre = HelicalFlowpath.CalculateHelixPoint(axisTransform.position, axisTransform.forward, turnRadius, angle) + localUp + startPointOffset;
             CrossSectionX = hs.Start.ResultantCrossSectionX + (hs.End.ResultantCrossSectionX - hs.Start.ResultantCrossSectionX) * t;
             CrossSectionY = hs.Start.ResultantCrossSectionY + (hs.End.ResultantCrossSectionY - hs.Start.ResultantCrossSectionY) * t;
