@@ -644,18 +644,18 @@ namespace Designer.Flowpathing
                             continue;
                         }
 
-                        // For example, an end with X = 2 and an offset of 0.01 becomes 2 × 0.99 =
-                        // 1.98. Y is scaled by the same factor.
-                        flowpathEnd2.CrossSectionX = flowpathEnd1.CrossSectionX * (1f - StepExportParameters.RadiusOffset);
-                        flowpathEnd2.CrossSectionY = flowpathEnd1.CrossSectionY * (1f - StepExportParameters.RadiusOffset);
-
                         // Only the first value recorded for an end is kept. If a later pair
                         // shrinks the same end again, it still restores to what was seen first.
                         if (!_originalCrossSections.ContainsKey(flowpathEnd2))
                         {
                             _originalCrossSections.Add(flowpathEnd2,
-                                                       new Vector2(flowpathEnd1.CrossSectionX, flowpathEnd1.CrossSectionY));
+                                                       new Vector2(flowpathEnd2.CrossSectionX, flowpathEnd2.CrossSectionY));
                         }
+
+                        // For example, an end with X = 2 and an offset of 0.01 becomes 2 × 0.99 =
+                        // 1.98. Y is scaled by the same factor.
+                        flowpathEnd2.CrossSectionX = flowpathEnd1.CrossSectionX * (1f - StepExportParameters.RadiusOffset);
+                        flowpathEnd2.CrossSectionY = flowpathEnd1.CrossSectionY * (1f - StepExportParameters.RadiusOffset);
                     }
                 }
             }
