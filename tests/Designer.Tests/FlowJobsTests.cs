@@ -265,6 +265,26 @@ namespace Designer.Tests
         }
 
         [Fact]
+        public void AHelixSetToWindInReverseKeepsItsTurns()
+        {
+            RouteNode axis = Node("Axis", new Vector3(0, -10, 60), Vector3.up);
+            RouteNode start = Node("Start", new Vector3(10, -10, 60), Vector3.forward);
+            Run(Flow + "HelixButton\"\nframes 2\n");
+            Press(Control<Button>("Helical FlowpathPanel", "Axis node"));
+            ClickDesignSpace(axis.transform.position);
+            Press(Control<Button>("Helical FlowpathPanel", "Start node"));
+            ClickDesignSpace(start.transform.position);
+            Type("Helical FlowpathPanel", "Height", "12");
+            Press("Helical FlowpathPanel", "Create");
+            var helix = (IHelicalFlowpath)Assert.Single(Flowpaths);
+
+            // A quarter turn short of three reverse turns ends a quarter turn back from the start.
+            InFrame(() => helix.Revolutions = -2.25f);
+            Assert.Equal(-2.25f, helix.Revolutions, 2);
+            Assert.True(Vector3.Distance(new Vector3(0, 2, 70), helix.End.Node.transform.position) < 0.01f);
+        }
+
+        [Fact]
         public void TheFractalPanelGrowsATreeOfNodesAndFlowpathsFromTheSelectedNode()
         {
             RouteNode root = Node("Root", new Vector3(0, 0, 40), Vector3.forward);

@@ -653,15 +653,9 @@ namespace Designer.Flowpathing
             }
 
             //That is for 1 full revolution
+            // A negative setting is taken as a reverse winding. Its floor is the whole turn below it
+            // and delta, measured forwards, counts back up from there: -3 + 270/360 = -2.25.
             _revolutions = delta / 360f + Mathf.FloorToInt(Revolutions);
-
-
-            // A negative setting is taken as a reverse winding, so the sign is applied after the
-            // fraction is added.
-            if (Revolutions < 0)
-            {
-                _revolutions *= -1;
-            }
         }
 
 
@@ -858,7 +852,7 @@ namespace Designer.Flowpathing
             // The step shrinks as the turns grow, so each turn gets about the same number of
             // samples; 1 revolution gives a step of 0.01, or about 100 nodes. The condition stops
             // before 1 so the final node added below lands exactly on 1 and is not doubled.
-            for (float i = 0, each = 0.02f / (1 + Revolutions);
+            for (float i = 0, each = 0.02f / (1 + Mathf.Abs(Revolutions));
                 i + each < 1f;
                 i += each)
             {
