@@ -265,10 +265,10 @@ namespace Designer.Flowpathing
             Vector3 endPosition = End.Node.transform.position;
             Plane startDownwardPlane = new Plane(startTransform.right,startPosition);
             Plane startSidewardPlane = new Plane(startTransform.up, startPosition);
-            // Sum of the end position's signed offsets from the start's right and up planes; near
-            // zero means the end lies close to the start's forward line, on either side.
-            float stupidExtremelySpecificDistanceBetweenNodesAndSpline = startDownwardPlane.GetDistanceToPoint(endPosition) +
-                                                                startSidewardPlane.GetDistanceToPoint(endPosition);
+            // Sum of the end position's absolute offsets from the start's right and up planes; near
+            // zero means the end lies close to the start's forward line.
+            float stupidExtremelySpecificDistanceBetweenNodesAndSpline = Mathf.Abs(startDownwardPlane.GetDistanceToPoint(endPosition)) +
+                                                                Mathf.Abs(startSidewardPlane.GetDistanceToPoint(endPosition));
 
             // A nearly straight, unconformed channel needs only its two end samples.
             if (stupidExtremelySpecificDistanceBetweenNodesAndSpline < 0.05f &&
