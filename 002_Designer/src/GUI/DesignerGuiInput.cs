@@ -93,7 +93,16 @@ namespace Designer.GUI
 
         public void StockButton()
         {
-            GameObject.Find("StockCreationPanel").SetActive(true);
+            FindIncludingInactive("StockCreationPanel").SetActive(true);
+        }
+
+        private static GameObject FindIncludingInactive(string name)
+        {
+            foreach (var go in Resources.FindObjectsOfTypeAll<GameObject>())
+            {
+                if (go.name == name && go.scene.IsValid()) return go;
+            }
+            return null;
         }
     }
 }

@@ -81,6 +81,12 @@ namespace UnityEngine
                 .ToArray();
         }
 
+        /// <summary>Loaded assets and scene objects of type T, inactive ones included.</summary>
+        public static T[] FindObjectsOfTypeAll<T>() where T : Object =>
+            _cache.Values.OfType<T>()
+                .Concat(UnityEngine.SceneManagement.SceneManager.AllLiveObjects().SelectMany(go => go._components.Where(c => !c._destroyed).Prepend<Object>(go)).OfType<T>())
+                .ToArray();
+
         public static AsyncOperation UnloadUnusedAssets()
         {
             var op = new AsyncOperation();
