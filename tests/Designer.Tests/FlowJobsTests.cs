@@ -325,6 +325,26 @@ namespace Designer.Tests
         }
 
         [Fact]
+        public void ExtrudeCreatesOnlyTheNodeClickedAfterTwoWereSelected()
+        {
+            RouteNode first = Node("First", new Vector3(5, 0, 40), Vector3.up);
+            RouteNode second = Node("Second", new Vector3(-15, 0, 40), Vector3.up);
+            ClickDesignSpace(first.transform.position);
+            Run(FormattableString.Invariant($"click at {second.transform.position.x} {second.transform.position.y} {second.transform.position.z} with LeftCtrl\n"));
+            Run(Flow + "ExtrudeButton\"\n");
+            Type("ExtrudePanel", "Distance", "25");
+            Assert.Equal(2, Flowpaths.Length);
+            Press(GameObject.Find("GUI/CorePanels/ExtrudePanel").GetComponentsInChildren<Button>()
+                .Single(b => b.name == "Button" && b.transform.parent.Find("Label")?.GetComponent<Text>()?.text == "Nodes"));
+            ClickDesignSpace(second.transform.position);
+            Press("ExtrudePanel", "Create");
+
+            IFlowpath flowpath = Assert.Single(Flowpaths);
+            Assert.Same(second, flowpath.Start.Node);
+            Assert.Equal(3, Nodes.Length);
+        }
+
+        [Fact]
         public void ClearNodesRemovesTheLooseNodesThenTheConstrainedOnes()
         {
             RouteNode loose = Node("Loose", new Vector3(0, 0, 40), Vector3.forward);

@@ -122,7 +122,12 @@ namespace Designer.GUI.Panels.ExtrudePanel
             else
             {
                 // A plain click replaces the whole list with the clicked node. Previews made for
-                // nodes that were dropped are not removed here.
+                // nodes that were dropped are removed here.
+                foreach (var dropped in _previewFlowpath.Keys.Where(k => k != n).ToList())
+                {
+                    _previewFlowpath[dropped].End.Node.HandleDeletion();
+                    _previewFlowpath.Remove(dropped);
+                }
                 _nodes.Clear();
                 _nodes.Add(n);
                 _nodeSelectionButton.EndSelection();
