@@ -265,6 +265,7 @@ namespace Designer.GUI.Panels.HelixCreationPanel
                 cg.Add(new CreateFlowpathCommand(TargetFlowpath.gameObject));
 
                 UndoRedoManager.Insert(cg);
+                _createEndNodeCommand = null;
             }
             else
             {
