@@ -496,9 +496,12 @@ namespace Designer.GUI.Panels.HelixCreationPanel
 
         private void LoadSection(HelicalFlowpath helicalFlowpath)
         {
-            // Unlike OpenPanelAndStartHelixCreation, this adds the component without checking for
-            // an existing one. ClearPositionSharing removes it when the panel closes.
-            Panel.AddComponent<ContextPanelSharedPosition>();
+            // As in OpenPanelAndStartHelixCreation, the component is added only once, so loading
+            // another helix does not stack duplicates. ClearPositionSharing removes it when the panel closes.
+            if (!Panel.TryGetComponent<ContextPanelSharedPosition>(out _))
+            {
+                Panel.AddComponent<ContextPanelSharedPosition>();
+            }
             _helixCreationController.LoadHelix(helicalFlowpath);
 
             SetActive(true);
