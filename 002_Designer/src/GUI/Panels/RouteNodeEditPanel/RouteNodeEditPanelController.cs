@@ -169,6 +169,7 @@ namespace Designer.GUI.Panels.RouteNodeEditPanel
                     // Moves each node to its nearest point on the plane, which keeps only the
                     // position component along the plane.
                     n.SetPosition(plane.ClosestPointOnPlane(n.transform.position), true);
+                    n.UpdateConstraintOffsets();
                 }, true, null));
             });
         }
