@@ -294,9 +294,10 @@ namespace Designer.GUI.Panels.RouteNodeEditPanel
 				else
 				{
 					_constrainBtn.ButtonText = _targetNode.GetConstrainer().gameObject.name;
-					_xOffset.SetActive(true);
-					_yOffset.SetActive(true);
-					_zOffset.SetActive(true);
+					bool showOffsets = _targetNode.GetConstrainer().GetConstraintType() != Node.ConstraintType.Parameters;
+					_xOffset.SetActive(showOffsets);
+					_yOffset.SetActive(showOffsets);
+					_zOffset.SetActive(showOffsets);
 				}
 			}
 			else
