@@ -237,6 +237,29 @@ namespace Designer.Tests
         }
 
         [Fact]
+        public void SplittingAFlowpathKeepsANodeConstrainedPastTheSplitPointInPlace()
+        {
+            RouteNode start = Node("A", new Vector3(-20, 0, 40), Vector3.right);
+            RouteNode end = Node("B", new Vector3(20, 0, 40), Vector3.right);
+            INormalFlowpath flowpath = Connect(start, end);
+            RouteNode constrained = InFrame(() => SceneContainer.Resolve<FlowDesigner>().CreateRouteNode(
+                new RouteNode.RouteNodeCreationParams("Constrained", new Vector3(10, 0, 40), Quaternion.LookRotation(Vector3.right), flowpath)));
+            InFrame(() => constrained.SetConstraintTValueAndUpdateConstraint(0.75f, false));
+            Vector3 before = constrained.transform.position;
+            ClickDesignSpace(new Vector3(-5, 0, 40));
+
+            Press("Edit FlowpathPanel", "Begin Split");
+            Control<Slider>("Edit FlowpathPanel", "Split Point").value = 25;
+            EngineLoop.RunFrame();
+            Press("Edit FlowpathPanel", "Confirm Split");
+            Assert.Equal(2, Flowpaths.Length);
+            Assert.Equal(before.x, constrained.transform.position.x, 0);
+            Run("key LeftCtrl+Z\n");
+            Assert.Same(flowpath, constrained.GetConstrainer());
+            Assert.Equal(0.75f, constrained.GetConstraintTValue(), 3);
+        }
+
+        [Fact]
         public void TheHelixButtonMakesAHelixAroundTheClickedAxisNodeFromTheClickedStartNode()
         {
             RouteNode axis = Node("Axis", new Vector3(0, -10, 60), Vector3.up);

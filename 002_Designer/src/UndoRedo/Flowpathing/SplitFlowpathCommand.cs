@@ -87,7 +87,7 @@ namespace Designer.UndoRedo.Flowpathing
 
         /// <summary>
         /// Maps each constrained node's t back onto the original flowpath. Example with T 0.4: t
-        /// 0.5 on the start half gives 0.2; t 0.5 on the end half gives (0.5+1)*0.4 = 0.6.
+        /// 0.5 on the start half gives 0.2; t 0.5 on the end half gives 0.4+0.5*(1-0.4) = 0.7.
         /// </summary>
         private void UpdateConstrainedNodesInUnsplit()
         {
@@ -105,7 +105,7 @@ namespace Designer.UndoRedo.Flowpathing
                 {
                     // Any constrainable not on the start half is treated as belonging to the end
                     // half.
-                    newT = (oldT + 1) * _t;
+                    newT = _t + oldT * (1 - _t);
                     constrainable.SetConstrainer(_originalFlow, false);
                     constrainable.ConstraintParameters.ConstraintT = newT;
                 }
@@ -116,7 +116,7 @@ namespace Designer.UndoRedo.Flowpathing
 
         /// <summary>
         /// Rescales each constrained node's t onto the half that holds it. Example with T 0.4: t
-        /// 0.2 gives 0.5 on the start half; t 0.6 gives 0.6/0.4-1 = 0.5 on the end half.
+        /// 0.2 gives 0.5 on the start half; t 0.7 gives (0.7-0.4)/(1-0.4) = 0.5 on the end half.
         /// </summary>
         private void UpdateConstrainedNodesInSplit()
         {
@@ -134,7 +134,7 @@ namespace Designer.UndoRedo.Flowpathing
                 }
                 else
                 {
-                    newT = oldT / _t - 1;
+                    newT = (oldT - _t) / (1 - _t);
                     constrainable.SetConstrainer(_newFlowEnd, false);
                 }
 
