@@ -204,7 +204,7 @@ namespace Designer.Webbing
 			// other side takes the opposite node. The end flow always uses node 0 when clockwise
 			// and its last node otherwise.
 			var startIndex = clockwise ? (_flipStart ? FlowNodes.Count - 1 : 0) : (_flipStart ? 0 : FlowNodes.Count - 1);
-			var endIndex = clockwise ? 0 : FlowNodes.Count - 1;
+			var endIndex = clockwise ? 0 : EndFlow.FlowNodes.Count - 1;
 
 			var start1Dir =
 				Flowpathing.CompensationAnalyser.ProjectPointToPlane(StartFlow.FlowNodes[startIndex].Centre,
