@@ -46,7 +46,7 @@ namespace Education.TutorialSystem.LessonConditions.ConstructionConditions
                               _facesHashSet
                                   .Contains(plane
                                       .OffsetFace.Index)
-                              && plane.Offset - Tolerance <= Offset);
+                              && Math.Abs(plane.Offset - Offset) <= Tolerance);
 
             PanelToggle.IsOn = b;
             return b;
