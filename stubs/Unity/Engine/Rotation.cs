@@ -414,6 +414,7 @@ namespace UnityEngine
         public static int Clamp(int v, int min, int max) => v < min ? min : v > max ? max : v;
         public static float Clamp01(float v) => v < 0f ? 0f : v > 1f ? 1f : v;
         public static float Floor(float f) => MathF.Floor(f);
+        public static float DeltaAngle(float current, float target) { float d = (target - current) % 360f; d = d < 0f ? d + 360f : d; return d > 180f ? d - 360f : d; }
         public static float Round(float f) => MathF.Round(f);
         public static int FloorToInt(float f) => (int)MathF.Floor(f);
         public static int CeilToInt(float f) => (int)MathF.Ceiling(f);

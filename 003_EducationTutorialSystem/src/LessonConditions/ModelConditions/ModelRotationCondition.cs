@@ -30,11 +30,11 @@ namespace Education.TutorialSystem.LessonConditions.ModelConditions
         {
             var isMet = true;
             
-            // Unity returns Euler angles in 0 to 360, so targets must use that range. A target of
-            // -10 never matches a reading of 350.
-            if (checkX) isMet = Mathf.Abs(_model.transform.localRotation.eulerAngles.x - EulerAngles.x) < tolerance;
-            if (checkY) isMet = isMet && Mathf.Abs(_model.transform.localRotation.eulerAngles.y - EulerAngles.y) < tolerance;
-            if (checkZ) isMet = isMet && Mathf.Abs(_model.transform.localRotation.eulerAngles.z - EulerAngles.z) < tolerance;
+            // Unity returns Euler angles in 0 to 360, so differences are taken as the shortest
+            // angle. A target of -10 matches a reading of 350.
+            if (checkX) isMet = Mathf.Abs(Mathf.DeltaAngle(_model.transform.localRotation.eulerAngles.x, EulerAngles.x)) < tolerance;
+            if (checkY) isMet = isMet && Mathf.Abs(Mathf.DeltaAngle(_model.transform.localRotation.eulerAngles.y, EulerAngles.y)) < tolerance;
+            if (checkZ) isMet = isMet && Mathf.Abs(Mathf.DeltaAngle(_model.transform.localRotation.eulerAngles.z, EulerAngles.z)) < tolerance;
             
             PanelToggle.IsOn = isMet;
 
