@@ -48,6 +48,10 @@ namespace Education.TutorialSystem
                 continueButton.gameObject.SetActive(true);
                 continueButton.GetComponent<TextMeshProUGUI>().text = "Continue Lesson...";
             }
+            else
+            {
+                continueButton.gameObject.SetActive(false);
+            }
         }
 
         /// <summary>
