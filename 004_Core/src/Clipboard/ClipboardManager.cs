@@ -79,8 +79,11 @@ namespace Core.Clipboard
 
             foreach (var copyable in Clipboard)
             {
-                copyDictionary.Add(copyable, new List<ICopyable>() { copyable.CreateCopy(out ICommand state) });
-                commandGroup.Add(state);
+                if (!copyDictionary.ContainsKey(copyable))
+                {
+                    copyDictionary.Add(copyable, new List<ICopyable>() { copyable.CreateCopy(out ICommand state) });
+                    commandGroup.Add(state);
+                }
 
                 foreach (var child in copyable.GetCopiedChildren())
                 {
