@@ -106,18 +106,18 @@ namespace Core.Constraining
             {
                 // Within 0.001 units of the target spot counts as already in place, so no
                 // transform is applied or recorded.
-                if (Vector3.Distance(constrainerTrans.TransformPoint(ConstraintParameters.ConstraintOffset),
+                if (Vector3.Distance(constrainerTrans.TransformPoint(Target.ConstraintParameters.ConstraintOffset),
                         transform.position) <= 0.001)
                     return;
 
-                var newRotation = Quaternion.LookRotation(constrainerTrans.TransformDirection(ConstraintParameters.ConstraintForward),
-                    constrainerTrans.TransformDirection(ConstraintParameters.ConstraintUp));
+                var newRotation = Quaternion.LookRotation(constrainerTrans.TransformDirection(Target.ConstraintParameters.ConstraintForward),
+                    constrainerTrans.TransformDirection(Target.ConstraintParameters.ConstraintUp));
 
                 // Node constrainers use an unscaled point, so the offset is not stretched by the
                 // node's scale.
                 var newPosition = constrainerTrans.gameObject.GetComponent<INode>() == null
-                    ? constrainerTrans.TransformPoint(ConstraintParameters.ConstraintOffset)
-                    : constrainerTrans.TransformPointUnscaled(ConstraintParameters.ConstraintOffset);
+                    ? constrainerTrans.TransformPoint(Target.ConstraintParameters.ConstraintOffset)
+                    : constrainerTrans.TransformPointUnscaled(Target.ConstraintParameters.ConstraintOffset);
                 
                 SetPositionAndRotation(newPosition, newRotation);
             }, undoRedo, commandGroup));
