@@ -49,6 +49,7 @@ namespace Core.Export
             var verts = mesh.vertices;
             var tris = mesh.triangles;
             var task = new Task<DMesh3>(() => ExportMesh(filePath, exportType, verts, tris, new List<BeamLattice>()));
+            task.ContinueWith(t => _logger.LogException(t.Exception), TaskContinuationOptions.OnlyOnFaulted);
             task.Start();
         }
         
