@@ -52,24 +52,34 @@ namespace Core.Export
 
             _stepExportControllers.ForEach(s => s.PrepareForStepExport());
 
-            // Yield a frame so mats update
-            await UniRx.Async.UniTask.Yield();
+            try
+            {
+                // Yield a frame so mats update
+                await UniRx.Async.UniTask.Yield();
 
-            // Selection and transforms are captured here, before the worker thread starts.
-            var stepObjects = Selector.AllSelected.OfType<IStepConvertable>().ToList();
-            var worldTrans = new Dictionary<IStepConvertable, TransformValues>();
+                // Selection and transforms are captured here, before the worker thread starts.
+                var stepObjects = Selector.AllSelected.OfType<IStepConvertable>().ToList();
+                var worldTrans = new Dictionary<IStepConvertable, TransformValues>();
 
-            //initialise values to prevent data races
+                //initialise values to prevent data races
 
-            stepObjects.ForEach(so => worldTrans.Add(so, so.TransformValues));
+                stepObjects.ForEach(so => worldTrans.Add(so, so.TransformValues));
 
-            // Without a reference, a default TransformValues is passed.
-            var referenceTrans = reference ? new TransformValues(ModelStore.Instance.GetReferenceTransform()) : new TransformValues();
+                // Without a reference, a default TransformValues is passed.
+                var referenceTrans = reference ? new TransformValues(ModelStore.Instance.GetReferenceTransform()) : new TransformValues();
 
-            //Run on another thread for speed
-            await Task.Factory.StartNew(() => { ExportStepFile(fileLoc, referenceTrans, worldTrans); });
-
-            _stepExportControllers.ForEach(s => s.PostStepExport());
+                //Run on another thread for speed
+                await Task.Factory.StartNew(() => { ExportStepFile(fileLoc, referenceTrans, worldTrans); });
+            }
+            catch
+            {
+                Progress.Instance.ClearTasks();
+                throw;
+            }
+            finally
+            {
+                _stepExportControllers.ForEach(s => s.PostStepExport());
+            }
         }
 
         private static void ExportStepFile(string fileLoc, TransformValues referenceTransformValues,
