@@ -195,7 +195,7 @@ namespace Core.OnBoarding
                 return;
             }
 
-            if (ConstrainedTo != constrainer)
+            if (ConstrainedTo != constrainer && _constrainableController != null)
             {
                 ConstrainedTo = constrainer;
                 SetConstrainer(constrainer, false);
