@@ -76,7 +76,7 @@ namespace Core.OnBoarding
             toolTip.transform.position = Position;
             toolTip.CameraPosition = CameraPosition;
             toolTip.CameraRotation = CameraRotation;
-            if (constrainedToGuid != "")
+            if (!string.IsNullOrEmpty(constrainedToGuid))
             {
                 var constrainedToSaveable =loaderHelper[constrainedToGuid];
                 IConstrainer constrainer = (IConstrainer) constrainedToSaveable;
