@@ -178,20 +178,36 @@ namespace Core.ProblemComponents
 
             var vertices = new Vector3[MeshPoints.Count];
             var normals = new Vector3[MeshPoints.Count];
-            var indices = new int[MeshPoints.Count];
+            var remap = new Dictionary<int, int>();
             var i = 0;
             foreach (var p in MeshPoints)
             {
                 vertices[i] = meshVertices[p];
                 normals[i] = meshNormals[p];
-                // Post-increment stores the old i, so each index points at its own vertex: 0, 1, 2
+                // Post-increment stores the old i, so each parent index maps to its own vertex: 0, 1, 2
                 // and so on.
-                indices[i] = i++;
+                remap[p] = i++;
+            }
+
+            // Keep only the parent's triangles whose three corners are all selected, renumbered
+            // to the submesh vertices.
+            var indices = new List<int>();
+            var meshTriangles = mesh.triangles;
+            for (var t = 0; t + 2 < meshTriangles.Length; t += 3)
+            {
+                if (remap.TryGetValue(meshTriangles[t], out var a) &&
+                    remap.TryGetValue(meshTriangles[t + 1], out var b) &&
+                    remap.TryGetValue(meshTriangles[t + 2], out var c))
+                {
+                    indices.Add(a);
+                    indices.Add(b);
+                    indices.Add(c);
+                }
             }
 
             // UInt32 indices allow more than 65535 points; the index list is used as triangles, so
             // its length must be a multiple of three for Unity to accept it.
-            return new Mesh { indexFormat = UnityEngine.Rendering.IndexFormat.UInt32, vertices = vertices, normals = normals, triangles = indices };
+            return new Mesh { indexFormat = UnityEngine.Rendering.IndexFormat.UInt32, vertices = vertices, normals = normals, triangles = indices.ToArray() };
         }
 
         public class SubmeshOffsetVolumeCreationParams : OffsetVolumeCreationParams

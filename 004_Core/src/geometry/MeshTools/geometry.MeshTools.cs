@@ -118,11 +118,23 @@ namespace Core.geometry.MeshTools
             var vertices = new List<Vector3d>(originalIndices.Count);
             var normals = new List<Vector3d>(originalIndices.Count);
             var (vn, vc, vv) = (mesh.normals, mesh.vertices, originalIndices);
+            var remap = new Dictionary<int, int>();
 
             foreach (var vi in vv) {
                 vertices.Add((Vector3d)vc[vi]);
-                newIndices.Add(vertices.Count - 1);
+                remap[vi] = vertices.Count - 1;
                 normals.Add((Vector3d)vn[vi]);
+            }
+
+            // Only the mesh's triangles whose three corners are all in the set are kept.
+            var mt = mesh.triangles;
+            for (var t = 0; t + 2 < mt.Length; t += 3) {
+                if (remap.TryGetValue(mt[t], out var a) && remap.TryGetValue(mt[t + 1], out var b) &&
+                    remap.TryGetValue(mt[t + 2], out var c)) {
+                    newIndices.Add(a);
+                    newIndices.Add(b);
+                    newIndices.Add(c);
+                }
             }
 
             return DMesh3Builder.Build(vertices, newIndices, normals);
