@@ -118,7 +118,7 @@ namespace Core.ProblemComponents
                 }
             };
             items.AddRange(result);
-            return result;
+            return items;
         }
 
         private void OnSolidToggleChanged(bool isOn)
