@@ -300,14 +300,15 @@ namespace Core.Tools.Selection
         }
 
         /// <summary>
-        /// Items below an UndoRedoBin keep their selection. GetGameObject must not return null
-        /// here, or the call throws.
+        /// Items below an UndoRedoBin keep their selection. Items whose GameObject is null are
+        /// unselected.
         /// </summary>
         public static void UnselectAll()
         {
             foreach (ISelectable selectable in AllSelectables)
             {
-                if (selectable.GetGameObject().GetComponentInParent<UndoRedoBin>() == null)
+                GameObject gameObject = selectable.GetGameObject();
+                if (gameObject == null || gameObject.GetComponentInParent<UndoRedoBin>() == null)
                 {
                     selectable.IsSelected = false;
                 }
