@@ -29,6 +29,8 @@ namespace Core.UndoRedo.commands.ui
 
         public void Execute()
         {
+            foreach (var current in Selector.AllSelected.ToList())
+                if (!_selectedItems.Contains(current)) current.IsSelected = false;
             foreach (var selectedItem in _selectedItems) selectedItem.IsSelected = true;
             // Suppresses the undo command that setting the value would otherwise record, so undo
             // does not push a new entry.
@@ -38,6 +40,8 @@ namespace Core.UndoRedo.commands.ui
 
         public void UnExecute()
         {
+            foreach (var current in Selector.AllSelected.ToList())
+                if (!_selectedItems.Contains(current)) current.IsSelected = false;
             foreach (var selectedItem in _selectedItems) selectedItem.IsSelected = true;
             DropDownUndoable.CreateUndoCommand = false;
             _dropdown.value = _initial;
