@@ -29,12 +29,16 @@ namespace Core.UndoRedo.commands.ui
         {
             // Items are reselected first, so the slider change applies to the same targets. Unlike
             // the dropdown, no guard suppresses the change handlers here.
+            foreach (var current in Selector.AllSelected.ToList())
+                if (!_selectedItems.Contains(current)) current.IsSelected = false;
             foreach (var selectedItem in _selectedItems) selectedItem.IsSelected = true;
             _slider.value = _newValue;
         }
 
         public void UnExecute()
         {
+            foreach (var current in Selector.AllSelected.ToList())
+                if (!_selectedItems.Contains(current)) current.IsSelected = false;
             foreach (var selectedItem in _selectedItems) selectedItem.IsSelected = true;
             _slider.value = _originalValue;
         }
