@@ -197,7 +197,7 @@ namespace Core.geometry.CADGeom
 
             // This overwrites the last rotated point, so one input point is dropped in favour of
             // closing the curve.
-            edgePnts.SetValue(b.Count - 1, CadPrimitiveConverter.CreatePoint(b[index], flipY));
+            edgePnts.SetValue(b.Count - 1, edgePnts.Value(0));
 
             // The knot count is poles - 2, giving bounds 0..Size-3. With end multiplicity 4 and
             // inner multiplicity 1, the sum equals poles + degree + 1 as a clamped cubic requires.
