@@ -301,11 +301,20 @@ namespace Core.geometry.CADGeom
         private static Dictionary<int, gp_Pnt> AdjustedRectangleCornerPoints(double width, double height, double twistAngle)
         {
             var points = GetRectangularCornerPoints(width, height);
-            // The twist is reduced to within one full turn and keeps its sign. The 45° bands
+            // The twist is reduced to within one full turn, and a twist past a half turn either
+            // way is taken as its equivalent of the other sign. The 45° bands
             // choose which corner becomes the first entry. Example: a twist of π/2 falls in the
             // second band, so enumeration starts at key 1. Any twist beyond 3π/4, or below -3π/4,
             // lands in the last band, which starts at key 2.
             var twist = twistAngle % (HalfPi* 4);
+            if (twist > HalfPi * 2)
+            {
+                twist -= HalfPi * 4;
+            }
+            else if (twist < -HalfPi * 2)
+            {
+                twist += HalfPi * 4;
+            }
             if (twist >=  -QuarterPi && twist <=  QuarterPi)
             {
                 return new Dictionary<int, gp_Pnt>
