@@ -40,6 +40,7 @@ namespace Core.geometry.CADGeom
             // The mirror plane is rebuilt from the point on it closest to the world origin plus
             // its normal, so its offset is kept along with its orientation.
             var planePos = plane.ClosestPointOnPlane(Vector3.zero);
+            if (flipY) planePos.y = -planePos.y;
             // With flipY the normal's Y is negated, the same flip applied to the model and target
             // frames, so every part of the mirror lives in one handedness.
             var normal = new Vector3(plane.normal.x,
