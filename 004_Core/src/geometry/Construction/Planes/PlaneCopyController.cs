@@ -30,7 +30,7 @@ namespace Core.geometry.Construction.Planes
             // a unique name derived from the original's name.
             var planeClone = _planeFactory.Create(_target.GetCopyCreationParameters());
 
-            createCommand = new CreateObjectCommand(_target.gameObject);
+            createCommand = new CreateObjectCommand(planeClone.gameObject);
 
             planeClone.name = Tools.HelperMethods.GetUniqueGameObjectName(_target.name);
 
