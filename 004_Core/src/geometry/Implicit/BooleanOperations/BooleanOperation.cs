@@ -11,6 +11,7 @@ namespace Core.geometry.Implicit.BooleanOperations
     public class BooleanOperation : IBooleanable
     {
         private readonly ImplicitVolume _originalVolume;
+        private readonly Func<ImplicitVolume> _originalVolumeSource;
         private readonly IEnumerable<ImplicitVolume> _toolVolumes;
         private readonly BooleanOperationType _operationType;
 
@@ -19,7 +20,7 @@ namespace Core.geometry.Implicit.BooleanOperations
         public BooleanOperation(IBooleanable originalVolume, IEnumerable<IBooleanable> toolVolumes,
             BooleanOperationType operationType)
         {
-            _originalVolume = originalVolume.GetImplicitVolume();
+            _originalVolumeSource = originalVolume.GetImplicitVolume;
             // Deferred query: GetImplicitVolume is called on each tool when the list is built in a
             // Perform method, not here, so the tools are read at first generation.
             _toolVolumes = toolVolumes.Select(t => t.GetImplicitVolume());
@@ -70,17 +71,22 @@ namespace Core.geometry.Implicit.BooleanOperations
 
         private void PerformUnion()
         {
-            _generatedVolume = _originalVolume.BooleanUnion(_toolVolumes.ToList());
+            _generatedVolume = GetOriginalVolume().BooleanUnion(_toolVolumes.ToList());
+        }
+
+        private ImplicitVolume GetOriginalVolume()
+        {
+            return _originalVolumeSource != null ? _originalVolumeSource() : _originalVolume;
         }
 
         private void PerformIntersection()
         {
-            _generatedVolume = _originalVolume.BooleanIntersection(_toolVolumes.ToList());
+            _generatedVolume = GetOriginalVolume().BooleanIntersection(_toolVolumes.ToList());
         }
 
         private void PerformDifference()
         {
-            _generatedVolume = _originalVolume.BooleanDifference(_toolVolumes.ToList());
+            _generatedVolume = GetOriginalVolume().BooleanDifference(_toolVolumes.ToList());
         }
 
         public enum BooleanOperationType
