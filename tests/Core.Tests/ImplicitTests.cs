@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
 using Core.geometry.CADGeom;
 using Core.geometry.Implicit;
 using Core.Rendering;
@@ -68,6 +70,25 @@ namespace Core.Tests
             AssertBoxBounds();
             Vector3 inner = _solver.SolveVolume.ClosestPoint(new List<Vector3> { Centre })[0];
             Assert.Equal(2, 10 - Vector3.Distance(Centre, inner), 0.25);
+        }
+
+        [Fact]
+        public void TheSolvedBoxIsExportedToTheDottedFileAndFolderNamed()
+        {
+            Start();
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "implicit-" + System.Guid.NewGuid().ToString("N"), "my.parts")).FullName;
+            MeshData box = CadPrimitiveCreator.CreateCube(20, 20, 20).GetMeshData(0.1f);
+            _solver.DisplayGenerateFromNodeGraph(new[]
+            {
+                new ImplicitSolveInstance("box", box.Vertices, box.Triangles, true, _settings, null, false).CreateVolume()
+            });
+
+            string path = Path.Combine(folder, "box.v2.stl");
+            Task export = _solver.ExportImplicitVolumeMeshToFile(_solver.SolveGo, true, false, path, false, false);
+            TestProgram.RunFramesUntil(() => export.IsCompleted);
+            export.GetAwaiter().GetResult();
+
+            Assert.True(File.Exists(path));
         }
 
         private void AssertBoxBounds()

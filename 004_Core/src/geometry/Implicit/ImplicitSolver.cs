@@ -265,9 +265,10 @@ namespace Core.geometry.Implicit
             var vertices = implicitVolume.Display.vertices;
             var referenceTransform = _modelStore.GetReferenceTransform();
             var scale = referenceTransform.localScale;
+            var originalScale = scale;
             // Mirrored axes give a negative scale; forcing every component positive keeps
-            // worldToLocalMatrix from flipping the mesh inside out. This writes back to the
-            // reference transform itself, so the reference model loses any mirroring.
+            // worldToLocalMatrix from flipping the mesh inside out. This writes to the
+            // reference transform only until the end of this method, when its scale is restored.
             scale = new Vector3(Mathf.Abs(scale.x), Mathf.Abs(scale.y), Mathf.Abs(scale.z));
             referenceTransform.localScale = scale;
             var transformMatrix = referenceTransform.worldToLocalMatrix;
@@ -291,6 +292,7 @@ namespace Core.geometry.Implicit
             // reference local space, so the mesh appears in world space aligned with the
             // reference.
             transformValues.SetValuesToTransform(goToUpdate.transform);
+            referenceTransform.localScale = originalScale;
         }
 
         public async Task ExportImplicitVolumeMeshToFile(GameObject targetGO, bool shouldTransformMesh,
@@ -389,7 +391,7 @@ namespace Core.geometry.Implicit
                 var _path = ExportHelper.CheckAndRenameExportFilepath(path, extension, counter++);
                 
                 var task = new Task<DMesh3>(() =>
-                    _meshExporter.ExportMesh(_path.Split('.')[0], exportType, verts, tris, new List<BeamLattice>())
+                    _meshExporter.ExportMesh(_path, exportType, verts, tris, new List<BeamLattice>())
                 );
                 task.Start();
                 tasks.Add(task);
