@@ -194,7 +194,7 @@ namespace Core.geometry.MeshTools
                 tris.Add(i++);
             }
 
-            var m = new Mesh {vertices = vertices.ToArray(), triangles = tris.ToArray()};
+            var m = new Mesh {indexFormat = IndexFormat.UInt32, vertices = vertices.ToArray(), triangles = tris.ToArray()};
             m.RecalculateNormals();
 
             return m;
