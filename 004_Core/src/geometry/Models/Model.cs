@@ -352,7 +352,10 @@ namespace Core.geometry.Models
 
             // The setter calls HighlightAsAppropriate, so vertex colours are repainted straight
             // away. The mesh colour array may still be empty if the import has not finished.
-            CustomColour = _creationParameters.CustomColor;
+            CustomColour = _creationParameters.CustomColor == default(Color) ||
+                           _creationParameters.CustomColor == Constants.Constants.DefaultModelColor
+                               ? (Color?) null
+                               : _creationParameters.CustomColor;
             SetHidden(_creationParameters.IsHidden);
             // The constrainer is passed as not undoable, because restoring a model at creation
             // time should not add an undo step.
@@ -603,6 +606,9 @@ namespace Core.geometry.Models
                 var newMesh = newCadShape.GetMeshData(MeshTolerance).ToMesh();
                 newModelMeshFilter.mesh = newMesh;
                 newModelMeshCollider.sharedMesh = newMesh;
+                newModel.MeshLock = false;
+                newModel.SetMesh(newMesh);
+                newModel.MeshLock = true;
             }
             else
             {
