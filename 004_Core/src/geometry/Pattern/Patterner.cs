@@ -83,7 +83,10 @@ namespace Core.geometry.Pattern
                     {
                         //Exit the loop early if the user hasn't specified a second axis and is trying to create a 2D pattern.
                         if(row > 0 && patternParams.Axis2 == null)
+                        {
+                            RebuildLinks();
                             return;
+                        }
 
                         // One call can return several original/copy pairs, so copies are keyed by
                         // the pair's original rather than by the selected instance.
@@ -247,7 +250,7 @@ namespace Core.geometry.Pattern
                         
                         //Exit the loop early if the user hasn't specified a second axis and is trying to create a 2D pattern.
                         if(row > 0 && patternParams.Axis2 == null)
-                            return;
+                            break;
 
                         // Copies are read back in the order creation stored them, row by row, with
                         // the original at slot 0. For example, with Quantity1 = 3, row 1 column 2
