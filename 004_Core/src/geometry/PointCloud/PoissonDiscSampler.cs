@@ -97,13 +97,13 @@ namespace Core.geometry.PointCloud
             if (_dimensions == 3)
                 firstPoint.z = _random.FloatRange(RegionLength * 0.4f, RegionLength * 0.6f);
 
-            var firstpointXIndex = Mathf.FloorToInt(firstPoint.x / RegionWidth);
-            var firstPointYIndex = Mathf.FloorToInt(firstPoint.y / RegionHeight);
-            var firstpointZIndex = Mathf.FloorToInt(firstPoint.z / RegionLength);
+            var firstpointXIndex = Mathf.FloorToInt(firstPoint.x / _cellSize);
+            var firstPointYIndex = Mathf.FloorToInt(firstPoint.y / _cellSize);
+            var firstpointZIndex = Mathf.FloorToInt(firstPoint.z / _cellSize);
 
             if (_dimensions == 2) firstpointZIndex = 0;
 
-            _grid[firstpointXIndex + firstPointYIndex * _cols + firstpointZIndex * _cols * _lens] = firstPoint;
+            _grid[firstpointXIndex + firstPointYIndex * _cols + firstpointZIndex * _cols * _rows] = firstPoint;
 
             _activeList = new List<Vector3> {firstPoint};
 
@@ -134,7 +134,7 @@ namespace Core.geometry.PointCloud
                     var newPoint = new Vector3(
                         _random.FloatRange(-1, 1),
                         _random.FloatRange(-1, 1),
-                        _random.FloatRange(-1, 1));
+                        _dimensions == 2 ? 0 : _random.FloatRange(-1, 1));
 
 
                     newPoint = p + newPoint.normalized * radius;
@@ -148,7 +148,7 @@ namespace Core.geometry.PointCloud
                         qyIndex * _cols +
                         qzIndex * _cols * _rows;
 
-                    if (qAoe < 0 || qAoe >= _grid.Length) continue;
+                    if (qxIndex < 0 || qxIndex >= _cols || qyIndex < 0 || qyIndex >= _rows || qAoe < 0 || qAoe >= _grid.Length) continue;
 
                     // Points are kept inside a sphere with a diameter equal to the largest
                     // enlarged side, centred on the region.
