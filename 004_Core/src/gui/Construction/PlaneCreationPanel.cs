@@ -346,8 +346,10 @@ namespace Core.gui.Construction
 					if (_midPlaneObject1 == null || _midPlaneObject2 == null)
 						return;
 					// Averaged normals: for opposite normals, e.g. (0,0,1) and (0,0,-1), the
-					// result is the zero vector.
+					// average is the zero vector, so the first plane's normal is used instead.
 					Vector3 vector = (_midPlane2.Normal + _midPlane1.Normal) / 2;
+					if (vector == Vector3.zero)
+						vector = _midPlane1.Normal;
 					// Centre is the midpoint of the two plane positions, e.g. (0,0,0) and (0,0,10)
 					// gives (0,0,5).
 					Vector3 centre = (_midPlane1.Position + _midPlane2.Position) / 2;
