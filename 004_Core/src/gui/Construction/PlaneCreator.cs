@@ -75,6 +75,7 @@ namespace Core.gui.Construction
 		public void CancelCreation()
 		{
 			PlaneBeingCreated?.HandleDeletion();
+			PlaneBeingCreated = null;
 		}
 
 		/// <summary>
