@@ -83,9 +83,11 @@ namespace Core.gui.CreaseAngleSlider
 			}
 
 			// Parsing throws on text that is not a number; parsed values are limited to 0..180.
-			var value = Mathf.Clamp(float.Parse(text), 0, 180f);
+			var parsed = float.Parse(text);
+			var value = Mathf.Clamp(parsed, 0, 180f);
 			_creaseAngleSlider.SetValueWithoutNotify(value);
-			_creaseAngleInputField.SetTextWithoutNotify(value.ToString(CultureInfo.CurrentCulture));
+			if (value != parsed)
+				_creaseAngleInputField.SetTextWithoutNotify(value.ToString(CultureInfo.CurrentCulture));
 			_creaseAngle = value;
 			UpdateCreaseAngle(); 
 		}
