@@ -66,10 +66,9 @@ namespace Core.gui
             Window.SetActive(true);
             WindowTitle.text = title;
             WindowMessage.text = message;
-            // This writes to the field's child Text and not to Inputfield.text, so the default
-            // looks like it is shown but is not the value passed to the callback unless the user
-            // types.
-            Inputfield.GetComponentInChildren<Text>().text = defaultValue;
+            // This writes to Inputfield.text, so the default is shown and is the value passed to
+            // the callback unless the user changes it.
+            Inputfield.text = defaultValue;
             Inputfield.ActivateInputField();
             Inputfield.contentType = contentType;
             _callback = callback;
