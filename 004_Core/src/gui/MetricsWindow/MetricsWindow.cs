@@ -42,6 +42,7 @@ namespace Core.gui.MetricsWindow
 
 		private void OnDestroy()
 		{
+			Selector.SelectionChanged -= OnSelectionChangedEvent;
 			_contentAreaObservable.Dispose();
 		}
 
@@ -126,9 +127,9 @@ namespace Core.gui.MetricsWindow
 			}
 			foreach (ISelectable target in Selector.AllSelected)
 			{
-				// This returns at the first selected item that cannot broadcast changes, so items
-				// after it are not tracked.
-				if (!(target is IParameterChangedBroadcaster a)) return;
+				// Selected items that cannot broadcast changes are skipped and the rest are still
+				// tracked.
+				if (!(target is IParameterChangedBroadcaster a)) continue;
 				a.ParameterChangedEvent += UpdateMetricPanel;
 				_targetSelectables.Add(target);
 			}
