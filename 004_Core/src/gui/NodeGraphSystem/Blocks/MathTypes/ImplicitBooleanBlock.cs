@@ -79,8 +79,8 @@ namespace Core.gui.NodeGraphSystem.Blocks.MathTypes
             var boolOperation =
                 new BooleanOperation(orginalImplicitVolume, toolImplicitVolumes, _operationType);
             var boolImplicitVolume = boolOperation.GetImplicitVolume();
-            // The previous result is replaced here without Dispose. Only ClearBlockData disposes
-            // one.
+            // The previous result is disposed before it is replaced.
+            TargetImplicitVolume?.Dispose();
             TargetImplicitVolume = boolImplicitVolume;
 
             _implicitSolver.UpdateGoFromImplicitVolume(TargetImplicitVolumeGo, TargetImplicitVolume);
