@@ -26,6 +26,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.Tools
         public GameObject TargetImplicitVolumeGo { get; set; }
 
         private readonly ImplicitSolver _implicitSolver;
+        private IModel _meshLoadPendingModel;
 
         private ModelToImplicitBlock(ImplicitSolver implicitSolver) { _implicitSolver = implicitSolver; }
 
@@ -100,11 +101,15 @@ namespace Core.gui.NodeGraphSystem.Blocks.Tools
                 return;
             }
 
-            // When the mesh is not loaded yet, a handler is added on each update until it loads.
-            // Each one builds the volume again when the event fires.
+            // When the mesh is not loaded yet, one handler is added per model until it loads.
+            // It builds the volume when the event fires.
             if (model.MeshLoaded) // Won't be loaded yet typically, as we have to wait for the mesh use to have it loaded, so will trigger create via event after
                 CreateImplicitMesh(model);
-            else model.MeshLoadedEvent += () => CreateImplicitMesh(model);
+            else if (_meshLoadPendingModel != model)
+            {
+                _meshLoadPendingModel = model;
+                model.MeshLoadedEvent += () => CreateImplicitMesh(model);
+            }
         }
 
         /// <summary>
@@ -118,6 +123,7 @@ namespace Core.gui.NodeGraphSystem.Blocks.Tools
             var implicitSolveInstance = new ImplicitSolveInstance(model.name, mesh.vertices, mesh.triangles, true,
                 ProjectImplicitSolveSettings.SolveSettings, model.transform);
 
+            TargetImplicitVolume?.Dispose();
             TargetImplicitVolume = implicitSolveInstance.CreateVolume();
 
             _implicitSolver.UpdateGoFromImplicitVolume(TargetImplicitVolumeGo, TargetImplicitVolume);
