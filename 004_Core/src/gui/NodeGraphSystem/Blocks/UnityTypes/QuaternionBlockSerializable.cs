@@ -40,13 +40,13 @@ namespace Core.gui.NodeGraphSystem.Blocks.UnityTypes
         public override ISaveable CreateSaveable(ProjectLoaderHelper loaderHelper)
         {
             // The base restores the label, position and dock guids, and these lines then overwrite
-            // the dock guids again.
+            // the dock guids again only where a guid is held here.
             var quaternionBlock = (QuaternionBlock)base.CreateSaveable(loaderHelper);
-            quaternionBlock.QuaternionDock.Guid = QuaternionDockGuid;
-            quaternionBlock.XDock.Guid = XDockGuid;
-            quaternionBlock.YDock.Guid = YDockGuid;
-            quaternionBlock.ZDock.Guid = ZDockGuid;
-            quaternionBlock.WDock.Guid = WDockGuid;
+            quaternionBlock.QuaternionDock.Guid = QuaternionDockGuid ?? quaternionBlock.QuaternionDock.Guid;
+            quaternionBlock.XDock.Guid = XDockGuid ?? quaternionBlock.XDock.Guid;
+            quaternionBlock.YDock.Guid = YDockGuid ?? quaternionBlock.YDock.Guid;
+            quaternionBlock.ZDock.Guid = ZDockGuid ?? quaternionBlock.ZDock.Guid;
+            quaternionBlock.WDock.Guid = WDockGuid ?? quaternionBlock.WDock.Guid;
             return quaternionBlock;
         }
     }
