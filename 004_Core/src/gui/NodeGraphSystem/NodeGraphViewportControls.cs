@@ -49,9 +49,10 @@ namespace Core.gui.NodeGraphSystem
             // up from 0.5 gives 1.0. The result is kept between 0.1 and 1, so zooming in never
             // goes past 1.
             var originalScale = transform.localScale;
-            transform.localScale = new Vector2(
+            transform.localScale = new Vector3(
                 Mathf.Clamp(originalScale.x + (originalScale.x * eventData.scrollDelta.y / 120.0f), 0.1f, 1f),
-                Mathf.Clamp(originalScale.y + (originalScale.y * eventData.scrollDelta.y / 120.0f), 0.1f, 1f));
+                Mathf.Clamp(originalScale.y + (originalScale.y * eventData.scrollDelta.y / 120.0f), 0.1f, 1f),
+                originalScale.z);
         }
 
 
