@@ -44,9 +44,9 @@ namespace Core.gui.NodeGraphSystem.Serializable
 
 
         /// <summary>
-        /// Get-only and set only by the saving constructor.
+        /// Set by the saving constructor and restored when the connection is loaded.
         /// </summary>
-        public string Guid { get; }
+        public string Guid { get; set; }
         public ISaveable CreateSaveable(ProjectLoaderHelper loaderHelper)
         {
             // The blocks must already be loaded under these guids. GetDock returns null for an
