@@ -91,7 +91,8 @@ namespace Core.gui.NodeGraphSystem.Serializable
             }
             catch (JsonReaderException)
             {
-                // Malformed content is reported by the deserializer itself.
+                // Malformed content stops the load, so no part of the file goes unchecked.
+                throw;
             }
         }
 
