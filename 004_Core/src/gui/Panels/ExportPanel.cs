@@ -227,7 +227,21 @@ namespace Core.gui.Panels
 				// Export runs on a worker task; vertices and triangles are copied out first,
 				// because Mesh is read on the main thread.
 				exportTask.Start();
-				await exportTask;
+				try
+				{
+					await exportTask;
+				}
+				catch (System.Exception e)
+				{
+					_logger.Log("Export of mesh " + counter + " failed: " + e.Message);
+					_notificationService.ShowOkWindow("Export Error", e.Message);
+					for (int i = counter; i < meshesToExport.Count; i++)
+					{
+						Progress.Instance.FinishTask();
+					}
+					_exportButton.SetInteractible(true);
+					return;
+				}
 				Progress.Instance.FinishTask();
 				_logger.Log("Export of mesh " + (counter) + " completed.");
 				counter++;
