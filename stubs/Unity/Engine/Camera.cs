@@ -72,6 +72,10 @@ namespace UnityEngine
     {
         public float scaleFactor { get; set; } = 1f;
 
+        public RenderMode renderMode { get; set; } = RenderMode.ScreenSpaceOverlay;
+
+        public Camera worldCamera { get; set; }
+
         public Canvas()
         {
             if (_gameObject != null && _gameObject.transform.parent == null && _gameObject.transform is RectTransform rt)
@@ -81,6 +85,14 @@ namespace UnityEngine
             }
         }
 
+    }
+
+    /// <summary>How a canvas is drawn: over the screen, in front of a camera, or in the world.</summary>
+    public enum RenderMode
+    {
+        ScreenSpaceOverlay,
+        ScreenSpaceCamera,
+        WorldSpace
     }
 
     /// <summary>The fixed screen.</summary>

@@ -5,6 +5,7 @@ using Core.Input;
 using Core.Tools.Selection;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using MouseButton = UnityEngine.UIElements.MouseButton;
 using UnityEngine.UI;
 
 namespace Core.gui.Panels.PanelComponents
@@ -47,10 +48,24 @@ namespace Core.gui.Panels.PanelComponents
     {
       _toggleEditingButton.onClick.AddListener(ToggleEditingState);
       // Finishing an edit, by submit or by losing focus, leaves editing mode.
+      // A press on the toggle button leaves the change to the button's click.
       _label.onEndEdit.AddListener(_ =>
       {
+        if (InputUtils.MouseButtonPressed(MouseButton.LeftMouse) && IsPointerOverToggleButton())
+        {
+          return;
+        }
+
         IsEditing = false;
       });
+    }
+
+    private bool IsPointerOverToggleButton()
+    {
+      var canvas = _toggleEditingButton.GetComponentInParent<Canvas>();
+      var cam = canvas == null || canvas.renderMode == RenderMode.ScreenSpaceOverlay ? null : canvas.worldCamera;
+      return RectTransformUtility.RectangleContainsScreenPoint(
+        (RectTransform)_toggleEditingButton.transform, InputUtils.MousePosition, cam);
     }
 
     private void ToggleEditingState()
