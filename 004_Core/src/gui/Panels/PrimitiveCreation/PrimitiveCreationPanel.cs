@@ -219,9 +219,9 @@ namespace Core.gui.Panels.PrimitiveCreation
                 _zDimension.Value = v;
             }
 
-            // Only the cylinder doubles Z here, because a sphere's Z is also a radius but its Z
-            // uses the entered length below; cube Z is a length.
-            if (_primitiveType.Value == (int) PrimitiveType.Cylinder)
+            // Only the sphere doubles Z here, because its Z is a radius; cylinder and cube Z
+            // are lengths.
+            if (_primitiveType.Value == (int) PrimitiveType.Sphere)
             {
                 v *= 2;
             }
