@@ -108,7 +108,7 @@ namespace Core.gui.Panels.ProblemSetup
                     (float)length.ToUnit(LengthUnit.Inch).Value :
                     (float)length.ToUnit(LengthUnit.Millimeter).Value;
             }
-            else if (float.TryParse(Value, out cFloat))
+            else if (float.TryParse(Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out cFloat))
             {
                 return cFloat;
             }
