@@ -25,6 +25,7 @@ namespace Core.gui.Panels.Slicing
         private PanelButton _selectObjectsToSliceBtn;
 
         private bool _isMultiSelecting;
+        private IDisposable _multiSelectSubscription;
 
         private SlicerPanel(Slicer slicer)
         {
@@ -133,11 +134,10 @@ namespace Core.gui.Panels.Slicing
                 if (!_isMultiSelecting)
                 {
                     _isMultiSelecting = true;
-                    // The subscription is never disposed, so every Ctrl release fires
-                    // EndMultiSelect again, including after the panel closes. The
-                    // _isMultiSelecting flag only stops a second subscription from being made
+                    // The subscription is disposed on the Ctrl release or when the panel closes.
+                    // The _isMultiSelecting flag only stops a second subscription from being made
                     // while one multi-select is running.
-                    Observable.EveryUpdate().Where(_ => InputUtils.CtrlUp).Subscribe(EndMultiSelect);
+                    _multiSelectSubscription = Observable.EveryUpdate().Where(_ => InputUtils.CtrlUp).Subscribe(EndMultiSelect);
                 }
                 
                 _slicer.AddObjectToSlice(model);
@@ -156,6 +156,8 @@ namespace Core.gui.Panels.Slicing
 
         private void EndMultiSelect(long time)
         {
+            _multiSelectSubscription?.Dispose();
+            _multiSelectSubscription = null;
             _isMultiSelecting = false;
             EndButtonSelection();
             _slicer.PerformPreviewSlice();
@@ -178,6 +180,9 @@ namespace Core.gui.Panels.Slicing
             _selectPlaneButton.ButtonText = "";
             _selectObjectsToSliceBtn.ButtonText = "";
             _slicer.RevertAllSlicesInProgress();
+            _multiSelectSubscription?.Dispose();
+            _multiSelectSubscription = null;
+            _isMultiSelecting = false;
             EndButtonSelection();
         }
     }
