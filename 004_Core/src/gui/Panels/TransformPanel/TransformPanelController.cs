@@ -18,7 +18,7 @@ namespace Core.gui.Panels.TransformPanel
 
         /// <summary>
         /// Marks an absolute position with no axis entered. Vector3 equality is approximate rather
-        /// than per-component NaN comparison, so this match depends on Unity's operator.
+        /// than per-component NaN comparison, so the match checks each axis with float.IsNaN.
         /// </summary>
         private readonly Vector3 _nanVector = new Vector3(float.NaN, float.NaN, float.NaN);
 
@@ -49,7 +49,9 @@ namespace Core.gui.Panels.TransformPanel
         {
             // if there is no target or no changes just return
             if (TargetTransformable == null ||
-                (transformData.Position == _nanVector &&
+                (float.IsNaN(transformData.Position.x) &&
+                 float.IsNaN(transformData.Position.y) &&
+                 float.IsNaN(transformData.Position.z) &&
                  transformData.Translate == Vector3.zero &&
                  transformData.Rotate == Vector3.zero &&
                  transformData.Scale == Vector3.one &&
