@@ -239,19 +239,20 @@ namespace Core.gui.Panels.TransformPanel
 
             // Queued through the transform service as an undoable request rather than applied
             // directly.
+            var target = TargetTransformable;
             _transformService.AddRequest(new TransformRequest(
-                TargetTransformable,
+                target,
                 () =>
                 {
-                    if (TargetTransformable.IsTranslatable && transformable.IsTranslatable)
-                        TargetTransformable.SetPosition(transformable.transform.position, true);
-                    if (TargetTransformable.IsRotatable && transformable.IsRotatable)
-                        TargetTransformable.SetRotation(transformable.transform.rotation, true);
-                    if (TargetTransformable.IsScalable && transformable.IsScalable)
-                        TargetTransformable.SetScale(transformable.transform.localScale, true);
+                    if (target.IsTranslatable && transformable.IsTranslatable)
+                        target.SetPosition(transformable.transform.position, true);
+                    if (target.IsRotatable && transformable.IsRotatable)
+                        target.SetRotation(transformable.transform.rotation, true);
+                    if (target.IsScalable && transformable.IsScalable)
+                        target.SetScale(transformable.transform.localScale, true);
                     // Constraint offsets are refreshed after the move so constraints keep the new
                     // placement.
-                    if (TargetTransformable is IConstrainable constrainable) constrainable.UpdateConstraintOffsets();
+                    if (target is IConstrainable constrainable) constrainable.UpdateConstraintOffsets();
                 },
                 true));
 
@@ -424,7 +425,7 @@ namespace Core.gui.Panels.TransformPanel
         /// Moves the selection and its dependants as one group so the lowest bottom rests at z = 0,
         /// keeping their relative heights.
         /// </summary>
-        private void GroundObject(IEnumerable<ITransformable> transformables, bool undoable = true)
+        private async void GroundObject(IEnumerable<ITransformable> transformables, bool undoable = true)
         {
             var selectedTransformables = TransformService.GetAggregateDependantsOfTransformables(transformables.ToList());
             var distanceToMove = selectedTransformables
@@ -447,6 +448,7 @@ namespace Core.gui.Panels.TransformPanel
                     },
                 undoable));
 
+            await UniTask.Yield(PlayerLoopTiming.Update);
             UpdateAbsoluteInputFields();
             _transformGizmo.SetPivotPoint();
         }
