@@ -328,6 +328,11 @@ namespace Host.Tests
             Assert.Equal(1.25f, GameObject.Find("BuildArea/BuildPlate").transform.localScale.x);
             Run("type GUI/SettingsWindow/BuildPlateX 300\n");
             Assert.Equal(300f, Core.gui.Panels.settingswindow.SettingsController.GetSavedBuildPlateSize().X);
+            // Reset to defaults saves the default overhang angle, not only shows it.
+            Run("type GUI/SettingsWindow/OverhangAngle 60\n");
+            Assert.Equal(60f, Core.gui.Panels.settingswindow.SettingsController.GetOverhangAngle());
+            Run("click GUI/SettingsWindow/DefaultButton\n");
+            Assert.Equal(45f, Core.gui.Panels.settingswindow.SettingsController.GetOverhangAngle());
 
             Run(micro + "AboutButton\n");
             Assert.StartsWith("Version: ", GameObject.Find("GUI/AboutPage/VersionText").GetComponent<TMP_Text>().text);

@@ -127,6 +127,7 @@ namespace Core.gui.Panels.settingswindow
             // Plate texts are set before the type, so if the type changes its handler reads the
             // default sizes.
             _buildPlateType.value = DefaultBuildPlateType;
+            BuildPlateResizeHandler("");
             // Assigning text raises onValueChanged, so the node sizing listeners pass these
             // defaults on.
             _nodeSizeMin.text = DefaultNodeMin.ToString("0.0");
@@ -136,6 +137,10 @@ namespace Core.gui.Panels.settingswindow
             _meshingTolerance.text = DefaultMeshingTolerance.ToString("0.0000");
             _minimumGenerateResolution.text = DefaultMinimumGenerateResolution.ToString("0.0000");
             _overhangAngle.text = DefaultOverhangAngle.ToString("0.0");
+            ExportOverlapAdjustmentChange(_nodeOverlapAdjustment.text);
+            MeshingToleranceChangeHandler(_meshingTolerance.text);
+            MinimumResolutionChange(_minimumGenerateResolution.text);
+            OverhangAngleChange(_overhangAngle.text);
         }
 
         /// <summary>
@@ -186,6 +191,7 @@ namespace Core.gui.Panels.settingswindow
             {
                 // Do not update when the field just ends in a dot.
                 if (s.EndsWith(".") ||
+                    s == "0" ||
                     !float.TryParse(s, out var fieldBriefNodeMin))
                     return;
                 
@@ -229,6 +235,7 @@ namespace Core.gui.Panels.settingswindow
             {
                 // Do not update when the field just ends in a dot.
                 if (s.EndsWith(".") ||
+                    s == "0" ||
                     !float.TryParse(s, out var fieldNodeScalingFactor))
                     return;
                 
