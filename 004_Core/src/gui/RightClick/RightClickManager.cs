@@ -103,7 +103,7 @@ namespace Core.gui.RightClick
             _allSelected = Selector.AllSelected.ToList();
             // Preview models count as selected even when the selector does not list them, so every
             // menu section below also acts on previewed models.
-            _allSelected.AddRange(ModelStore.Instance.Models.Where(m => m.IsPreview));
+            _allSelected.AddRange(ModelStore.Instance.Models.Where(m => m.IsPreview && !_allSelected.Contains(m)).ToList());
             var rightClickRootPanel = _rightClickPanelFactory.Create();
             // The fixed items are added first, then each selectable may append its own, so the
             // order of sections follows this call order.
