@@ -9,7 +9,7 @@ namespace Core.gui
     public class VectrosityHelper
     {
         /// <summary>
-        /// Maximum number of points handed to a single VectorLine; longer lists are split across
+        /// Maximum number of line segments handed to a single VectorLine; longer lists are split across
         /// several lines.
         /// </summary>
         private const int PointLimit = 10000;
@@ -75,7 +75,7 @@ namespace Core.gui
         {
             var startIndex = 0;
             // With 25001 points: rendererCount is ceil(25000/10000) = 3, and the chunks start at
-            // 0, 10001 and 20001.
+            // 0, 10000 and 20000.
             var endIndex = Mathf.Min(PointLimit, points.Count - 1);
             // Lists of fewer than two points give zero lines, so all existing lines are removed
             // and nothing is drawn.
@@ -85,14 +85,14 @@ namespace Core.gui
 
             while (startIndex < points.Count - 1)
             {
-                // GetRange takes endIndex - startIndex points, so the point at endIndex itself is
-                // not in this chunk.
-                var pointsSubSet = points.GetRange(startIndex, endIndex - startIndex);
+                // GetRange takes endIndex - startIndex + 1 points, so the point at endIndex is
+                // shared with the next chunk.
+                var pointsSubSet = points.GetRange(startIndex, endIndex - startIndex + 1);
 
                 var index = startIndex == 0 ? 0 : Mathf.FloorToInt(startIndex / (float) PointLimit);
                 SetPoints(pointsSubSet, index);
 
-                startIndex = endIndex + 1;
+                startIndex = endIndex;
                 endIndex = Mathf.Min(endIndex + PointLimit, points.Count - 1);
             }
         }
