@@ -214,6 +214,11 @@ namespace Latticer.GUI.Panels
                 return;
             }
             
+            if (newName == unitCell.Name)
+            {
+                return;
+            }
+            
             if (!_strutUnitCellDatabase.IsUniqueUnitCellName(newName))
             {
                 _okWindowFactory.Create().Show(
