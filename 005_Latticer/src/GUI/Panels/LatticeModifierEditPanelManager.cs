@@ -282,7 +282,7 @@ namespace Latticer.GUI.Panels
                         _blendY.SetActive(false);
                         _blendZ.SetActive(false);
                         // In Spherical mode a single toggle covers all axes. GradientChange
-                        // mirrors X into Z, but not into Y.
+                        // mirrors X into Y and Z.
                         _blendX.Label = "XYZ Spherical";
                         break;
                     default:
@@ -372,7 +372,7 @@ namespace Latticer.GUI.Panels
                         SelectedNodes.ForEach(n => n.BlendY = isOn);
 
                     if (TargetNode.CoordinateSystem == CoordinateSystem.Spherical)
-                        SelectedNodes.ForEach(n => n.BlendZ = isOn);
+                        SelectedNodes.ForEach(n => { n.BlendY = isOn; n.BlendZ = isOn; });
                     break;
                 case Axis.Y:
                     SelectedNodes.ForEach(n => n.BlendY = isOn);
