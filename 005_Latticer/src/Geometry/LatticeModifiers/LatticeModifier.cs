@@ -85,9 +85,9 @@ namespace Latticer.Geometry.LatticeModifiers
                 // Reads the raw stored size, not ShapeDimensions, so an infinite-range modifier
                 // still doubles its own finite size.
                 if (value)
-                    ShapeDimensions += new Vector3(_shapeDimensions.x, 0, 0);
+                    ShapeDimensions = _shapeDimensions + new Vector3(_shapeDimensions.x, 0, 0);
                 else
-                    ShapeDimensions -= new Vector3(_shapeDimensions.x / 2, 0, 0);
+                    ShapeDimensions = _shapeDimensions - new Vector3(_shapeDimensions.x / 2, 0, 0);
             }
         }
 
@@ -100,9 +100,9 @@ namespace Latticer.Geometry.LatticeModifiers
                 _symmetryY = value;
 
                 if (value)
-                    ShapeDimensions += new Vector3(0, _shapeDimensions.y, 0);
+                    ShapeDimensions = _shapeDimensions + new Vector3(0, _shapeDimensions.y, 0);
                 else
-                    ShapeDimensions -= new Vector3(0, _shapeDimensions.y / 2, 0);
+                    ShapeDimensions = _shapeDimensions - new Vector3(0, _shapeDimensions.y / 2, 0);
             }
         }
 
@@ -114,9 +114,9 @@ namespace Latticer.Geometry.LatticeModifiers
                 if (_symmetryZ == value) return;
                 _symmetryZ = value;
                 if (value)
-                    ShapeDimensions += new Vector3(0, 0, _shapeDimensions.z);
+                    ShapeDimensions = _shapeDimensions + new Vector3(0, 0, _shapeDimensions.z);
                 else
-                    ShapeDimensions -= new Vector3(0, 0, _shapeDimensions.z / 2);
+                    ShapeDimensions = _shapeDimensions - new Vector3(0, 0, _shapeDimensions.z / 2);
             }
         }
 
@@ -343,7 +343,7 @@ namespace Latticer.Geometry.LatticeModifiers
         {
             Debug.Log("Getting constraint for " + lns.constrainedTo);
             // Set the parent to the constrained object
-            SetConstrainer(GameObject.Find(lns.constrainedTo).GetComponent<IConstrainer>(), false);
+            SetConstrainer(GameObject.Find(lns.constrainedTo)?.GetComponent<IConstrainer>(), false);
 
             // Returns early without recolouring or applying the T value when no constrainer is
             // found.
@@ -470,7 +470,7 @@ namespace Latticer.Geometry.LatticeModifiers
         public override void Scale(TransformPivot pivotType, Vector3 pivot, ScaleType scaleType, Vector3 targetScaleAmount, bool notify = true)
         {
             base.Scale(pivotType, pivot, scaleType, targetScaleAmount, notify);
-            ShapeDimensions += new Vector3(targetScaleAmount.x, targetScaleAmount.y, targetScaleAmount.z);
+            ShapeDimensions = _shapeDimensions + new Vector3(targetScaleAmount.x, targetScaleAmount.y, targetScaleAmount.z);
         }
     }
 }
