@@ -317,10 +317,10 @@ namespace Latticer.Geometry
         
         private List<Vector3> GenerateLinearAxisPoints(int axis, Bounds bounds)
         {
-            // min is the negated transformed extent rather than a transform of −extents. The two
-            // differ once the origin is away from world zero.
-            var min = -transform.TransformPointUnscaled(bounds.extents);
-            var max = transform.TransformPointUnscaled(bounds.extents);
+            // min and max are the local extents along each axis, since the samples are taken in
+            // local space and transformed afterwards.
+            var min = -bounds.extents;
+            var max = bounds.extents;
             var curveParams = CurveParams ?? new[] {0f, 0f, 0f, 0f, 0f, 0f};
             float[] reverseCurveParams = new float[6];
             for (var loop = 0; loop < curveParams.Length; loop++)
