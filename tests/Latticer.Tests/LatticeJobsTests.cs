@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -381,6 +382,34 @@ namespace Latticer.Tests
             Assert.True(lattice.IsSelected);
             Assert.Equal(1, lattice.CustomStrutUnitCell.BarConnectivities.Count());
             Assert.True(Generate().Volume > 0);
+        }
+
+        [Fact]
+        public void ACustomUnitCellWithDotDecimalsKeepsItsVerticesWhereCommasAreTheDecimalMark()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Ribbon("Strut Lattice");
+                StrutLattice lattice = Only<StrutLattice>();
+                Select(lattice);
+                Press("Select Unit Cell");
+                Press("Add");
+                Type("Name", "Bent");
+                Func<string, string> field = label => "\"" + CommandDevice.PathOf(Object.FindObjectsOfType<InputField>().Single(f => f.gameObject.activeInHierarchy
+                    && f.transform.parent.Find("Label") != null && TextOf(f.transform.parent.Find("Label")) == label).transform) + "\"";
+                Run("type " + field("Vertex Positions") + " 0 0 0\\n0.25 0.5 0.75\\n1 1 1\ntype " + field("Strut Connectivities") + " 0 1\\n1 2\n");
+                Press("Save");
+                Press("Manage");
+                Press("Select");
+
+                Assert.Equal(new Vector3(0.25f, 0.5f, 0.75f), lattice.CustomStrutUnitCell.NodalPositions[1]);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using UnityEngine;
 
@@ -54,8 +55,8 @@ namespace Latticer.Geometry
 			{
 				// Repeated separators create empty fields, and float.Parse will throw on them.
 				var split = var.Split(charToSplitBy);
-				// float.Parse uses the current culture; lines with fewer than three fields throw.
-				nodalPositions.Add(new Vector3(float.Parse(split[0]), float.Parse(split[1]), float.Parse(split[2])));
+				// float.Parse uses the invariant culture; lines with fewer than three fields throw.
+				nodalPositions.Add(new Vector3(float.Parse(split[0], CultureInfo.InvariantCulture), float.Parse(split[1], CultureInfo.InvariantCulture), float.Parse(split[2], CultureInfo.InvariantCulture)));
 			}
 
 			return NormaliseNodalPositions(nodalPositions.ToArray());

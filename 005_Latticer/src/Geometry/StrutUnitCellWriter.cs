@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO;
 using UnityEngine;
 
@@ -120,8 +121,8 @@ namespace Latticer.Geometry
 			foreach (var var in unitCell.NodalPositions)
 			{
 				// Nodes are separated by spaces so the parser picks ' ' as the separator. The
-				// numbers use the current culture's decimal mark.
-				writer.WriteLine(var.x.ToString("0.00000") + " " + var.y.ToString("0.00000") + " " + var.z.ToString("0.00000"));
+				// numbers use the invariant culture's decimal mark, as the parser does.
+				writer.WriteLine(var.x.ToString("0.00000", CultureInfo.InvariantCulture) + " " + var.y.ToString("0.00000", CultureInfo.InvariantCulture) + " " + var.z.ToString("0.00000", CultureInfo.InvariantCulture));
 			}
 			// The blank line ends the node block; the parser needs it to find where the nodes
 			// stop.
