@@ -345,7 +345,8 @@ namespace Latticer.ProblemComponents
         /// <summary>
         /// The same formula works in both directions, because count = extent / size and size =
         /// extent / count. For example, an extent of 20 and a size of 5 give 4 cells, and 4 cells
-        /// give back a size of 5. Angular axes use a full turn of 2π as their extent.
+        /// give back a size of 5. Angular axes use a full turn of 2π as their extent, except the
+        /// spherical polar angle, which spans π.
         /// </summary>
         private Vector3 ConvertBetweenSizeAndCount(Vector3 toConvert)
         {
@@ -356,7 +357,7 @@ namespace Latticer.ProblemComponents
             // y is angular in both cylindrical and spherical systems. z is angular only in
             // spherical systems.
             var y = Origin.CoordinateType == LatticeOrigin.CoordinateSystem.Cartesian ? size.y / toConvert.y : 2 * Mathf.PI / toConvert.y;
-            var z = Origin.CoordinateType == LatticeOrigin.CoordinateSystem.Spherical ? 2 * Mathf.PI / toConvert.z : size.z / toConvert.z;
+            var z = Origin.CoordinateType == LatticeOrigin.CoordinateSystem.Spherical ? Mathf.PI / toConvert.z : size.z / toConvert.z;
             return new Vector3(x, y, z);
         }
 

@@ -358,12 +358,13 @@ namespace Latticer.ProblemComponents
             // equal reciprocal sizes.
             if (bounds == Vector3.zero) bounds = Vector3.one;
             var x = bounds.x / toConvert.x;
-            // In cylindrical and spherical coordinates the angular axes divide a full turn instead
-            // of the bounds: a 2π cell count of 4 gives cells of π/2 radians. The same division
-            // maps size to count and count to size.
+            // In cylindrical and spherical coordinates the angular axes divide their angle range
+            // instead of the bounds: a 2π cell count of 4 gives cells of π/2 radians, and the
+            // spherical polar angle spans only π. The same division maps size to count and count
+            // to size.
             var y = Origin.CoordinateType == LatticeOrigin.CoordinateSystem.Cartesian ? bounds.y / toConvert.y : (Mathf.PI * 2) / toConvert.y;
             var z = Origin.CoordinateType == LatticeOrigin.CoordinateSystem.Spherical
-                ? (Mathf.PI * 2) / toConvert.z
+                ? Mathf.PI / toConvert.z
                 : bounds.z / toConvert.z;
             return new Vector3(x, y, z);
         }

@@ -504,7 +504,7 @@ namespace Latticer.Geometry.Tools
                         break;
                     case LatticeOrigin.CoordinateSystem.Spherical:
                         ySize = 2 * Mathf.PI / inputSize.y;
-                        zSize = 2 * Mathf.PI / inputSize.z;
+                        zSize = Mathf.PI / inputSize.z;
                         break;
                     default:
                         ySize = boundsSize.y / inputSize.y;
