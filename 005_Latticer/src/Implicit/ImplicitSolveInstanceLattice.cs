@@ -63,6 +63,7 @@ namespace Latticer.Implicit
                         // The parent is not returned in this branch, but its Solid flag is still
                         // set.
                         parentImplicit.Solid = _isSolid;
+                        parentImplicit.Dispose();
                         return skinImplicit;
                     }
                     
@@ -84,11 +85,12 @@ namespace Latticer.Implicit
                     var latticeVolume = _lattice.CreateLatticeVolume(_iss, parentVolume);
                     
                     // Inverse mode keeps the part volume minus the lattice. The original lattice
-                    // grid is replaced without being disposed.
+                    // grid is disposed once it is replaced.
                     if (_isInverse)
                     {
                         var invVol = new ImplicitVolume(toUnion);
                         ImplicitVolume.DendroDifference(invVol.Grid, latticeVolume.Grid);
+                        latticeVolume.Dispose();
                         latticeVolume = invVol;
                     }
 
