@@ -291,7 +291,7 @@ namespace Latticer.ProblemComponents
             if (GameObject.Find("Hole LatticePanel") != null &&
                 GameObject.Find("Hole LatticePanel").activeSelf)
             {
-                _updateLatticeButton.SetInteractible(false);
+                _updateLatticeButton?.SetInteractible(false);
             }
 
             // Create point cloud mesh
@@ -321,7 +321,7 @@ namespace Latticer.ProblemComponents
             if (GameObject.Find("Hole LatticePanel") != null &&
                 GameObject.Find("Hole LatticePanel").activeSelf)
             {
-                _updateLatticeButton.SetInteractible(true);
+                _updateLatticeButton?.SetInteractible(true);
             }
             // Clearing the flag last means a remesh that fails partway leaves the lattice still
             // marked dirty.
