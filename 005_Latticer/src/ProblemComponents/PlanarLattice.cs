@@ -163,13 +163,13 @@ namespace Latticer.ProblemComponents
 
         private float GetThicknessAtPoint(Vector3 vec)
         {
-            // With no modifiers a cylindrical origin divides thickness by pi, but the blended path
-            // below does not, so adding a modifier changes this scaling.
+            // A cylindrical origin divides thickness by pi on every path.
+            var scale = Origin.CoordinateType == LatticeOrigin.CoordinateSystem.Cylindrical ? Mathf.PI : 1f;
             if (!Modifiers.Any())
-                return Origin.CoordinateType == LatticeOrigin.CoordinateSystem.Cylindrical ? Thickness / Mathf.PI : Thickness;
+                return Thickness / scale;
             var weights = GetWeights(vec, false);
             var totalWeight = weights.Sum();
-            if (Mathf.Approximately(totalWeight, 0f)) return Thickness;
+            if (Mathf.Approximately(totalWeight, 0f)) return Thickness / scale;
             var thickness = 0f;
             var i = 0;
             foreach (var modifier in _modifiers)
@@ -180,8 +180,8 @@ namespace Latticer.ProblemComponents
             thickness += Thickness * weights[i];
             // Always false here, because a zero total already returned above.
             if (Mathf.Approximately(totalWeight, 0f))
-                return Thickness;
-            return thickness / totalWeight;
+                return Thickness / scale;
+            return thickness / totalWeight / scale;
         }
 
         /// <summary>
