@@ -286,9 +286,11 @@ namespace Latticer.ProblemComponents
         {
             if(!(modifier is StochasticLatticeModifier stochasticLatticeModifier)) return;
 
-            // This only removes the modifier from the list. The ParameterChangedEvent handler
-            // added in AddModifier stays subscribed.
+            // This removes the modifier from the list and marks the lattice dirty. The
+            // ParameterChangedEvent handler added in AddModifier stays subscribed.
             _modifiers.Remove(stochasticLatticeModifier);
+
+            IsDirty = true;
         }
 
         public override void CopyOf(IModel m)
@@ -654,16 +656,9 @@ namespace Latticer.ProblemComponents
 
                 _asyncTris = submesh.triangles;
 
-                var localBounds = submeshOffsetVolume.GetExtrudedMesh().bounds;
-                var min = TransformValues.TransformPoint(localBounds.min);
-                var max = TransformValues.TransformPoint(localBounds.max);
-
-                // Bounds are rebuilt from transformed corners. Under a rotation, max - min can
-                // have negative components, and the box is not axis-aligned to the transformed
-                // mesh.
-                _asyncBounds = new Bounds(
-                    TransformValues.TransformPoint(localBounds.center),
-                    max - min);
+                // Bounds are computed from the transformed vertices, so the axis-aligned box
+                // encloses the mesh under any rotation.
+                _asyncBounds = GeometryUtility.CalculateBounds(_asyncVerts, Matrix4x4.identity);
 
                 return;
             }

@@ -136,6 +136,20 @@ namespace UnityEngine
 
     }
 
+    /// <summary>Bounds of point sets.</summary>
+    public static class GeometryUtility
+    {
+        public static Bounds CalculateBounds(Vector3[] positions, Matrix4x4 transform)
+        {
+            var bounds = new Bounds(transform.MultiplyPoint3x4(positions[0]), Vector3.zero);
+            foreach (Vector3 p in positions)
+            {
+                bounds.Encapsulate(transform.MultiplyPoint3x4(p));
+            }
+            return bounds;
+        }
+    }
+
     /// <summary>Axis-aligned box.</summary>
     [Serializable]
     public struct Bounds : IEquatable<Bounds>
