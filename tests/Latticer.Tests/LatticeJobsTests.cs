@@ -183,6 +183,13 @@ namespace Latticer.Tests
             // Whole cells over the box, trimmed only when generated.
             Assert.True(struts.Contains(Vector3.zero) && struts.Contains(new Vector3(20, 10, 10)));
             Assert.InRange(Generate().Volume, 10f, 1600f);
+
+            // An export after a new count, without Update Struts, has the struts of that count.
+            Func<uint> exportedPoints = () => lattice.GetBeamLattice().AddTo3MfModel(Lib3MF.Wrapper.CreateModel())
+                .AddVertex(new Lib3MF.sPosition { Coordinates = new float[3] });
+            uint fourCells = exportedPoints();
+            Type("# Cells X", "2");
+            Assert.True(exportedPoints() < fourCells);
         }
 
         [Fact]

@@ -550,10 +550,10 @@ namespace Latticer.ProblemComponents
             };
             var trimToModelToggle = new PanelToggle("Trim to Model")
             {
-                IsOn = !TrimToModel,
+                IsOn = TrimToModel,
                 OnChangedCallback = ticked =>
                 {
-                    Selector.AllSelected.OfType<StrutLattice>().ForEach(sl => sl.TrimToModel = !ticked);
+                    Selector.AllSelected.OfType<StrutLattice>().ForEach(sl => sl.TrimToModel = ticked);
                 }
             };
             // The trim toggle is shown only when there is a CAD shape, which matches the
@@ -755,7 +755,7 @@ namespace Latticer.ProblemComponents
         /// </summary>
         public BeamLattice GetBeamLattice()
         {
-            if (Struts == null)
+            if (Struts == null || IsDirty)
             {
                 UpdateComponent();
             }
