@@ -530,6 +530,7 @@ namespace Latticer.ProblemComponents
                 OnChangedCallback = ticked =>
                 {
                     DoubleSkin = ticked;
+                    IsDirty = true;
                 }
             };
             
