@@ -31,7 +31,7 @@ namespace Latticer.ProblemComponents
                 case MeshTopology.Triangles:
                     return StrutsFromTriMeshFaceEdges(verts, tris);
                 case MeshTopology.Quads:
-                    return StrutsFromQuadMeshFaceEdges(verts, tris);
+                    return StrutsFromQuadMeshFaceEdges(verts, mesh.GetIndices(0));
                 default:
                     return new HashSet<Line3>();
             }
@@ -138,11 +138,11 @@ namespace Latticer.ProblemComponents
             // The step is scaled by 3 so that it counts triangles. With density 0.5 the step is 6
             // entries, which is every second face.
             var loopStep = 1f/density*3f;
-            // The + 2 bound keeps index + 2 in range. Because the index is rounded, a step that is
-            // not a whole number may land mid-triangle and mix vertices from two faces.
+            // The + 2 bound keeps index + 2 in range. The rounded index is moved back to the start
+            // of its triangle, so each centre uses the vertices of a single face.
             for (var f = 0f; Mathf.RoundToInt(f) + 2 < tris.Length; f += loopStep)
             {
-                var index = Mathf.RoundToInt(f);
+                var index = Mathf.RoundToInt(f) / 3 * 3;
                 points.Add((verts[tris[index]] + verts[tris[index+1]] + verts[tris[index+2]]) / 3f);
             }
 

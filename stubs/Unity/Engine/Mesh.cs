@@ -151,6 +151,7 @@ namespace UnityEngine
         public void SetVertices(List<Vector3> inVertices) { vertices = inVertices.ToArray(); }
         public void SetVertices(Vector3[] inVertices) { vertices = inVertices; }
         public MeshTopology GetTopology(int submesh) => _topologies[submesh];
+        public int[] GetIndices(int submesh) => (int[])_indices[submesh].Clone();
         public void SetIndices(int[] indices, MeshTopology topology, int submesh) { SetIndices(indices, topology, submesh, true); }
 
         public void SetIndices(int[] indices, MeshTopology topology, int submesh, bool calculateBounds)
