@@ -64,9 +64,9 @@ public class BOPDS_CommonBlock : OCC.Standard.Standard_Transient {
   }
 
   public BOPDS_ListOfPaveBlock PaveBlocks() {
-    // The returned list is created with ownership false, so it is a view onto the block's own list
-    // and must not outlive this object.
-    return new BOPDS_ListOfPaveBlock(OCC.SWIG.OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_PaveBlocks(swigCPtr), false);
+    // The returned list is created with ownership false, so it is a view onto the block's own list;
+    // it keeps this block as its parent while it is in use.
+    return new BOPDS_ListOfPaveBlock(OCC.SWIG.OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_PaveBlocks(swigCPtr), false, this);
   }
 
   public OCC.TColStd.TColStd_ListOfInteger Faces() {
