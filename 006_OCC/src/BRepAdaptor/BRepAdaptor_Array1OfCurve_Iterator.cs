@@ -100,6 +100,7 @@ public BRepAdaptor_Curve value {
 }
 
   public BRepAdaptor_Array1OfCurve_Iterator(BRepAdaptor_Array1OfCurve arg0) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_BRepAdaptor_Array1OfCurve_Iterator(BRepAdaptor_Array1OfCurve.getCPtr(arg0)), true) {
+    swigParent = arg0;
     if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 

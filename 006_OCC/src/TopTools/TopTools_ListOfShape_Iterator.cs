@@ -160,6 +160,7 @@ public class TopTools_ListOfShape_Iterator : global::System.Collections.Generic.
     }
   }
   public TopTools_ListOfShape_Iterator(TopTools_ListOfShape arg0) : this(OCCwrapCSharpPINVOKE.new_TopTools_ListOfShape_Iterator(TopTools_ListOfShape.getCPtr(arg0)), true) {
+    swigParent = arg0;
     if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
