@@ -701,9 +701,9 @@ namespace OCC.Geom {
 // same value.
 var cPtr1 = OCC.SWIG.OCCwrapCSharpPINVOKE.Geom_BSplineCurve_Weights__SWIG_1(swigCPtr);
 // A zero native pointer means the kernel returned no weight array, and the method then returns
-// null. Callers must handle null. Unlike Knots() and Poles(), the wrapper here is built without
+// null. Callers must handle null. As with Knots() and Poles(), the wrapper here is built with
 // this curve as a parent.
-return (global::System.IntPtr.Zero == cPtr1) ? null : new OCC.TColStd.TColStd_Array1OfReal(cPtr1, false);
+return (global::System.IntPtr.Zero == cPtr1) ? null : new OCC.TColStd.TColStd_Array1OfReal(cPtr1, false, this);
         }
 
         /// <summary>
