@@ -29,15 +29,16 @@ public class Geom_ToroidalSurface : Geom_ElementarySurface {
   }
 
   /// <summary>
-  /// No pending-exception check follows, so any error the native setter records surfaces only at
-  /// the next call that checks.
+  /// A pending-exception check follows, so any error the native setter records is raised here.
   /// </summary>
   public void SetMajorRadius(double MajorRadius) {
     OCC.SWIG.OCCwrapCSharpPINVOKE.Geom_ToroidalSurface_SetMajorRadius(swigCPtr, MajorRadius);
+    if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetMinorRadius(double MinorRadius) {
     OCC.SWIG.OCCwrapCSharpPINVOKE.Geom_ToroidalSurface_SetMinorRadius(swigCPtr, MinorRadius);
+    if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void SetTorus(OCC.gp.gp_Torus T) {
