@@ -359,9 +359,11 @@ public class Geom2dAPI_PointsToBSpline : IDisposable {
   /// </summary>
   public OCC.Geom2d.Geom2d_BSplineCurve Curve() {
     // The result wrapper is created as owner of the returned native pointer, so each call yields a
-    // separate object that must be disposed on its own. This call does no pending-exception check
-    // and does not consult IsDone.
-    return new OCC.Geom2d.Geom2d_BSplineCurve(OCC.SWIG.OCCwrapCSharpPINVOKE.Geom2dAPI_PointsToBSpline_Curve(swigCPtr), true);
+    // separate object that must be disposed on its own. This call rethrows a pending native
+    // exception but does not consult IsDone.
+    OCC.Geom2d.Geom2d_BSplineCurve ret = new OCC.Geom2d.Geom2d_BSplineCurve(OCC.SWIG.OCCwrapCSharpPINVOKE.Geom2dAPI_PointsToBSpline_Curve(swigCPtr), true);
+    if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 
   /// <summary>

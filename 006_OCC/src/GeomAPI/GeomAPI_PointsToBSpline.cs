@@ -282,11 +282,13 @@ namespace OCC.GeomAPI {
         }
 
         /// <summary>
-        /// Every call builds a new owning wrapper for the returned curve. Call IsDone first,
-        /// because the result of a failed or never-run fit is not checked here.
+        /// Every call builds a new owning wrapper for the returned curve. A pending native error
+        /// from a failed or never-run fit is rethrown here; IsDone is not consulted.
         /// </summary>
         public Geom_BSplineCurve Curve() {
-            return new Geom_BSplineCurve(OCC.SWIG.OCCwrapCSharpPINVOKE.GeomAPI_PointsToBSpline_Curve(swigCPtr), true);
+            Geom_BSplineCurve ret = new Geom_BSplineCurve(OCC.SWIG.OCCwrapCSharpPINVOKE.GeomAPI_PointsToBSpline_Curve(swigCPtr), true);
+            if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+            return ret;
         }
 
         /// <summary>
