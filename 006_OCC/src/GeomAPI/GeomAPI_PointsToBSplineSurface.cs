@@ -332,6 +332,7 @@ namespace OCC.GeomAPI {
         /// </summary>
         public global::OCC.Geom.Geom_BSplineSurface Surface() {
             global::System.IntPtr surfacePtr = global::OCC.SWIG.OCCwrapCSharpPINVOKE.GeomAPI_PointsToBSplineSurface_Surface(swigCPtr);
+            CheckPending();
             // The returned wrapper is created as owner of the pointer it receives. Each call
             // yields a separate wrapper, and disposing one releases what that wrapper holds.
             return new global::OCC.Geom.Geom_BSplineSurface(surfacePtr, true);
