@@ -104,6 +104,7 @@ public class TColStd_Array1OfBoolean_Iterator : global::System.Collections.Gener
   /// during creation is rethrown here.
   /// </summary>
   public TColStd_Array1OfBoolean_Iterator(OCC.TColStd.TColStd_Array1OfBoolean arg0) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_TColStd_Array1OfBoolean_Iterator(OCC.TColStd.TColStd_Array1OfBoolean.getCPtr(arg0)), true) {
+	swigParent = arg0;
 	if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
