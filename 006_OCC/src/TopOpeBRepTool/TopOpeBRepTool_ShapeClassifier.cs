@@ -159,10 +159,10 @@ public class TopOpeBRepTool_ShapeClassifier : IDisposable {
 
   /// <summary>
   /// The result borrows the solid classifier held inside this object (cMemoryOwn is false) and is
-  /// not given a parent, so it must not be used after this classifier is disposed.
+  /// given this object as its parent, so it must not be used after this classifier is disposed explicitly.
   /// </summary>
   public TopOpeBRepTool_SolidClassifier ChangeSolidClassifier() {
-    TopOpeBRepTool_SolidClassifier ret = new TopOpeBRepTool_SolidClassifier(OCC.SWIG.OCCwrapCSharpPINVOKE.TopOpeBRepTool_ShapeClassifier_ChangeSolidClassifier(swigCPtr), false);
+    TopOpeBRepTool_SolidClassifier ret = new TopOpeBRepTool_SolidClassifier(OCC.SWIG.OCCwrapCSharpPINVOKE.TopOpeBRepTool_ShapeClassifier_ChangeSolidClassifier(swigCPtr), false, this);
     return ret;
   }
 
