@@ -261,7 +261,7 @@ public class gp_Dir2d : IDisposable {
       global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.gp_Dir2d_xy_get(swigCPtr);
       // A borrowed view into this object's storage. It is valid only while this wrapper is alive
       // and not disposed.
-      gp_XY ret = (cPtr == global::System.IntPtr.Zero) ? null : new gp_XY(cPtr, false);
+      gp_XY ret = (cPtr == global::System.IntPtr.Zero) ? null : new gp_XY(cPtr, false, this);
       return ret;
     } 
   }

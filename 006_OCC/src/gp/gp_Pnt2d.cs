@@ -277,9 +277,9 @@ public class gp_Pnt2d : IDisposable {
     } 
     get {
       IntPtr cPtr = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Pnt2d_xy_get(swigCPtr);
-      // This wraps the native field without owning it or holding this point. It is usable only
-      // while this point's native memory exists.
-      gp_XY ret = (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false);
+      // This wraps the native field without owning it, and holds this point as its parent. It is
+      // usable only while this point's native memory exists.
+      gp_XY ret = (cPtr == IntPtr.Zero) ? null : new gp_XY(cPtr, false, this);
       return ret;
     } 
   }
