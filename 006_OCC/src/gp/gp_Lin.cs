@@ -291,7 +291,7 @@ public class gp_Lin : IDisposable {
     get {
       IntPtr cPtr = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Lin_direction_get(swigCPtr);
       // A zero native pointer is returned as null rather than as a wrapper around nothing.
-      return (cPtr == IntPtr.Zero) ? null : new gp_Dir(cPtr, true);
+      return (cPtr == IntPtr.Zero) ? null : new gp_Dir(cPtr, false, this);
     } 
   }
 
@@ -302,7 +302,7 @@ public class gp_Lin : IDisposable {
     get {
       IntPtr cPtr = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Lin_location_get(swigCPtr);
       // A zero native pointer is returned as null rather than as a wrapper around nothing.
-      return (cPtr == IntPtr.Zero) ? null : new gp_Pnt(cPtr, true);
+      return (cPtr == IntPtr.Zero) ? null : new gp_Pnt(cPtr, false, this);
     } 
   }
 
