@@ -348,8 +348,8 @@ public class gp_Dir : IDisposable {
     get {
       global::System.IntPtr cPtr = OCCwrapCSharpPINVOKE.gp_Dir_xyz_get(swigCPtr);
       // A non-owning view into this object's own storage. It must not be used after this wrapper
-      // is disposed, and no parent is recorded to keep this object alive.
-      gp_XYZ ret = (cPtr == global::System.IntPtr.Zero) ? null : new gp_XYZ(cPtr, false);
+      // is disposed; this object is recorded as its parent to keep it alive.
+      gp_XYZ ret = (cPtr == global::System.IntPtr.Zero) ? null : new gp_XYZ(cPtr, false, this);
       return ret;
     } 
   }

@@ -457,9 +457,9 @@ public class gp_Vec : IDisposable {
   /// <summary>
   /// The getter returns a non-owning wrapper around memory inside this vector, so writes through it
   /// change this vector, and disposing it never frees anything. It stays valid only while this
-  /// vector's native object is alive, and no parent reference is kept here to ensure that.
+  /// vector's native object is alive; the wrapper keeps this vector as its parent to ensure that.
   /// </summary>
-  public gp_XYZ xyz { set { OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Vec_xyz_set(swigCPtr, gp_XYZ.getCPtr(value)); } get { IntPtr cPtr = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Vec_xyz_get(swigCPtr); return (cPtr == IntPtr.Zero) ? null : new gp_XYZ(cPtr, false); } }
+  public gp_XYZ xyz { set { OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Vec_xyz_set(swigCPtr, gp_XYZ.getCPtr(value)); } get { IntPtr cPtr = OCC.SWIG.OCCwrapCSharpPINVOKE.gp_Vec_xyz_get(swigCPtr); return (cPtr == IntPtr.Zero) ? null : new gp_XYZ(cPtr, false, this); } }
 
   /// <summary>
   /// The copy owns its own native memory, so it outlives this vector and can be disposed
