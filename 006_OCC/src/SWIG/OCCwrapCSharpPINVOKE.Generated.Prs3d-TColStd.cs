@@ -1,4 +1,4 @@
-// Declarations generated from their call sites in this wrapper (part 3 of 5: Prs3d_DatumAspect_ThirdAxisLength .. TColStd_Array1OfByte_Iterator_Value).
+// Declarations generated from their call sites in this wrapper (Prs3d_DatumAspect_ThirdAxisLength .. TColStd_Array1OfByte_Iterator_Value).
 namespace OCC {
     namespace SWIG {
         using System;

@@ -1,4 +1,4 @@
-// Declarations generated from their call sites in this wrapper (part 2 of 5: GeomConvert_CompBezierSurfacesToBSplineSurface_VMultiplicities .. Prs3d_DatumAspect_ThirdAxisAspect).
+// Declarations generated from their call sites in this wrapper (GeomConvert_CompBezierSurfacesToBSplineSurface_VMultiplicities .. Prs3d_DatumAspect_ThirdAxisAspect).
 namespace OCC {
     namespace SWIG {
         using System;

@@ -1,4 +1,4 @@
-// Declarations generated from their call sites in this wrapper (part 5 of 5: delete_IntAna_QuadQuadGeo .. new_math_Vector__SWIG_5).
+// Declarations generated from their call sites in this wrapper (delete_IntAna_QuadQuadGeo .. new_math_Vector__SWIG_5).
 namespace OCC {
     namespace SWIG {
         using System;

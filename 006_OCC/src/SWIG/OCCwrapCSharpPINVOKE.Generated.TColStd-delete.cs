@@ -1,4 +1,4 @@
-// Declarations generated from their call sites in this wrapper (part 4 of 5: TColStd_Array1OfByte_Length .. delete_IntAna_IntQuadQuad).
+// Declarations generated from their call sites in this wrapper (TColStd_Array1OfByte_Length .. delete_IntAna_IntQuadQuad).
 namespace OCC {
     namespace SWIG {
         using System;

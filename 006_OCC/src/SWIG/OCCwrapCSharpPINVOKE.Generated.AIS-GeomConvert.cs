@@ -1,4 +1,4 @@
-// Declarations generated from their call sites in this wrapper (part 1 of 5: AIS_AngleDimension_CenterPoint .. GeomConvert_CompBezierSurfacesToBSplineSurface_VKnots).
+// Declarations generated from their call sites in this wrapper (AIS_AngleDimension_CenterPoint .. GeomConvert_CompBezierSurfacesToBSplineSurface_VKnots).
 namespace OCC {
     namespace SWIG {
         using System;
