@@ -197,9 +197,9 @@ namespace Designer.Flowpathing
                 {
                     // Ratio of the new diameter to the old one. For example 11/10 gives 1.1, and
                     // scaling by 1/1.1 brings the diameter back to about 10 around the centre.
-                    float hydradult = nodes[index].InnerCrossSection.HydraulicDiameter / diameter;
-                    nodes[index].InnerCrossSection.Scale(1/hydradult, nodes[index].Centre);
-                    nodes[index].OuterCrossSection.Scale(1/hydradult, nodes[index].Centre);
+                    float hydraulicDiameterRatio = nodes[index].InnerCrossSection.HydraulicDiameter / diameter;
+                    nodes[index].InnerCrossSection.Scale(1/hydraulicDiameterRatio, nodes[index].Centre);
+                    nodes[index].OuterCrossSection.Scale(1/hydraulicDiameterRatio, nodes[index].Centre);
                 }
             }
         }

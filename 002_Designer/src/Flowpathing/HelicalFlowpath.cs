@@ -455,12 +455,12 @@ namespace Designer.Flowpathing
             if (!Mathf.Approximately(Start.ResultantCrossSectionX, End.ResultantCrossSectionX))
             {
                 var xCSStart = Start.ResultantCrossSectionX;
-                var xCSeEach = (End.ResultantCrossSectionX - Start.ResultantCrossSectionX) /
+                var xCSStep = (End.ResultantCrossSectionX - Start.ResultantCrossSectionX) /
                                (flowthroughNodes.Count - 1);
                 foreach (var flowNode in flowthroughNodes)
                 {
                     flowNode.CrossSectionX = xCSStart;
-                    xCSStart += xCSeEach;
+                    xCSStart += xCSStep;
                 }
             }
 
@@ -468,12 +468,12 @@ namespace Designer.Flowpathing
             if (!Mathf.Approximately(Start.ResultantCrossSectionY, End.ResultantCrossSectionY))
             {
                 var yCSStart = Start.ResultantCrossSectionY;
-                var yCSeEach = (End.ResultantCrossSectionY - Start.ResultantCrossSectionY) /
+                var yCSStep = (End.ResultantCrossSectionY - Start.ResultantCrossSectionY) /
                                (flowthroughNodes.Count - 1);
                 foreach (var flowNode in flowthroughNodes)
                 {
                     flowNode.CrossSectionY = yCSStart;
-                    yCSStart += yCSeEach;
+                    yCSStart += yCSStep;
                 }
             }
 

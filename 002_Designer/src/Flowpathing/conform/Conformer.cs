@@ -132,7 +132,7 @@ namespace Designer.Flowpathing.conform
 
             rs.gameObject.GetComponent<MeshCollider>().enabled = false;
 
-            var mca= model.GetComponent<MeshCollider>().enabled;
+            var meshColliderWasEnabled= model.GetComponent<MeshCollider>().enabled;
             model.GetComponent<MeshCollider>().enabled = true;
 
 
@@ -140,12 +140,12 @@ namespace Designer.Flowpathing.conform
 
             if (!successful)
             {
-                model.GetComponent<MeshCollider>().enabled = mca;
+                model.GetComponent<MeshCollider>().enabled = meshColliderWasEnabled;
                 rs.gameObject.GetComponent<MeshCollider>().enabled = true;
                 Physics.queriesHitBackfaces = originalCasting;
                 return;
             }
-            model.GetComponent<MeshCollider>().enabled = mca;
+            model.GetComponent<MeshCollider>().enabled = meshColliderWasEnabled;
             rs.gameObject.GetComponent<MeshCollider>().enabled = true;
             Physics.queriesHitBackfaces = originalCasting;
         }

@@ -143,12 +143,12 @@ namespace Core.geometry.PointCloud
                     var qyIndex = Mathf.FloorToInt(newPoint.y / _cellSize);
                     var qzIndex = Mathf.FloorToInt(newPoint.z / _cellSize);
 
-                    var qAoe =
+                    var candidateCellIndex =
                         qxIndex +
                         qyIndex * _cols +
                         qzIndex * _cols * _rows;
 
-                    if (qxIndex < 0 || qxIndex >= _cols || qyIndex < 0 || qyIndex >= _rows || qAoe < 0 || qAoe >= _grid.Length) continue;
+                    if (qxIndex < 0 || qxIndex >= _cols || qyIndex < 0 || qyIndex >= _rows || candidateCellIndex < 0 || candidateCellIndex >= _grid.Length) continue;
 
                     // Points are kept inside a sphere with a diameter equal to the largest
                     // enlarged side, centred on the region.
@@ -164,20 +164,20 @@ namespace Core.geometry.PointCloud
                     for (var y = -1; y < 2; y++)
                     for (var z = -1; z < 2; z++)
                     {
-                        var AoE = qxIndex + x + (qyIndex + y) * _cols +
+                        var neighbourCellIndex = qxIndex + x + (qyIndex + y) * _cols +
                                   (qzIndex + z) * _cols * _rows;
-                        if (AoE < 0 || AoE >= _grid.Length) continue;
+                        if (neighbourCellIndex < 0 || neighbourCellIndex >= _grid.Length) continue;
 
-                        if (_grid[AoE] == DummyValue) continue;
+                        if (_grid[neighbourCellIndex] == DummyValue) continue;
 
-                        if (SquaredDistanceTo(_grid[AoE], newPoint) < _minDistanceSquared) valid = false;
+                        if (SquaredDistanceTo(_grid[neighbourCellIndex], newPoint) < _minDistanceSquared) valid = false;
                     }
 
                     if (!valid) continue;
 
 
                     success = true;
-                    _grid[qAoe] = newPoint;
+                    _grid[candidateCellIndex] = newPoint;
 
                     _activeList.Add(newPoint);
                     TotalPointCount++;

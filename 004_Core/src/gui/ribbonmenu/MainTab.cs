@@ -9,7 +9,7 @@ namespace Core.gui.ribbonmenu
     {
         private Color _highlightColor;
         private Color _mainColor;
-        private Color _selectedCoslor;
+        private Color _selectedColor;
         public GameObject Subribbon;
 
         public void OnPointerEnter(PointerEventData eventData)
@@ -34,7 +34,7 @@ namespace Core.gui.ribbonmenu
             // The highlight is black at 20% alpha, so it tints the tab rather than covering it.
             _highlightColor = ThemeColors.Black;
             _highlightColor.a = 0.2f;
-            _selectedCoslor = ThemeColors.Black;
+            _selectedColor = ThemeColors.Black;
 
             // Requires a MainRibbonSelector on a parent; without one this throws during Awake.
             GetComponentInParent<MainRibbonSelector>().AddPanelToRibbon(this);
@@ -58,7 +58,7 @@ namespace Core.gui.ribbonmenu
                 }
             }
             Subribbon.SetActive(true);
-            GetComponent<Image>().color = _selectedCoslor;
+            GetComponent<Image>().color = _selectedColor;
         }
     }
 }

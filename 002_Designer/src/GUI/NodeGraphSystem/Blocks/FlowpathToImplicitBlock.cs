@@ -78,12 +78,12 @@ namespace Designer.GUI.NodeGraphSystem.Blocks
 
             // ToList materialises the volumes once, so the two filters below do not enumerate the
             // store call twice.
-            var isis = FlowpathStore.CreateFlowpathImplicitVolumes(flowpaths, ProjectImplicitSolveSettings.SolveSettings).ToList();
+            var solveInstances = FlowpathStore.CreateFlowpathImplicitVolumes(flowpaths, ProjectImplicitSolveSettings.SolveSettings).ToList();
 
             // IsSolid splits the volumes: solid ones form the body and the rest form the channel;
             // each list is unioned separately.
-            _flowpathBody = ImplicitSolver.UnionImplicitVolumes(isis.Where(isi => isi.IsSolid).Select(isi => isi.CreateVolume()));
-            _fluidChannel = ImplicitSolver.UnionImplicitVolumes(isis.Where(isi => !isi.IsSolid).Select(isi => isi.CreateVolume()));
+            _flowpathBody = ImplicitSolver.UnionImplicitVolumes(solveInstances.Where(instance => instance.IsSolid).Select(instance => instance.CreateVolume()));
+            _fluidChannel = ImplicitSolver.UnionImplicitVolumes(solveInstances.Where(instance => !instance.IsSolid).Select(instance => instance.CreateVolume()));
         }
 
         public override T GetOutputForDock<T>(IBlockDock blockDock)
