@@ -41,7 +41,7 @@ namespace Core.Stores
 
             if (result == null || result.Value.extents == Vector3.zero)
             {
-                result = new Bounds(Vector3.one * 150f, Vector3.one * 300f);
+                result = new Bounds(Constants.Constants.CentreOfBounds, new Vector3(Constants.Constants.MaxX, Constants.Constants.MaxY, Constants.Constants.MaxZ));
             }
             
             return result.Value;

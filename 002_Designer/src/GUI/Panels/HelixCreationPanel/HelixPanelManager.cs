@@ -450,11 +450,8 @@ namespace Designer.GUI.Panels.HelixCreationPanel
 
             // A new helix starts with one revolution and zero height. The cross-section values are
             // seeded from the last saved radii and thickness.
-            const int revolutions = 1;
-            const int height = 0;
-
-            _revolutionsInput.Text = revolutions.ToString();
-            _heightInput.Text = height.ToString();
+            _revolutionsInput.Text = HelixCreationController.DefaultRevolutions.ToString();
+            _heightInput.Text = HelixCreationController.DefaultHeight.ToString();
 
             //General Tab - use saved crosssection
             var crosssectionRadiusX = FlowpathEndParameters.SavedRadiusX;
