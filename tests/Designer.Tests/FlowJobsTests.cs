@@ -206,6 +206,25 @@ namespace Designer.Tests
         }
 
         [Fact]
+        public void ConnectingANodeToAFlowpathSnapsTheNewNodeToItAndCopiesItsEndSettings()
+        {
+            INormalFlowpath flowpath = Connect(Node("A", new Vector3(-20, 0, 40), Vector3.right), Node("B", new Vector3(20, 0, 40), Vector3.right));
+            flowpath.Start.CrossSectionX = 3;
+            RouteNode start = Node("C", new Vector3(0, 30, 40), Vector3.down);
+            ClickDesignSpace(start.transform.position);
+            Press("Edit NodePanel", "Connect");
+            ClickDesignSpace(new Vector3(5, 0, 40));
+
+            IFlowpath joined = Flowpaths.Single(f => f.Start.Node == start);
+            RouteNode end = (RouteNode)joined.End.Node;
+            Assert.Same(flowpath, end.GetConstrainer());
+            // The new node's t is that of the flowpath's fillet point nearest the click.
+            Assert.Equal(flowpath.FlowNodes.OrderBy(n => Vector3.Distance(n.Centre, new Vector3(5, 0, 40))).First().T, end.GetConstraintTValue());
+            Assert.Equal(3f, joined.Start.CrossSectionX);
+            Assert.Equal(3f, joined.End.CrossSectionX);
+        }
+
+        [Fact]
         public void TheEditFlowpathPanelSetsFillStockAndCompensationAndSplitsTheFlowpath()
         {
             RouteNode start = Node("A", new Vector3(-20, 0, 40), Vector3.right);

@@ -283,9 +283,10 @@ public class RouteNode : Node, IRouteNode
             }
             else
             {
-                if (constrainer.GetConstraintType() == ConstraintType.Model)
+                if (constrainer.GetConstraintType() == ConstraintType.Model ||
+                    constrainer.GetConstraintType() == ConstraintType.Parameters)
                 {
-                    if (clickArgs.ShiftHeld)
+                    if (clickArgs.ShiftHeld && constrainer.GetConstraintType() == ConstraintType.Model)
                     {
                         if (clickArgs.RaycastHit.collider.GetComponent<Model>() != null)
                         {
