@@ -28,9 +28,9 @@ namespace Education.TutorialSystem.LessonConditions.ConstructionConditions
 
         public override bool IsMet()
         {
-            // One-sided bound: passes when the plane offset is at most _offset plus _tolerance.
-            // Example: 5 and 0.5 accept up to 5.5.
-            var b = _offsetPlane.Offset - _tolerance <= _offset;
+            // Passes when the plane offset is within _tolerance of _offset.
+            // Example: 5 and 0.5 accept 4.5 to 5.5.
+            var b = Mathf.Abs(_offsetPlane.Offset - _offset) <= _tolerance;
             PanelToggle.IsOn = b;
             return b;
         }
