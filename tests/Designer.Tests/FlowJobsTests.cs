@@ -225,6 +225,32 @@ namespace Designer.Tests
         }
 
         [Fact]
+        public void AProjectWithANodeOnAFlowpathRenamedWithASlashOpensAgain()
+        {
+            string project = Path.Combine(Path.GetTempPath(), "flow-jobs-" + Guid.NewGuid().ToString("N"), "a.prob");
+            Run("answer " + project + "\nclick \"GUI/RibbonMenu/FileRibbon/Save AsButton\"\n");
+            INormalFlowpath flowpath = Connect(Node("A", new Vector3(-20, 0, 40), Vector3.right), Node("B", new Vector3(20, 0, 40), Vector3.right));
+            InFrame(() => SceneContainer.Resolve<FlowDesigner>().CreateRouteNode(
+                new RouteNode.RouteNodeCreationParams("OnPipe", new Vector3(10, 0, 40), Quaternion.LookRotation(Vector3.right), flowpath)));
+            ClickDesignSpace(new Vector3(-5, 0, 40));
+            Run("key LeftCtrl+R\ntype GUI/RenameWindow/Window/ItemName Pipe/1\nclick GUI/RenameWindow/Window/OkButton\nkey LeftCtrl+S\n");
+
+            try
+            {
+                Run("answer " + project + "\nclick GUI/RibbonMenu/FileRibbon/OpenButton\nframes 5\n");
+                Assert.False(SceneContainer.Resolve<Core.SavingAndLoading.ProjectLoader>().IsLoading);
+                Assert.Equal(new[] { "A", "B", "OnPipe" }, Nodes.Select(n => n.name).OrderBy(n => n));
+                Assert.Equal("Pipe/1", Assert.Single(Flowpaths).name);
+            }
+            finally
+            {
+                // The project is closed (its paths are static), as a new project does, so later tests start clean.
+                ProjectContext.Instance.Container.Resolve<Core.Manager>().ClearWorld();
+                EngineLoop.RunFrame();
+            }
+        }
+
+        [Fact]
         public void TheEditFlowpathPanelSetsFillStockAndCompensationAndSplitsTheFlowpath()
         {
             RouteNode start = Node("A", new Vector3(-20, 0, 40), Vector3.right);

@@ -524,11 +524,11 @@ public class RouteNode : Node, IRouteNode
     {
         //Load in constrainer and constrainer offsets
         var name = rss.ConstrainedToSerializable.GetName();
-        SetConstrainer(GameObject.Find(name).GetComponent<IConstrainer>(), false);
+        SetConstrainer(GameObject.Find(name)?.GetComponent<IConstrainer>(), false);
 
         IConstrainer constrainer = GetConstrainer();
-        // An unconstrained node has no offsets to restore, and its colour and t are left as they
-        // are.
+        // An unconstrained node, or one whose constrainer is not found by name, has no offsets to
+        // restore, and its colour and t are left as they are.
         if (constrainer == null) return;
 
 
