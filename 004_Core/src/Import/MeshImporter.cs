@@ -229,10 +229,8 @@ namespace Core.Import
 
                     if (multiBody)
                     {
-                        // Multi-body mode returns after the first non-STEP path, so any later
-                        // paths are not imported and the command group is not inserted into undo
-                        // history here.
-                        return await ImportMultiBodyMesh(path, extenWithoutDot, importCommandGroup);
+                        addedModels.AddRange(await ImportMultiBodyMesh(path, extenWithoutDot, importCommandGroup));
+                        continue;
                     }
 
                     IModel model = ImportSingleMesh(path, importCommandGroup);
