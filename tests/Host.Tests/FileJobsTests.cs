@@ -239,9 +239,9 @@ namespace Host.Tests
         public void ImportSplittingSeveralFilesImportsEachAndOneUndoRemovesThemAll()
         {
             var two = new[] { (Vector3.zero, Vector3.one), (new Vector3(5, 0, 0), new Vector3(1, 2, 1)) };
-            SaveAsAndImport(true, Write("two.stl", two), Write("two.obj", two));
-            RunUntil(() => Models.Count == 4);
-            Assert.Equal(4, Models.Count);
+            SaveAsAndImport(true, Write("two.stl", two), Write("two.obj", two), Box());
+            RunUntil(() => Models.Count == 5);
+            Assert.Equal(5, Models.Count);
             Run("key LeftCtrl+Z\nframes 1\n");
             Assert.Empty(Models);
         }

@@ -291,8 +291,7 @@ namespace Core.Import
             Progress.Instance.FinishTask();
                     
             // A mesh that decomposes into exactly one closed solid and no open pieces is kept
-            // whole: the source file is copied as-is and no CreateModelCommand is added to the
-            // group, so this model is not part of the import undo group.
+            // whole: the source file is copied as-is.
             if (meshAssembly.ClosedSolids.Count == 1 && meshAssembly.OpenMeshes.Count == 0)
             {
                 string copiedPath = CopyToImportedModelFolder(path);
@@ -303,6 +302,7 @@ namespace Core.Import
                     Constants.Constants.DefaultModelColor);
 
                 model.OriginalFileName = copiedPath;
+                importCommandGroup.Add(new CreateModelCommand(model));
                 return new List<IModel>() { model };
             }
             
