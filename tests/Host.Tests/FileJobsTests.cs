@@ -247,6 +247,17 @@ namespace Host.Tests
         }
 
         [Fact]
+        public void SaveAsCopiesTheFileOfAMeshImportedWholeBySplitting()
+        {
+            SaveAsAndImport(true, Box());
+            RunUntil(() => Models.Count == 1);
+            string other = Path.Combine(_dataFolder, "other", "b.prob");
+            Directory.CreateDirectory(Path.GetDirectoryName(other));
+            Run("answer " + other + "\nclick \"" + FileRibbon + "Save AsButton\"\nframes 2\n");
+            Assert.True(File.Exists(Path.Combine(_dataFolder, "other", "ImportedModels", "box.stl")));
+        }
+
+        [Fact]
         public void DroppedMeshIsImportedAndDroppedProjectIsOpened()
         {
             SaveAsAndImport(false);

@@ -301,7 +301,7 @@ namespace Core.Import
                     Quaternion.identity, Vector3.one, null, 0, null, false, false, false,
                     Constants.Constants.DefaultModelColor);
 
-                model.OriginalFileName = copiedPath;
+                model.OriginalFileName = Path.GetFileName(copiedPath);
                 importCommandGroup.Add(new CreateModelCommand(model));
                 return new List<IModel>() { model };
             }
