@@ -189,6 +189,10 @@ namespace Host.Tests
             ClickDesignSpace(BoundsOf(cube).center);
             Run("click " + slicer + "Button(Clone)#3/Button\nframes 2\n");
             AssertNear(new Vector3(25, 20, 20), BoundsOf(cube).size);
+            Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/UndoButton\nframes 1\n");
+            AssertNear(new Vector3(30, 20, 20), BoundsOf(cube).size);
+            Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/RedoButton\nframes 1\n");
+            AssertNear(new Vector3(25, 20, 20), BoundsOf(cube).size);
 
             // Align the copy's -X face to (0, 0, -1): the copy turns its 30 mm side upright.
             string align = Panels + "AlignPanel/Content(Clone)/";

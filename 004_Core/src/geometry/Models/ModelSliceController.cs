@@ -128,6 +128,7 @@ namespace Core.geometry.Models
             if(_model.CadShape != null)
             {
                 FinaliseCadSlice(false, _model);
+                command = new SliceCommand(_model, _initialMesh, _model.GetComponent<MeshFilter>().sharedMesh);
             }
             else
             {
