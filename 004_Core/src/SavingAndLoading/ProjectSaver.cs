@@ -93,11 +93,11 @@ namespace Core.SavingAndLoading
             }
             finally
             {
-                // The finally block runs even when serialization throws, so the file is closed and
-                // ProjectSaved is still raised on failure, possibly leaving a partial file.
+                // The finally block runs even when serialization throws, so the file is closed; a
+                // failure may leave a partial file, and ProjectSaved is raised only after a success.
                 writer.Close();
-                ProjectSaved?.Invoke();
             }
+            ProjectSaved?.Invoke();
 
         }
     }

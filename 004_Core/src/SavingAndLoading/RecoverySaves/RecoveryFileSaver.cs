@@ -62,9 +62,7 @@ namespace Core.SavingAndLoading.RecoverySaves
             {
                 _logger.LogException(e);
                 _logger.LogError("RECOVERY_FILE_SAVE_ERROR", e.Message);
-                // The event also fires from the saver's finally block, so this call disposes a
-                // timer just created there and starts a new one. The outcome is still a single
-                // pending timer.
+                // A failed save raises no ProjectSaved, so this call starts the next countdown.
                 QueueUpNextSave();
             }
         }
