@@ -6,6 +6,8 @@ using Core.geometry.Implicit;
 using Core.geometry.Models;
 using Core.gui.NodeGraphSystem;
 using Core.gui.NodeGraphSystem.Blocks.GalvaRixTypes;
+using Core.gui.NodeGraphSystem.Blocks.MathTypes;
+using Core.gui.NodeGraphSystem.Blocks.PrimitiveTypes;
 using Core.gui.NodeGraphSystem.Blocks.Tools;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
@@ -398,6 +400,20 @@ namespace Host.Tests
             Run("click \"GUI/ProjectPanel/TreeView/Node Graphs/Graph1\" right\n");
             Run("click " + MenuItem("Delete Node Graph") + "\n");
             Assert.Empty(store.NodeGraphs);
+        }
+
+        [Fact]
+        public void ABooleanBlocksDockTakesNoWireToAFloatInput()
+        {
+            Run("click GUI/TopRibbonBar/TopRibbon/MicroRibbon/CreateNodeGraphButton\nframes 1\n" +
+                "type \"GUI/TextInputWindow(Clone)/InputField\" Graph1\nclick \"GUI/TextInputWindow(Clone)/OkButton\"\n");
+            NodeGraph graph = null;
+            RunUntil(() => (graph = Object.FindObjectOfType<NodeGraph>()) != null);
+            AddBlock(graph, "Primitives", "Boolean");
+            AddBlock(graph, "Maths", "Add Float");
+            var boolean = graph.NodeGraphBlocks.OfType<BooleanBlock>().Single();
+            Drag(boolean.BoolDock, graph.NodeGraphBlocks.OfType<AddFloatBlock>().Single().ValueA);
+            Assert.Empty(graph.NodeGraphConnectionController.Connections);
         }
 
         [Fact]

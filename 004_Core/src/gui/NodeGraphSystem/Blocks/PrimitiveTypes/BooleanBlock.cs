@@ -38,9 +38,8 @@ namespace Core.gui.NodeGraphSystem.Blocks.PrimitiveTypes
         {
             _boolToggle = CreateToggle(contentArea, "Value", OnValueChanged);
 
-            // The dock is declared with typeof(float) even though it carries a bool. Its save guid
-            // "Value" ties saved links to it.
-            BoolDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false, typeof(float),
+            // The dock carries the bool. Its save guid "Value" ties saved links to it.
+            BoolDock = BlockDockFactory.Create(new BlockDock.CreationParams(isInput: false, typeof(bool),
                 "Value", this, true, contentArea, "Value"));
         }
 
