@@ -218,6 +218,18 @@ namespace Host.Tests
         }
 
         [Fact]
+        public void AMidPlaneTakesTheSizeAndNameItIsCreatedWith()
+        {
+            Model cube = CreateCube();
+            var factory = Object.FindObjectOfType<SceneContext>().Container.Resolve<Core.geometry.Construction.Planes.Plane.Factory>();
+            var plane = factory.Create(new Core.geometry.Construction.Planes.MidPlane.CreationParameters(
+                new Core.geometry.Models.Face(cube, 0), new Core.geometry.Models.Face(cube, 2), new Vector3(40, 40, 1), "Mid"));
+            Run("frames 2\n");
+            Assert.Equal("Mid", plane.name);
+            AssertNear(new Vector3(40, 40, 1), plane.Size);
+        }
+
+        [Fact]
         public void PatternMakesCircularCopiesAroundANodeAxis()
         {
             Model cube = CreateCube();

@@ -16,6 +16,8 @@ namespace Core.geometry.Construction.Planes
         {
             Face1 = creationParameters.Face1;
             Face2 = creationParameters.Face2;
+            Size = creationParameters.Size;
+            name = creationParameters.Name;
             
             // Both models' parameter changes move the plane; OnDestroy unsubscribes to avoid calls
             // on a destroyed object.
