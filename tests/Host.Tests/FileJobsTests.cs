@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using Core.geometry.Construction.Planes;
 using Core.geometry.Models;
 using Core.gui.Panels.ProjectPanel.Grouping;
 using Core.gui.RightClick;
@@ -199,6 +200,24 @@ namespace Host.Tests
             IGroup group = Assert.Single(SceneContainer.Resolve<IGroupStore>().AllGroups);
             Assert.Equal("Parts", group.GetName());
             Assert.Equal(new[] { box }, group.Children);
+        }
+
+        [Fact]
+        public void AnOlderSaveOpensWithItsMidPlane()
+        {
+            SaveAsAndImport(false, Box());
+            IModel box = Assert.Single(Models);
+            SceneContainer.Resolve<Core.geometry.Construction.Planes.Plane.Factory>().Create(new MidPlane.CreationParameters(new Face(box, 0), new Face(box, 2), new Vector3(5, 5, 1), "Mid"));
+            Run("key LeftCtrl+S\n");
+            // A save older than 1.8 is loaded object by object.
+            File.WriteAllText(_project, File.ReadAllText(_project).Replace("\"MinorVersion\":8", "\"MinorVersion\":7").Replace("\"ProblemSetupComponents\":null", "\"ProblemSetupComponents\":[]"));
+
+            Run("click " + FileRibbon + "NewButton\nclick GUI/ModalDialog(Clone)/ButtonPanels/OKButton\nframes 2\n");
+            LoadCoreModule();
+            Run("answer " + _project + "\nclick " + FileRibbon + "OpenButton\nframes 2\n");
+            RunUntil(() => Object.FindObjectsOfType<MidPlane>().Any());
+            Assert.Equal("Mid", Assert.Single(Object.FindObjectsOfType<MidPlane>()).name);
+            Assert.Single(Models);
         }
 
         [Fact]

@@ -86,8 +86,31 @@ namespace Core.storage.serializabledata.Legacy
                         offsetPlaneSerializable.Name
                     ));
                     return true;
+                case MidPlaneSerializable midPlaneSerializable:
+                    _planeFactory.Create(new MidPlane.CreationParameters
+                    (
+                        new Face(FindModel(midPlaneSerializable.face1ModelGuid, allSerializables, serializedToObjectCreator), midPlaneSerializable.face1Index),
+                        new Face(FindModel(midPlaneSerializable.face2ModelGuid, allSerializables, serializedToObjectCreator), midPlaneSerializable.face2Index),
+                        midPlaneSerializable.Size,
+                        midPlaneSerializable.Name
+                    ));
+                    return true;
                 default: return false;
             }
+        }
+
+        /// <summary>
+        /// The model saved under the guid, found by its scene name as above and created first if it
+        /// is not in the scene yet.
+        /// </summary>
+        private static IModel FindModel(string modelGuid, List<ISerializable> allSerializables, SerializedToObjectCreator serializedToObjectCreator)
+        {
+            ISerializable model = allSerializables.Find(s => s.Guid == modelGuid);
+            if(GameObject.Find(model.GetName()) == null)
+            {
+                serializedToObjectCreator.CreateObjectFromSerialized(model, allSerializables);
+            }
+            return GameObject.Find(model.GetName()).GetComponent<IModel>();
         }
     }
     
