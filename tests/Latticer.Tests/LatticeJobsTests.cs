@@ -392,6 +392,24 @@ namespace Latticer.Tests
         }
 
         [Fact]
+        public void ACustomUnitCellNamedWithASpaceKeepsItsNameWhenTheProgramStartsAgain()
+        {
+            Ribbon("Strut Lattice");
+            Select(Only<StrutLattice>());
+            Press("Select Unit Cell");
+            Press("Add");
+            Type("Name", "Two Words");
+            Func<string, string> field = label => "\"" + CommandDevice.PathOf(Object.FindObjectsOfType<InputField>().Single(f => f.gameObject.activeInHierarchy
+                && f.transform.parent.Find("Label") != null && TextOf(f.transform.parent.Find("Label")) == label).transform) + "\"";
+            Run("type " + field("Vertex Positions") + " 0 0 0\\n1 1 1\ntype " + field("Strut Connectivities") + " 0 1\n");
+            Press("Save");
+
+            Startup.Start(new string[0], _dataFolder);
+            _container = Object.FindObjectOfType<SceneContext>().Container;
+            Assert.Equal("Two Words", Assert.Single(_container.Resolve<StrutUnitCellDatabase>().UnitCells).Name);
+        }
+
+        [Fact]
         public void ACustomUnitCellWithDotDecimalsKeepsItsVerticesWhereCommasAreTheDecimalMark()
         {
             CultureInfo culture = CultureInfo.CurrentCulture;

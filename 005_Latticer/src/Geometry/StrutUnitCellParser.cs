@@ -145,7 +145,7 @@ namespace Latticer.Geometry
 		}
 
 		/// <summary>
-		/// Expects the name as the second word of the first line, then a "Nodal positions:" block
+		/// Expects the name after the first word of the first line, then a "Nodal positions:" block
 		/// ending in a blank line, then a "Bar connectivities:" block. If any marker is missing, an
 		/// unnamed cell is returned.
 		/// </summary>
@@ -153,7 +153,7 @@ namespace Latticer.Geometry
 		{
 
 			// A first line without a space throws here.
-			var name = text[0].Split(' ')[1];
+			var name = text[0].Split(' ', 2)[1];
 
 			int foundNodalPositions = 0, foundSpacer = 0, foundBarConnectivities = 0;
 
