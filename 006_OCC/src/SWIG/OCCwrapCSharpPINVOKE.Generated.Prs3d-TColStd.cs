@@ -8341,7 +8341,7 @@ namespace OCC {
             public static extern int Standard_GUID_SIZE_get();
 
             [DllImport("OCCwrap", EntryPoint="CSharp_Standard_GUID_ToCString")]
-            public static extern void Standard_GUID_ToCString(HandleRef jarg1, string jarg2);
+            public static extern void Standard_GUID_ToCString(HandleRef jarg1, System.Text.StringBuilder jarg2);
 
             [DllImport("OCCwrap", EntryPoint="CSharp_Standard_Transient_DecrementRefCounter")]
             public static extern int Standard_Transient_DecrementRefCounter(HandleRef jarg1);

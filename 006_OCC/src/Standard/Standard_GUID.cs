@@ -71,7 +71,11 @@ namespace OCC.Standard {
       if (OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCC.SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
     }
 
-    public void ToCString(string aStrGuid) {
+    /// <summary>
+    /// The native side writes the 36-character text and its terminator into aStrGuid's buffer.
+    /// </summary>
+    public void ToCString(System.Text.StringBuilder aStrGuid) {
+      aStrGuid.EnsureCapacity(36);
       OCC.SWIG.OCCwrapCSharpPINVOKE.Standard_GUID_ToCString(swigCPtr, aStrGuid);
     }
 
