@@ -10897,7 +10897,7 @@ namespace OCC {
             public static extern IntPtr new_TColStd_Array1OfByte__SWIG_2(HandleRef jarg1);
 
             [DllImport("OCCwrap", EntryPoint="CSharp_new_TColStd_Array1OfByte__SWIG_4")]
-            public static extern IntPtr new_TColStd_Array1OfByte__SWIG_4(byte jarg1, int jarg2, int jarg3);
+            public static extern IntPtr new_TColStd_Array1OfByte__SWIG_4(ref byte jarg1, int jarg2, int jarg3);
 
             [DllImport("OCCwrap", EntryPoint="CSharp_new_TColStd_Array1OfExtendedString_Iterator")]
             public static extern IntPtr new_TColStd_Array1OfExtendedString_Iterator(HandleRef jarg1);

@@ -100,7 +100,7 @@ public class TColStd_Array1OfByte : global::System.Collections.Generic.IEnumerab
   /// <summary>
   /// Native errors from this overload are not checked here, unlike the copy constructor.
   /// </summary>
-  public TColStd_Array1OfByte(byte theBegin, int theLower, int theUpper) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_TColStd_Array1OfByte__SWIG_4(theBegin, theLower, theUpper), true) {
+  public TColStd_Array1OfByte(ref byte theBegin, int theLower, int theUpper) : this(OCC.SWIG.OCCwrapCSharpPINVOKE.new_TColStd_Array1OfByte__SWIG_4(ref theBegin, theLower, theUpper), true) {
   }
 
   public void Init(byte theValue) {
